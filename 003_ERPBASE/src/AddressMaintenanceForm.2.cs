@@ -252,7 +252,7 @@ namespace ERP.BASE
             // Index 0 assumes the combo box always holds at least one item; an empty list makes
             // this assignment throw.
             filterComboBox.SelectedIndex = 0;
-            assfBT3Uaw.EditValue = null;
+            searchTextEdit.EditValue = null;
             companyLookUp.EditValue = null;
         }
         void OnSearchKeyPress(object sender, KeyPressEventArgs e)

@@ -439,7 +439,7 @@ namespace ERP.BASE
             this.clearButton.StyleController = this.layoutControl;
             this.clearButton.TabIndex = 25;
             this.clearButton.Text = "ÕŒ‘ Bt";
-            this.clearButton.Click += new System.EventHandler(this.OnClearButtonClick);
+            this.clearButton.Click += new System.EventHandler(this.zipSearchButton_Click);
             // 
             // address2Edit
             // 
@@ -545,7 +545,7 @@ namespace ERP.BASE
             this.detailGridView.GridControl = this.detailGrid;
             this.detailGridView.Name = "detailGridView";
             this.detailGridView.Tag = "/'‰)¢{?©˝?‰)";
-            this.detailGridView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.OnMasterRowCellClick);
+            this.detailGridView.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.detailGridView_RowCellClick);
             this.detailGridView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.OnCellCustomDraw);
             this.detailGridView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.OnMasterFocusedRowChanged);
             // 

@@ -28,7 +28,7 @@ namespace ERP.BASE
         #region Controls
         private IContainer components;
         private SimpleButton zipSearchButton;
-        private SimpleButton selectButton;
+        private SimpleButton companyEditButton;
         private GridControl companyGrid;
         private GridView companyGridView;
         private GridView zipGridView;
@@ -66,7 +66,7 @@ namespace ERP.BASE
         private LayoutControlItem zipItem;
         private LayoutControlItem cityItem;
         private LayoutControlItem stateItem;
-        private LayoutControlItem phoneItem;
+        private LayoutControlItem idItem;
         private LayoutControlItem faxItem;
         private LayoutControlItem emailItem;
         private EmptySpaceItem topSpacer;
@@ -74,7 +74,7 @@ namespace ERP.BASE
         private SimpleSeparator topSeparator;
         private LayoutControlItem saveItem;
         private LayoutControlItem cancelItem;
-        private LayoutControlItem noteItem;
+        private LayoutControlItem address1Item;
         private LayoutControlItem descriptionItem;
         private LayoutControlItem nameItem;
         private LayoutControlGroup bottomGroup;
@@ -127,12 +127,12 @@ namespace ERP.BASE
 
             // Only Search and Excel are shown in the base toolbar. New, Help and Save are hidden
             // from the start.
-            BASE_ButtonVisible(BUTTON_NAME.Search, true);
-            BASE_ButtonVisible(BUTTON_NAME.Excel, true);
+            BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
+            BASE_ButtonVisible(BUTTON_NAME.EXCEL, true);
 
-            BASE_ButtonVisible(BUTTON_NAME.New, false);
-            BASE_ButtonVisible(BUTTON_NAME.Help, false);
-            BASE_ButtonVisible(BUTTON_NAME.Save, false);
+            BASE_ButtonVisible(BUTTON_NAME.NEW, false);
+            BASE_ButtonVisible(BUTTON_NAME.HELP, false);
+            BASE_ButtonVisible(BUTTON_NAME.SAVE, false);
         }
 
         private void OnUnusedEvent(object sender, EventArgs e)

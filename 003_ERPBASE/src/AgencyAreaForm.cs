@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using System.Resources;
 using System.IO.Compression;
 using DevExpress.Utils.Extensions;
-using CORE.FORM.Class.DevExCustom.SSPView;
 using DevExpress.Utils.Drawing;
 
 namespace ERP.BASE
@@ -24,118 +23,19 @@ namespace ERP.BASE
     {
         bool detailExpanded;
 
+        // The designer's fields are declared in AgencyAreaForm.2.Designer.cs beside its InitializeComponent.
         private IContainer components;
-        private LayoutControl layoutControl;
-        private LayoutControlGroup rootGroup;
-        private GridControl MainGrid;
-        private GridView MainGridView;
-        private LayoutControlItem mainGridItem;
-        private LayoutControlGroup searchGroup;
-        private LayoutControlGroup gridGroup;
-        private LayoutControlItem detailGroupItem;
-        private EmptySpaceItem detailSpacer;
-        private RepositoryItemButtonEdit buttonEditor;
-        private RepositoryItemMemoExEdit memoRepository;
-        private SimpleSeparator separator;
-        private MemoEdit remarkMemo;
-        private LayoutControlGroup detailPanelGroup;
-        private EmptySpaceItem headerSpacer;
-        private LayoutControlItem remarkItem;
-        private SplitterItem detailSplitter;
-        private TextEdit nameEdit;
-        private LayoutControlItem nameItem;
-        private GridLookUpEdit SearchLookup;
-        private GridView siteLookupView;
-        private TextEdit codeEdit;
-        private TextEdit phoneEdit;
-        private LayoutControlItem codeItem;
-        private LayoutControlItem phoneItem;
-        private SimpleButton searchButton;
-        private TextEdit DetailAddressEdit;
-        private TextEdit Address1Edit;
-        private TextEdit ZipCodeEdit;
-        private TextEdit titleEdit;
-        private TextEdit addressEdit;
-        private TextEdit extensionEdit;
-        private TextEdit contactEdit;
-        private MemoExEdit noteEdit;
-        private MemoExEdit memoEdit;
-        private LayoutControlItem emailItem;
-        private LayoutControlItem positionItem;
-        private LayoutControlItem departmentItem;
-        private LayoutControlItem titleItem;
-        private LayoutControlItem addressItem;
-        private LayoutControlItem extensionItem;
-        private LayoutControlItem idItem;
-        private LayoutControlItem noteItem;
-        private LayoutControlItem memoItem;
-        private LayoutControlItem siteItem;
-        private EmptySpaceItem spacerOne;
-        private EmptySpaceItem spacerTwo;
-        private GridLookUpEdit staffLookup;
-        private GridView staffLookupView;
-        private LayoutControlItem staffItem;
-        private SimpleSeparator staffSeparator;
-        private TextEdit readOnlyCodeEdit;
-        private LayoutControlItem codeReadOnlyItem;
-        private GridControl AgencyGrid;
-        private GridView AgencyGridView;
-        private SimpleButton addButton;
-        private SimpleButton deleteButton;
-        private SimpleButton saveButton;
-        private SimpleButton cancelButton;
-        private GridControl EngineerGrid;
-        private GridView EngineerGridView;
-        private LayoutControl buttonLayout;
-        private LayoutControlGroup buttonGroup;
-        private LayoutControlItem buttonGroupItem;
-        private SimpleButton printButton;
-        private SimpleButton extraButton;
-        private GridControl AreaGrid;
-        private GridView AreaGridView;
-        private EmptySpaceItem spacerThree;
-        private LayoutControlItem thirdGridItem;
-        private LayoutControlItem editItem;
-        private LayoutControlItem secondEditItem;
-        private EmptySpaceItem spacerFour;
-        private LayoutControlGroup actionGroup;
-        private LayoutControlGroup visibilityGroup;
-        private EmptySpaceItem spacerFive;
-        private LayoutControlItem newItem;
-        private LayoutControlItem saveItem;
-        private LayoutControlItem cancelItem;
-        private LayoutControlGroup auxGroup;
-        private LayoutControlItem staffVisibleItem;
-        private LayoutControlItem adminVisibleItem;
-        private LayoutControlItem extraItem;
-        private SplitterItem mainSplitter;
-        private ComboBoxEdit StaffTypeCombo;
-        private LayoutControlItem statusItem;
-        private EmptySpaceItem spacerSix;
-        private TextEdit SearchTextEdit;
-        private LayoutControlItem searchItem;
-        private SimpleButton refreshButton;
-        private LayoutControlItem refreshItem;
-        private EmptySpaceItem spacerSeven;
-        private EmptySpaceItem spacerEight;
-        private EmptySpaceItem spacerNine;
-        private EmptySpaceItem spacerTen;
-        private EmptySpaceItem spacerEleven;
-        private EmptySpaceItem spacerTwelve;
-        private EmptySpaceItem spacerThirteen;
-        private EmptySpaceItem spacerFourteen;
-        private EmptySpaceItem spacerFifteen;
-        private EmptySpaceItem spacerSixteen;
-        private SimpleButton closeButton;
-        private LayoutControlItem closeItem;
-        private EmptySpaceItem spacerSeventeen;
+
+        // The program id its routines are named by (PROC_{ProgramID}_SAVE ...): the form's Name, as
+        // G002 is LookupFilterForm's Name and its routines are PROC_BASE_G002_Q/_S.
+        string ProgramID => Name;
 
         public AgencyAreaForm()
         {
             InitializeComponent();
             // 추가(Add), 저장(Save), 취소(Cancel), 수정(Edit), 삭제(Remove), 닫기(Close)
             BASE_ButtonVisible(BUTTON_NAME.EDIT, true);
-            BASE_ButtonVisible(BUTTON_NAME.REMOVE, true);
+            BASE_ButtonVisible(BUTTON_NAME.DELETE, true);
             BASE_ButtonVisible(BUTTON_NAME.NEW, false);
             BASE_ButtonVisible(BUTTON_NAME.SAVE, false);
             BASE_ButtonVisible(BUTTON_NAME.CANCEL, false);
@@ -165,7 +65,7 @@ namespace ERP.BASE
             Base_Bind.AddTextEdit(readOnlyCodeEdit, "RTsJy団iymToヂyjRH".解(), ColunmType.First);
 
             Base_Bind.AddTextEdit(phoneEdit, "MYkULphuKBaDQaゼJvlD".解(), ColunmType.Number);
-            Base_Bind.AddTextEdit(contactEdit, "iNjW誅zFkAOjVミaJzaE".解(), ColunmType.Text);
+            Base_Bind.AddTextEdit(emailEdit, "iNjW誅zFkAOjVミaJzaE".解(), ColunmType.Text);
             Base_Bind.AddTextEdit(codeEdit, "ukVpfSIzIjQトHMTUUSE".解(), ColunmType.Text);
             Base_Bind.AddTextEdit(extensionEdit, "6XGbλQ片qexLッDCguG".解(), ColunmType.Text);
             Base_Bind.Add("cr動tセrTimョFdjJgJ".解(), noteEdit, ColunmType.Text);
@@ -210,7 +110,7 @@ namespace ERP.BASE
             if (StaffDTO.Instance.IsEML) // GC사이트
             {
                 editItem.Visibility = LayoutVisibility.Always; // 마스터명
-                secondEditItem.Visibility = LayoutVisibility.Always;
+                addButtonItem.Visibility = LayoutVisibility.Always;
 
                 newItem.Visibility = LayoutVisibility.Never;//인계기록
                 saveItem.Visibility = LayoutVisibility.Never;//인계사유
@@ -221,7 +121,7 @@ namespace ERP.BASE
             else if (StaffDTO.Instance.IsMaster)
             {
                 editItem.Visibility = LayoutVisibility.Never; // 마스터명
-                secondEditItem.Visibility = LayoutVisibility.Never;
+                addButtonItem.Visibility = LayoutVisibility.Never;
 
                 newItem.Visibility = LayoutVisibility.Never;//인계기록
                 saveItem.Visibility = LayoutVisibility.Never;//인계사유
@@ -232,7 +132,7 @@ namespace ERP.BASE
             else
             {
                 editItem.Visibility = LayoutVisibility.Never; // 마스터명
-                secondEditItem.Visibility = LayoutVisibility.Never;
+                addButtonItem.Visibility = LayoutVisibility.Never;
 
                 newItem.Visibility = LayoutVisibility.Never;//인계기록
                 saveItem.Visibility = LayoutVisibility.Never;//인계사유
@@ -328,7 +228,7 @@ namespace ERP.BASE
             // A new entry hides all six role-dependent items whatever the role is.
             // ApplyStaffVisibility must be run again to bring back the role's layout.
             editItem.Visibility = LayoutVisibility.Never; // 마스터명
-            secondEditItem.Visibility = LayoutVisibility.Never;
+            addButtonItem.Visibility = LayoutVisibility.Never;
 
             newItem.Visibility = LayoutVisibility.Never;//인계기록
             saveItem.Visibility = LayoutVisibility.Never;//인계사유

@@ -38,7 +38,7 @@ namespace ERP.BASE
 
 
                 // 그리드 데이터 가져오기 
-                DataTable dt = this.OclwifyEqZ.DataSource as DataTable;
+                DataTable dt = this.mainGrid.DataSource as DataTable;
                 if (dt == null || dt.Rows.Count == 0)
                 {
                     BASE_ShowMessage(StringDecoder.hisy46Ugpp(7440));
@@ -144,7 +144,7 @@ namespace ERP.BASE
                 addressEdit.Text=ep.retAddress1;
                 // Focus moves to the next address field, so the user can type the rest of the
                 // address after the looked-up part.
-                Ilsaw2X5uR.Focus();
+                detailAddressTextEdit.Focus();
             }
         }
 
@@ -161,7 +161,7 @@ namespace ERP.BASE
             // 추가
             if ((fd[StringDecoder.hisy46Ugpp(0)]?.ToString() ?? "")==StringDecoder.hisy46Ugpp(466))
             {
-                DataTable dt=OclwifyEqZ.DataSource as DataTable;
+                DataTable dt=mainGrid.DataSource as DataTable;
                 if (dt==null||dt.Rows.Count==0)
                 {
                     BASE_ShowMessage(StringDecoder.hisy46Ugpp(7440));
@@ -235,7 +235,7 @@ namespace ERP.BASE
             // 추가 상태인 경우
             if ((fd[StringDecoder.hisy46Ugpp(0)]?.ToString() ?? "")==StringDecoder.hisy46Ugpp(466))
             {
-                DataTable dt=OclwifyEqZ.DataSource as DataTable;
+                DataTable dt=mainGrid.DataSource as DataTable;
                 if (dt==null||dt.Rows.Count==0)
                 {
                     BASE_ShowMessage(StringDecoder.hisy46Ugpp(7440));
@@ -297,7 +297,7 @@ namespace ERP.BASE
             // it is. The result is always true.
             if (gp.ShowDialog()==DialogResult.OK)
             {
-                Base_Comm.Bind_Grid(Vhaa3odidb, StringDecoder.hisy46Ugpp(13486), 1, new string[] { StringDecoder.hisy46Ugpp(13548) }, new object[] { mtrcd }, true, StringDecoder.hisy46Ugpp(13578), true, false, false, ((object)agencyGridView.Tag)?.ToString() ?? "", "", "", true);
+                Base_Comm.Bind_Grid(agencyGrid, StringDecoder.hisy46Ugpp(13486), 1, new string[] { StringDecoder.hisy46Ugpp(13548) }, new object[] { mtrcd }, true, StringDecoder.hisy46Ugpp(13578), true, false, false, ((object)agencyGridView.Tag)?.ToString() ?? "", "", "", true);
             }
             return true;
         }
@@ -321,7 +321,7 @@ namespace ERP.BASE
             if (mtr_cd!="")
             {
 
-                Base_Comm.Bind_Grid(Vhaa3odidb, StringDecoder.hisy46Ugpp(13486), 1, new string[] { StringDecoder.hisy46Ugpp(13548) }, new object[] { mtr_cd }, true, StringDecoder.hisy46Ugpp(13578), true, false, false, ((object)agencyGridView.Tag)?.ToString() ?? "", "", "", true);
+                Base_Comm.Bind_Grid(agencyGrid, StringDecoder.hisy46Ugpp(13486), 1, new string[] { StringDecoder.hisy46Ugpp(13548) }, new object[] { mtr_cd }, true, StringDecoder.hisy46Ugpp(13578), true, false, false, ((object)agencyGridView.Tag)?.ToString() ?? "", "", "", true);
                 Base_Comm.Bind_Grid(engineerGrid, StringDecoder.hisy46Ugpp(13648), 1, new string[] { StringDecoder.hisy46Ugpp(13548) }, new object[] { mtr_cd }, true, StringDecoder.hisy46Ugpp(13830), true, false, false, ((object)engineerGridView.Tag)?.ToString() ?? "", "", "", true);
             }
         }

@@ -42,7 +42,7 @@ namespace ERP.BASE
         private LayoutControlItem codeItem;
         private LayoutControlItem amountItem;
         private SimpleButton searchButton;
-        private TextEdit detailAddressEdit;
+        private TextEdit detailAddressTextEdit;
         private TextEdit addressEdit;
         private TextEdit extensionTextEdit;
         private TextEdit emailTextEdit;
@@ -50,7 +50,7 @@ namespace ERP.BASE
         private TextEdit descriptionTextEdit;
         private TextEdit titleTextEdit;
         private MemoExEdit notesMemoEdit;
-        private MemoExEdit commentMemoEdit;
+        private MemoExEdit otherMemoEdit;
         private LayoutControlItem notesItem;
         private LayoutControlItem commentItem;
         private LayoutControlItem fieldItemOne;
@@ -83,8 +83,8 @@ namespace ERP.BASE
         private GridView engineerGridView;
         private LayoutControlGroup secondaryGroup;
         private LayoutControlItem secondaryItemOne;
-        private LayoutControlItem secondaryItemTwo;
-        private LayoutControlItem secondaryItemThree;
+        private LayoutControlItem removeButtonItem;
+        private LayoutControlItem addButtonItem;
         private EmptySpaceItem secondarySpacerItem;
         private LayoutControl agencyLayout;
         private SimpleButton saveButton;
@@ -132,11 +132,11 @@ namespace ERP.BASE
         /// </summary>
         private void ApplyButtonVisibility(object sender, EventArgs e)
         {
-            BASE_ButtonVisible(BUTTON_NAME.List_Delete, true);
-            BASE_ButtonVisible(BUTTON_NAME.List_Edit, true);
-            BASE_ButtonVisible(BUTTON_NAME.List_New, false);
-            BASE_ButtonVisible(BUTTON_NAME.List_Copy, false);
-            BASE_ButtonVisible(BUTTON_NAME.List_Print, false);
+            BASE_ButtonVisible(BUTTON_NAME.DELETE, true);
+            BASE_ButtonVisible(BUTTON_NAME.EDIT, true);
+            BASE_ButtonVisible(BUTTON_NAME.NEW, false);
+            BASE_ButtonVisible(BUTTON_NAME.COPY, false);
+            BASE_ButtonVisible(BUTTON_NAME.PRINT, false);
         }
 
         /// <summary>
@@ -171,12 +171,12 @@ namespace ERP.BASE
             Base_Bind.AddTextEdit(codeTextEdit, "CEONAME", ColunmType.Text, 20, null, 100);
             Base_Bind.AddTextEdit(descriptionTextEdit, "COMNO", ColunmType.Search, 200, null, 100);
             Base_Bind.AddMemoExEdit(notesMemoEdit, "MARK1", ColunmType.Text, 50);
-            Base_Bind.AddMemoExEdit(commentMemoEdit, "MARK2", ColunmType.Text, 50);
+            Base_Bind.AddMemoExEdit(otherMemoEdit, "MARK2", ColunmType.Text, 50);
             Base_Bind.AddTextEdit(addressTextEdit, "PHONE1", ColunmType.Text, 20, null, 100);
             Base_Bind.AddTextEdit(emailTextEdit, "FAXWORK", ColunmType.Text, 20, null, 100);
             Base_Bind.AddTextEdit(extensionTextEdit, "POCODE", ColunmType.Text, 10, null, 100);
             Base_Bind.AddTextEdit(addressEdit, "AREA1", ColunmType.Text, 0, null, 100);
-            Base_Bind.AddTextEdit(detailAddressEdit, "AREA2", ColunmType.Text, 0, null, 100);
+            Base_Bind.AddTextEdit(detailAddressTextEdit, "AREA2", ColunmType.Text, 0, null, 100);
             Base_Bind.AddDateEdit(dateEdit, "RELATEDATE", ColunmType.Text, "Date");
             Base_Bind.AddSpinEdit(quantitySpinEdit, "QUALITYPLAN", ColunmType.Text, null, 100, 0, 0, 0);
             Base_Bind.AddMemoEdit(remarkMemo, "ETC", ColunmType.Text, 0);
@@ -212,8 +212,8 @@ namespace ERP.BASE
             {
                 masterPanelItem.Visibility = LayoutVisibility.Always;
                 masterActionItem.Visibility = LayoutVisibility.Always;
-                secondaryItemTwo.Visibility = LayoutVisibility.Never;
-                secondaryItemThree.Visibility = LayoutVisibility.Never;
+                removeButtonItem.Visibility = LayoutVisibility.Never;
+                addButtonItem.Visibility = LayoutVisibility.Never;
                 return;
             }
 
@@ -221,15 +221,15 @@ namespace ERP.BASE
             {
                 masterPanelItem.Visibility = LayoutVisibility.Never;
                 masterActionItem.Visibility = LayoutVisibility.Never;
-                secondaryItemTwo.Visibility = LayoutVisibility.Never;
-                secondaryItemThree.Visibility = LayoutVisibility.Never;
+                removeButtonItem.Visibility = LayoutVisibility.Never;
+                addButtonItem.Visibility = LayoutVisibility.Never;
                 return;
             }
 
             masterPanelItem.Visibility = LayoutVisibility.Never;
             masterActionItem.Visibility = LayoutVisibility.Never;
-            secondaryItemTwo.Visibility = LayoutVisibility.Never;
-            secondaryItemThree.Visibility = LayoutVisibility.Never;
+            removeButtonItem.Visibility = LayoutVisibility.Never;
+            addButtonItem.Visibility = LayoutVisibility.Never;
         }
 
         /// <summary>
@@ -323,8 +323,8 @@ namespace ERP.BASE
             // rerun here.
             masterPanelItem.Visibility = LayoutVisibility.Never;
             masterActionItem.Visibility = LayoutVisibility.Never;
-            secondaryItemTwo.Visibility = LayoutVisibility.Never;
-            secondaryItemThree.Visibility = LayoutVisibility.Never;
+            removeButtonItem.Visibility = LayoutVisibility.Never;
+            addButtonItem.Visibility = LayoutVisibility.Never;
 
             // The NAME field, bound as a key, is locked while entering a new record.
             identifierTextEdit.ReadOnly = true;

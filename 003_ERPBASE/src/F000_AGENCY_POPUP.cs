@@ -65,11 +65,11 @@ namespace ERP.BASE
         /// </summary>
         private void F000_AGENCY_POPUP_Load(object sender, EventArgs e)
         {
-            base.BASE_ButtonVisible(BUTTON_NAME.REFRESH, false);
+            base.BASE_ButtonVisible(BUTTON_NAME.SEARCH, false);
             base.BASE_ButtonVisible(BUTTON_NAME.NEW, false);
             base.BASE_ButtonVisible(BUTTON_NAME.SAVE, true);
             base.BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
-            base.BASE_ButtonVisible(BUTTON_NAME.EXEL, false);
+            base.BASE_ButtonVisible(BUTTON_NAME.EXCEL, false);
             base.BASE_ButtonVisible(BUTTON_NAME.PRINT, false);
         }
 

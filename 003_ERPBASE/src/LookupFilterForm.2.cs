@@ -38,9 +38,9 @@ namespace ERP.BASE
             for (int i = 1; i <= 3; i++)
             {
                 string controlName = "chkPromptType" + i.ToString(StringTable.StringDecoder.hisy46Ugpp(-1217353561 ^ -1217351029));
-                // Controls.Find returns an empty array when no control matches, so indexing [0]
-                // throws before the null check can run; every numbered checkbox must exist.
-                Control control = this.Controls.Find(controlName, true)[0];
+                // Controls.Find returns an empty array when no control matches; a missing
+                // checkbox then adds no condition.
+                Control control = this.Controls.Find(controlName, true).FirstOrDefault();
                 if (control != null && ((CheckEdit)control).Checked)
                     typeConditions.Add("Prompt_Type='" + i.ToString() + "'");
             }
@@ -59,7 +59,7 @@ namespace ERP.BASE
             for (int i = 1; i <= 6; i++)
             {
                 string controlName = "chkLang" + i.ToString(StringTable.StringDecoder.hisy46Ugpp(36742606 << 5 ^ 1175757804));
-                Control control = this.Controls.Find(controlName, true)[0];
+                Control control = this.Controls.Find(controlName, true).FirstOrDefault();
                 if (control != null && ((CheckEdit)control).Checked)
                     languageConditions.Add("Prompt_Language='" + i.ToString() + "'");
             }
@@ -88,20 +88,20 @@ namespace ERP.BASE
                 }
             }
 
-            Base_Comm.Bind_Grid(dataGrid, "PROC_BASE_G002_Q", 1, new string[] {"@PromptType",  "@PromptLang", "@PromptCategory","@AutoYn","@StaffFullNm" ,"@PromptId","@VISIBLE_YN"}, new object[] { typeFilter, languageFilter, ((object)staffTypeLookUp.EditValue)?.ToString() ?? "", ((object)belongLookup.EditValue)?.ToString() ?? "", "", "", visibleFilter}, true, "", true, true, false, ((object)nOXGubaTsk.Tag)?.ToString() ?? "", "", "", true);
-            Base_Comm.SetColumnsFormat(nOXGubaTsk, new string[] { "SYS_REG_DTTM"}, new string[] { StringTable.StringDecoder.hisy46Ugpp(~1002030242 ^ -1002035263) }, SummaryItemType.Sum);
-            Base_Comm.SetColumnsFormat(nOXGubaTsk, new string[] { "SYS_UPD_DTTM" }, new string[] { StringTable.StringDecoder.hisy46Ugpp(295764270 ^ 295771570) }, SummaryItemType.Sum);
-            nOXGubaTsk.OptionsView.ColumnAutoWidth = true;
-            nOXGubaTsk.BestFitColumns();
+            Base_Comm.Bind_Grid(dataGrid, "PROC_BASE_G002_Q", 1, new string[] {"@PromptType",  "@PromptLang", "@PromptCategory","@AutoYn","@StaffFullNm" ,"@PromptId","@VISIBLE_YN"}, new object[] { typeFilter, languageFilter, ((object)staffTypeLookUp.EditValue)?.ToString() ?? "", ((object)belongLookup.EditValue)?.ToString() ?? "", "", "", visibleFilter}, true, "", true, true, false, ((object)dataGridMainView.Tag)?.ToString() ?? "", "", "", true);
+            Base_Comm.SetColumnsFormat(dataGridMainView, new string[] { "SYS_REG_DTTM"}, new string[] { StringTable.StringDecoder.hisy46Ugpp(~1002030242 ^ -1002035263) }, SummaryItemType.Sum);
+            Base_Comm.SetColumnsFormat(dataGridMainView, new string[] { "SYS_UPD_DTTM" }, new string[] { StringTable.StringDecoder.hisy46Ugpp(295764270 ^ 295771570) }, SummaryItemType.Sum);
+            dataGridMainView.OptionsView.ColumnAutoWidth = true;
+            dataGridMainView.BestFitColumns();
             
             // The confirm button is shown after every search but stays enabled or disabled
             // according to the focused row (see OnMainRowChanged).
             confirmButton.Visible = true;
             // These column names must be present in the result of PROC_BASE_G002_Q; indexing a
             // missing column returns null and the assignment throws.
-            nOXGubaTsk.Columns["sel"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
-            nOXGubaTsk.Columns["SEQULC"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
-            nOXGubaTsk.Columns["사용여부"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+            dataGridMainView.Columns["sel"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+            dataGridMainView.Columns["SEQULC"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
+            dataGridMainView.Columns["사용여부"].AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
         }
 
         public override void BASE_SEARCH_Click()
@@ -117,7 +117,7 @@ namespace ERP.BASE
             roleGrid.DataSource = null;
 
             // The new row starts with SEQULC = "N" and an empty AUTO_NO.
-            Base_Comm.GridView_AddNewRow(nOXGubaTsk, new string[] { "SEQULC", "AUTO_NO"}, new object[] { "N", "" },true);
+            Base_Comm.GridView_AddNewRow(dataGridMainView, new string[] { "SEQULC", "AUTO_NO"}, new object[] { "N", "" },true);
 
             remarkEdit.Text = "";
             confirmButton.Enabled= false;
@@ -140,7 +140,7 @@ namespace ERP.BASE
             {
                 // Moving focus off the row pushes any pending cell edit into the DataTable, so
                 // GetChanges below sees it.
-                nOXGubaTsk.FocusedRowHandle = -1;
+                dataGridMainView.FocusedRowHandle = -1;
                 if (Base_Bind.HasError) return;
                 System.Data.DataTable check = dataGrid.DataSource as System.Data.DataTable;
                 if (check == null || check.Rows.Count == 0)
@@ -192,7 +192,7 @@ namespace ERP.BASE
         {
             unchecked
             {
-                DataRow row = nOXGubaTsk.GetFocusedDataRow();
+                DataRow row = dataGridMainView.GetFocusedDataRow();
 
 
                 // Rows without an AUTO_NO, such as a freshly added one, return before the
@@ -243,8 +243,8 @@ namespace ERP.BASE
                 deleteButton.Enabled = true;
 
                 Base_Comm.Bind_Grid(roleGrid, "PROC_KEY0200_Q_AUTO_STATE_USER", 1, new string[1] {"@USERID"}, new object[1] {strStateFrom}, true, "", true, false, false, "", "", "", true);
-                tBVbTtly1C.OptionsView.ShowAutoFilterRow = false;
-                tBVbTtly1C.BestFitColumns();
+                roleMainView.OptionsView.ShowAutoFilterRow = false;
+                roleMainView.BestFitColumns();
             }
             else
             {

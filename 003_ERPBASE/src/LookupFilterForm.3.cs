@@ -20,7 +20,7 @@ namespace ERP.BASE
         private void ClearSelection(object sender, EventArgs e)
         {
             this.remarkEdit.EditValue = 0;
-            DataRow dataRow = this.mainView.GetFocusedDataRow();
+            DataRow dataRow = this.dataGridMainView.GetFocusedDataRow();
             if ((dataRow != null) && !(dataRow[StringTable.StringDecoder.Decode(8382)] is DBNull))
             {
                 this.remarkEdit.EditValue = 0;
@@ -42,7 +42,7 @@ namespace ERP.BASE
                     string str2 = focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "";
                     // The detail reload runs before the release call, so the release itself is
                     // followed by a second reload only when the procedure returns 0.
-                    this.LoadDetail(focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
+                    this.SetStateAcl(focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
                     // An empty key never reaches the stored procedure; the confirmation has still
                     // been shown.
                     if (str2 != "")
@@ -51,10 +51,10 @@ namespace ERP.BASE
                         // it was after the first reload.
                         if (WCFHelper.Ins.ExecuteProc(this, "cmm.pc_StaffProgramDestroy", new string[] { "iStaffIdx", "@LinkUserIdx" }, new object[] { StaffDTO.Instance.Idx, str2 }, 1, true).ReturnInt == 0)
                         {
-                            DataRow dataRow = this.mainView.GetFocusedDataRow();
+                            DataRow dataRow = this.dataGridMainView.GetFocusedDataRow();
                             if ((dataRow != null) && !(dataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
                             {
-                                this.LoadDetail(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
+                                this.SetStateAcl(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
                             }
                         }
                     }
@@ -68,21 +68,21 @@ namespace ERP.BASE
         /// </summary>
         private void DeleteSecondaryClick(object sender, EventArgs e)
         {
-            DataRow focusedDataRow = this.secondaryView.GetFocusedDataRow();
+            DataRow focusedDataRow = this.roleMainView.GetFocusedDataRow();
             if ((focusedDataRow != null) && !(focusedDataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
             {
                 if (base.BASE_ShowConfirm("칔srmenu를 또는 요청 한 해제하시겠습니까?.", "Question", new object[0]) == DialogResult.Yes)
                 {
                     string str2 = focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "";
-                    this.LoadDetail(focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
+                    this.SetStateAcl(focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
                     if (str2 != "")
                     {
                         if (WCFHelper.Ins.ExecuteProc(this, StringTable.StringDecoder.Decode(8296), new string[] { "iStaffIdx", StringTable.StringDecoder.Decode(8350) }, new object[] { StaffDTO.Instance.Idx, str2 }, 1, true).ReturnInt == 0)
                         {
-                            DataRow dataRow = this.mainView.GetFocusedDataRow();
+                            DataRow dataRow = this.dataGridMainView.GetFocusedDataRow();
                             if ((dataRow != null) && !(dataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
                             {
-                                this.LoadDetail(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
+                                this.SetStateAcl(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
                             }
                         }
                     }
@@ -96,7 +96,7 @@ namespace ERP.BASE
         /// </summary>
         private void SaveChangesClick(object sender, EventArgs e)
         {
-            DataRow focusedDataRow = this.mainView.GetFocusedDataRow();
+            DataRow focusedDataRow = this.dataGridMainView.GetFocusedDataRow();
             if ((focusedDataRow != null) && !(focusedDataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
             {
                 if (((this.belongLookUp.EditValue?.ToString() ?? "") != "") && !Base_Bind.HasError)
@@ -149,7 +149,7 @@ namespace ERP.BASE
                         // change on the same row handle.
                         string s = focusedDataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "";
                         WCFHelper.Ins.ExecuteProc(this, "pm.pc_mod_M_ACCOUNT_DET_RELEASE_Destroy", new string[] { "iStaffIdx", "iIdx", "LinkIdx" }, new object[] { StaffDTO.Instance.Idx, s, this.belongLookUp.EditValue?.ToString() ?? "" }, 1, true);
-                        this.OnMainRowChanged(this.mainView, new FocusedRowChangedEventArgs(this.mainView.FocusedRowHandle, this.mainView.FocusedRowHandle));
+                        this.OnMainRowChanged(this.dataGridMainView, new FocusedRowChangedEventArgs(this.dataGridMainView.FocusedRowHandle, this.dataGridMainView.FocusedRowHandle));
                     }
                 }
             }
@@ -210,7 +210,7 @@ namespace ERP.BASE
         /// </summary>
         private void SaveAreaClick(object sender, EventArgs e)
         {
-            DataRow dataRow = this.mainView.GetFocusedDataRow();
+            DataRow dataRow = this.dataGridMainView.GetFocusedDataRow();
             if ((dataRow != null) && !(dataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
             {
                 if (!Base_Bind.HasError)
@@ -262,14 +262,14 @@ namespace ERP.BASE
             F000_AREA_POPUP form = new F000_AREA_POPUP(Globalvariable.STAFF_TYPE.IN_CHARGE, areaValue, staffIdx);
             if (form.ShowDialog() == DialogResult.OK)
             {
-                DataRow dataRow = this.mainView.GetFocusedDataRow();
+                DataRow dataRow = this.dataGridMainView.GetFocusedDataRow();
                 // Returns false only when the dialog was confirmed but no usable row is focused; a
                 // cancelled dialog still returns true.
                 if ((dataRow == null) || (dataRow[StringTable.StringDecoder.Decode(0)] is DBNull))
                 {
                     return false;
                 }
-                this.LoadDetail(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
+                this.SetStateAcl(dataRow[StringTable.StringDecoder.Decode(0)]?.ToString() ?? "");
             }
             return true;
         }

@@ -10,7 +10,7 @@ namespace ERP.BASE {
         private DevExpress.XtraLayout.LayoutControlGroup rootGroup;
         private DevExpress.XtraGrid.GridControl dataGrid;
 
-        private DevExpress.XtraGrid.Views.Grid.GridView dataGridView;
+        private DevExpress.XtraGrid.Views.Grid.GridView dataGridMainView;
         private DevExpress.XtraLayout.LayoutControlItem staffGridItem;
         private DevExpress.XtraLayout.LayoutControlGroup toolbarGroup;
         private DevExpress.XtraLayout.LayoutControlGroup detailGroup;
@@ -26,7 +26,7 @@ namespace ERP.BASE {
         private DevExpress.XtraLayout.LayoutControlItem positionItem;
         private DevExpress.XtraLayout.LayoutControlItem belongLayoutItem;
         private DevExpress.XtraLayout.LayoutControlItem nameItem;
-        private DevExpress.XtraLayout.SplitterItem detailSplitter;
+        private DevExpress.XtraLayout.SplitterItem mainSplitter;
         private DevExpress.XtraEditors.GridLookUpEdit staffTypeLookUp;
         private DevExpress.XtraGrid.Views.Grid.GridView staffTypeGridView;
         private DevExpress.XtraEditors.TextEdit codeEdit;
@@ -56,7 +56,7 @@ namespace ERP.BASE {
         private DevExpress.XtraLayout.LayoutControlItem canViewItem;
         private DevExpress.XtraLayout.LayoutControlItem canEditItem;
         private DevExpress.XtraLayout.LayoutControlItem canDeleteItem;
-        private DevExpress.XtraLayout.LayoutControlItem canExportItem;
+        private DevExpress.XtraLayout.LayoutControlItem allowApproveItem;
         private DevExpress.XtraLayout.LayoutControlItem isSuperUserItem;
         private DevExpress.XtraLayout.LayoutControlItem isAdminItem;
         private DevExpress.XtraEditors.SimpleButton addButton;
@@ -64,7 +64,7 @@ namespace ERP.BASE {
         private DevExpress.XtraEditors.SimpleButton deleteButton2;
         private DevExpress.XtraEditors.SimpleButton exportButton;
         private DevExpress.XtraGrid.GridControl roleGrid;
-        private DevExpress.XtraGrid.Views.Grid.GridView roleListView;
+        private DevExpress.XtraGrid.Views.Grid.GridView roleMainView;
         private DevExpress.XtraGrid.GridControl belongGrid;
         private DevExpress.XtraGrid.Views.Grid.GridView belongListView;
         private DevExpress.XtraLayout.LayoutControlGroup tableGroup;
@@ -93,7 +93,7 @@ namespace ERP.BASE {
         private DevExpress.XtraLayout.LayoutControlItem hasAccessItem;
         private DevExpress.XtraLayout.LayoutControlItem canApproveItem;
         private DevExpress.XtraLayout.LayoutControlItem canPrintItem;
-        private DevExpress.XtraLayout.LayoutControlItem canSendItem;
+        private DevExpress.XtraLayout.LayoutControlItem approveCheckItem;
         private DevExpress.XtraLayout.LayoutControlItem canCloseItem;
         private DevExpress.XtraEditors.CheckEdit isEnabledCheck;
         private DevExpress.XtraEditors.CheckEdit isVisibleCheck;
@@ -124,11 +124,11 @@ namespace ERP.BASE {
         /// bound detail editors rather than the base Save, Add or Delete buttons.
         /// </summary>
         private void SetButtonVisibility(object o, System.EventArgs q) {
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.Save, false);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.Cancel, true);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.Select, false);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.Delete, false);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.Add, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.SAVE, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.CANCEL, true);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.SEARCH, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.DELETE, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.NEW, false);
         }
 
         /// <summary>

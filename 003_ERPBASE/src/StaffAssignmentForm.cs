@@ -102,13 +102,13 @@ namespace ERP.BASE
         private void StaffAssignmentForm_Load(object sender, EventArgs e)
         {
             //버튼 보여주기
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.공통, true);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.COMMON, true);
 
             //버튼 숨기기
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.새로만들기, false);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.저장, false);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.출력, true);
-            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.닫기, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.NEW, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.SAVE, false);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.PRINT, true);
+            this.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.CLOSE, false);
         }
 
         /// <summary>

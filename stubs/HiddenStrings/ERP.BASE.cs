@@ -1,6 +1,8 @@
 // Stand-in for the hidden-string decoders that 003_ERPBASE calls (StringTable.StringDecoder, the
-// string extension 解()). It holds no table and decodes nothing: a key comes back as its decimal
-// text and the extension returns its input unchanged (shared/DESIGN.md).
+// string extension 解()) and for the init call of that machinery
+// (App.Initialization.InitializationHelper.Initialize). It holds no table and decodes nothing: a key
+// comes back as its decimal text, the extension returns its input unchanged and the init does nothing
+// (shared/DESIGN.md).
 using System.Globalization;
 
 namespace StringTable
@@ -9,6 +11,14 @@ namespace StringTable
     {
         public static string hisy46Ugpp(int key) => key.ToString(CultureInfo.InvariantCulture);
         public static string Decode(int key) => key.ToString(CultureInfo.InvariantCulture);
+    }
+}
+
+namespace App.Initialization
+{
+    internal static class InitializationHelper
+    {
+        public static void Initialize() { }
     }
 }
 

@@ -436,7 +436,9 @@ namespace CORE.FORM.COM
             IMPORT,
             DELETE,
             RESET,
-            CLOSE
+            CLOSE,
+            // 003_ERPBASE: buttons no toolbar has (BASE_ButtonVisible finds none, as with any absent one)
+            EXCEL, HELP, EDIT, CANCEL, COPY, COMMON
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)

@@ -29,6 +29,7 @@ namespace CORE.FORM.Class
         /// <summary> NULL: no rule, or a data-type name (the screens' other names for NULL) </summary>
         NONE = NULL, None = NULL, NORMAL = NULL, Normal = NULL, Empty = NULL, Search = NULL,
         STRING = NULL, String = NULL, CString = NULL, Text = NULL, NVARCHAR = NULL, VARCHAR = NULL,
-        @char = NULL, Char = NULL, INT = NULL, Int = NULL, Number = NULL, Date = NULL
+        @char = NULL, Char = NULL, INT = NULL, Int = NULL, Number = NULL, Date = NULL,
+        char10 = NULL, char50 = NULL, INT2 = NULL
     }
 }
