@@ -117,7 +117,7 @@ namespace MES.BASE
 
                 // The three names and values must match one for one. USER_CD takes the logged-in
                 // staff index.
-                WCFResult rtValue = WCFHelper.Ins.ExecuteProc(this, "USP_BASE_D001_I", new[] { "SYS_CD", "USER_CD", "XML" }, new object[] { Globalvariable.SYS_CD, StaffDTO.Instance.Idx, XML });
+                CORE.Class.WCF.ReturnDataStructure rtValue = WCFHelper.Ins.ExecuteProc(this, "USP_BASE_D001_I", new[] { "SYS_CD", "USER_CD", "XML" }, new object[] { Globalvariable.SYS_CD, StaffDTO.Instance.Idx, XML });
                 
                 // A nonzero result stops here without reloading, so the user's unsaved rows stay
                 // in the grid.

@@ -213,7 +213,7 @@ namespace MES.BASE
 
                 // Sends only the changed rows as XML, together with the system code and the
                 // current staff key.
-                ReturnValue save_returnValue = WCFHelper.Ins.ExecuteProc(this, "UP_S_GM_DEPT_Q", 
+                CORE.Class.WCF.ReturnDataStructure save_returnValue = WCFHelper.Ins.ExecuteProc(this, "UP_S_GM_DEPT_Q", 
                             new string[] { "@PSYS_CD", "@KEY_NO", "@XML_DATA" },
                             new object[] { CORE.FORM.Global.Globalvariable.SYS_CD, CORE.FORM.Model.StaffDTO.Instance.Idx, data_changedData }, 1, true);
 

@@ -236,7 +236,7 @@ namespace FORM.BASE.POPUP
                 addtable.AcceptChanges();
                 string addxml = ConvertDataTableToXML(addtable);
 
-                ReturnValue resultMessage;
+                CORE.Class.WCF.ReturnDataStructure resultMessage;
                 resultMessage = WCFHelper.Ins.ExecuteProc(
                                     this,
                                     "BASIC.USP_POPUP_NOTICE_A",
