@@ -81,3 +81,14 @@ BEGIN
     END IF;
 END;
 $$;
+
+-- CORE.FORM.Class.DB's ODBC paths (tests/Enterprise.Tests/Service/AdoHandlerOdbcTests): names in
+-- lower case and varchar columns, since the command builder of DB.BatchUpdate neither quotes names
+-- nor matches on long (text) columns.
+CREATE TABLE test_ado_item (
+    sys_cd  varchar(10) NOT NULL,
+    item_cd varchar(10) NOT NULL,
+    item_nm varchar(50),
+    qty     integer,
+    PRIMARY KEY (sys_cd, item_cd)
+);
