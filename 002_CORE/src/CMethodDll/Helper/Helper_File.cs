@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DTkK6JKWgcL48V3MJDk;
 
 namespace CMethodDll.Helper
 {
@@ -722,7 +723,7 @@ namespace CMethodDll.Helper
 							iPercent = 50;
 						}
 
-						Helper_ConvertToImaFile.ConvertPercentFile(strSaveFileName, strPath + @"\_tumb_" + @"\" + strName, iPercent);
+						CORE.FORM.Class.ConvertToImaFile.ConvertPercentFile(strSaveFileName, strPath + @"\_tumb_" + @"\" + strName, iPercent);
 					}
 				}
 			}

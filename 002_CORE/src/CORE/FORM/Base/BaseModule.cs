@@ -135,7 +135,7 @@ namespace CORE.FORM.Base
             }
 
             CORE.FORM.COM.BaseForm.EmptyValidationRule objRule = new COM.BaseForm.EmptyValidationRule();
-            objRule.ErrorText = Language.Languages("Base_Required");
+            objRule.ErrorText = Base_Comm.GetMessage("Base_Required");
             objRule.ErrorType = DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical;
             
             if (control is BaseEdit)

@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
-using CORE.Class.Common;
 namespace CORE.FORM.Class
 {
     public class FileConvert

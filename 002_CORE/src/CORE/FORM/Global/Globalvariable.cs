@@ -22,7 +22,9 @@ namespace CORE.FORM.Global
             MASTER,
             COMPANY,
             CENTER,
-            ENGINEER
+            ENGINEER,
+            AGENCY,
+            IN_CHARGE
         }
         public enum ORDER_TYPE
         {

@@ -23,7 +23,9 @@ namespace CORE.FORM.Class.WCF_EML.Defines
 			AsBefore = 11,
 			AsAfter = 12,
 			Category = 21,
-			CategoryComponent = 22
+			CategoryComponent = 22,
+			OPEN = 31,
+			FILE_ICON_MENU = 32
 		}
 	}
 }
