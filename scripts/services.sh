@@ -14,6 +14,7 @@ ver=$(ls /usr/lib/postgresql | sort -V | tail -1)
 as_pg() { runuser -u postgres -- "$@"; }
 
 start() {
+  stop  # what an earlier start left running
   if ! pg_lsclusters -h | awk -v v="$ver" '$1==v && $2=="main" {f=1} END {exit !f}'; then
     pg_createcluster "$ver" main --port 5432 >/dev/null
   fi
