@@ -9,3 +9,29 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
     ('T1', 'A02', 'Nut', 3),
     ('T1', 'A03', 'Washer', 7),
     ('T2', 'B01', 'Gear', 1);
+
+-- ==========================================================================================
+-- 003_ERPBASE
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (301, 'Partner maintenance', 'ERP.BASE', 'ERP.BASE.AddressMaintenanceForm', NULL, 'RW', '301', 'A'),
+    (302, 'Agency areas', 'ERP.BASE', 'ERP.BASE.AgencyAreaForm', NULL, 'RW', '302', 'A'),
+    (303, 'Customers (agencies and engineers)', 'ERP.BASE', 'ERP.BASE.AgencyEngineerForm', NULL, 'RW', '303', 'A'),
+    (304, '실태보고(중간)', 'ERP.BASE', 'ERP.BASE.LookupFilterForm', NULL, 'RW', '304', 'A'),
+    (305, 'Staff assignment', 'ERP.BASE', 'ERP.BASE.StaffAssignmentForm', NULL, 'RW', '305', 'A'),
+    (306, '재작업지시 조회', 'ERP.BASE', 'ERP.BASE.StaffSearchForm', NULL, 'RW', '306', 'A');
+
+-- The code groups the screens' lookups read: sales groups (2002), customer types (CUST_TYP),
+-- departments with their deal flag (DEPT), staff types (CD063, as Globalvariable.STAFF_TYPE).
+INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALUES
+    ('ERP', '2002', '01', '국내영업', NULL, 1),
+    ('ERP', '2002', '02', '해외영업', NULL, 2),
+    ('ERP', 'CUST_TYP', '01', '대리점', NULL, 1),
+    ('ERP', 'CUST_TYP', '02', '고객사', NULL, 2),
+    ('ERP', 'DEPT', 'D01', '영업부', '0004', 1),
+    ('ERP', 'DEPT', 'D02', '서비스부', '0004', 2),
+    ('ERP', 'CD063', '1', 'EML', NULL, 1),
+    ('ERP', 'CD063', '2', 'MASTER', NULL, 2),
+    ('ERP', 'CD063', '3', 'COMPANY', NULL, 3),
+    ('ERP', 'CD063', '4', 'CENTER', NULL, 4),
+    ('ERP', 'CD063', '5', 'ENGINEER', NULL, 5);
