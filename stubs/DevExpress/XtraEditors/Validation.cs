@@ -1,0 +1,130 @@
+// Stand-in for DevExpress.XtraEditors.DXErrorProvider: error marks on editors and validation rules run against their values.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
+    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
+    public enum ValidationMode { Default, Auto, Manual }
+
+    public class DXErrorProvider : Component
+    {
+        readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        readonly Dictionary<Control, string> errors = new Dictionary<Control, string>();
+        public DXErrorProvider() { }
+        public DXErrorProvider(IContainer container) { container?.Add(this); }
+
+        public void SetError(Control control, string errorText) => SetError(control, errorText, ErrorType.Default);
+        public void SetError(Control control, string errorText, ErrorType errorType)
+        {
+            if (control == null) return;
+            if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) errors.Remove(control);
+            else errors[control] = errorText;
+            provider.SetError(control, errors.TryGetValue(control, out var t) ? t : "");
+        }
+        public string GetError(Control control) => control != null && errors.TryGetValue(control, out var t) ? t : "";
+        public bool HasErrors => errors.Count > 0;
+        public void ClearErrors()
+        {
+            foreach (var c in new List<Control>(errors.Keys)) provider.SetError(c, "");
+            errors.Clear();
+        }
+    }
+
+    public abstract class ValidationRuleBase
+    {
+        public string ErrorText { get; set; } = "";
+        public ErrorType ErrorType { get; set; } = ErrorType.Default;
+        public abstract bool Validate(Control control, object value);
+    }
+
+    public class ValidationRule : ValidationRuleBase
+    {
+        public override bool Validate(Control control, object value) => true;
+    }
+
+    public class ConditionValidationRule : ValidationRule
+    {
+        public ConditionOperator ConditionOperator { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public bool CaseSensitive { get; set; }
+
+        static bool Blank(object v) => v == null || v == DBNull.Value || v.ToString().Trim().Length == 0;
+
+        static int Compare(object a, object b)
+        {
+            if (a is IComparable ca && b != null)
+            {
+                try { return ca.CompareTo(Convert.ChangeType(b, a.GetType())); } catch (Exception) { }
+            }
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.Ordinal);
+        }
+
+        public override bool Validate(Control control, object value)
+        {
+            switch (ConditionOperator)
+            {
+                case ConditionOperator.IsBlank: return Blank(value);
+                case ConditionOperator.IsNotBlank: return !Blank(value);
+                case ConditionOperator.Equals: return Compare(value, Value1) == 0;
+                case ConditionOperator.NotEquals: return Compare(value, Value1) != 0;
+                case ConditionOperator.Between: return !Blank(value) && Compare(value, Value1) >= 0 && Compare(value, Value2) <= 0;
+                case ConditionOperator.NotBetween: return Blank(value) || Compare(value, Value1) < 0 || Compare(value, Value2) > 0;
+                case ConditionOperator.Less: return Compare(value, Value1) < 0;
+                case ConditionOperator.Greater: return Compare(value, Value1) > 0;
+                case ConditionOperator.LessOrEqual: return Compare(value, Value1) <= 0;
+                case ConditionOperator.GreaterOrEqual: return Compare(value, Value1) >= 0;
+                default: return true;
+            }
+        }
+    }
+
+    /// <summary>Runs the rule set for each editor against its EditValue and marks the ones that fail.</summary>
+    public class DXValidationProvider : Component
+    {
+        readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
+        readonly DXErrorProvider errors = new DXErrorProvider();
+        public DXValidationProvider() { }
+        public DXValidationProvider(IContainer container) { container?.Add(this); }
+        public ValidationMode ValidationMode { get; set; }
+
+        public void SetValidationRule(Control control, ValidationRuleBase rule)
+        {
+            if (control == null) return;
+            if (rule == null) { rules.Remove(control); errors.SetError(control, ""); return; }
+            if (!rules.ContainsKey(control)) control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) Validate(control); };
+            rules[control] = rule;
+        }
+        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
+
+        static object ValueOf(Control control) => control is BaseEdit edit ? edit.EditValue : control.Text;
+
+        public bool Validate(Control control)
+        {
+            if (control == null || !rules.TryGetValue(control, out var rule)) return true;
+            bool ok = rule.Validate(control, ValueOf(control));
+            errors.SetError(control, ok ? "" : rule.ErrorText, ok ? ErrorType.None : rule.ErrorType);
+            return ok;
+        }
+
+        public bool Validate()
+        {
+            bool ok = true;
+            foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
+            return ok;
+        }
+
+        public IList<Control> GetInvalidControls()
+        {
+            var list = new List<Control>();
+            foreach (var c in rules.Keys) if (errors.GetError(c).Length > 0) list.Add(c);
+            return list;
+        }
+
+        public void RemoveControlError(Control control) { errors.SetError(control, ""); }
+    }
+}
