@@ -26,6 +26,8 @@ namespace DevExpress.Utils
         public SvgImageCollection(IContainer container) { container?.Add(this); }
         public Size ImageSize { get; set; } = new Size(16, 16);
         public void Add(string name, SvgImage image) { items.Add(new KeyValuePair<string, SvgImage>(name, image)); }
+        /// <summary>Adds an image named <paramref name="name"/> read from the SVG file or resource <paramref name="path"/> (none when it is not found).</summary>
+        public void Add(string name, string path) { Add(name, System.IO.File.Exists(path) ? SvgImage.FromFile(path) : null); }
         public SvgImage this[int index] => index >= 0 && index < items.Count ? items[index].Value : null;
         public SvgImage this[string name] { get { foreach (var i in items) if (i.Key == name) return i.Value; return null; } }
         public void BeginInit() { }

@@ -119,7 +119,7 @@ namespace DevExpress.XtraEditors
         protected virtual TextBox CreateTextBox() => new TextBox();
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
-        public bool AllowHtmlTextInToolTip { get; set; }
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
 
         public override string Text
         {
@@ -556,7 +556,7 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
-        public AppearanceObject ItemAppearance { get; } = new AppearanceObject();
+        public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public bool AutoSizeInLayoutControl { get; set; }
         public event EventHandler SelectedIndexChanged;
 

@@ -38,6 +38,8 @@ namespace DevExpress.XtraEditors
 
     public class XtraOpenFileDialog : System.ComponentModel.Component
     {
+        public XtraOpenFileDialog() { }
+        public XtraOpenFileDialog(System.ComponentModel.IContainer container) { container?.Add(this); }
         public string FileName { get; set; } = "";
         public string Filter { get; set; } = "";
         public int FilterIndex { get; set; } = 1;

@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public bool AllowHtmlDraw { get; set; }
+        public DefaultBoolean AllowHtmlDraw { get; set; }
         public event EventHandler EditValueChanged;
         internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
 
@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get; set; }
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public MaskProperties Mask { get; } = new MaskProperties();
-        public bool AllowNullInput { get; set; } = true;
+        public DefaultBoolean AllowNullInput { get; set; }
         public bool BeepOnError { get; set; }
         public char PasswordChar { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
@@ -104,7 +104,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemTextEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
         public DateTime NullDate { get; set; } = DateTime.MinValue;
         public DefaultBoolean CalendarTimeEditing { get; set; }
@@ -272,13 +272,13 @@ namespace DevExpress.XtraEditors.Repository
     {
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public int ZoomAccelerationFactor { get; set; }
+        public double ZoomAccelerationFactor { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
     }
 
     public class RepositoryItemZoomTrackBar : RepositoryItem
     {
-        public HorzAlignment Alignment { get; set; }
+        public VertAlignment Alignment { get; set; }
         public int Maximum { get; set; }
         public int Middle { get; set; }
         public ScrollThumbStyle ScrollThumbStyle { get; set; }

@@ -85,7 +85,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public bool AllowMove { get; set; } = true;
-        public DefaultBoolean AllowIncrementalSearch { get; set; }
+        public bool AllowIncrementalSearch { get; set; }
     }
 
     public class OptionsColumnFilter

@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
     public class ControlNavigator
     {
         public bool Visible { get; set; }
+        public System.Windows.Forms.Padding Margin { get; set; }
         public object Buttons { get; set; }
     }
 

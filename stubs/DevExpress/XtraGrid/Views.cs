@@ -19,7 +19,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public string Name { get; set; }
         public object Tag { get; set; }
-        public GridControl GridControl { get; internal set; }
+        public GridControl GridControl { get; set; }
         public event EventHandler Layout;
         protected void RaiseLayout() { Layout?.Invoke(this, EventArgs.Empty); }
 
@@ -158,6 +158,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool ShowViewCaption { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
+        public bool AllowCellMerge { get; set; }
     }
 
     public class GridOptionsSelection
@@ -167,7 +168,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool InvertSelection { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public bool ShowCheckBoxSelectorInGroupRow { get; set; }
+        public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
