@@ -1,0 +1,8 @@
+// Stand-in for the DevExpress.XtraSpreadsheet.Import namespace (renderer part): DevControls.6 imports it
+// and uses nothing from it, so it only has to exist.
+namespace DevExpress.XtraSpreadsheet.Import
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
