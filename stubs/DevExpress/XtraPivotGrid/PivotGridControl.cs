@@ -111,7 +111,7 @@ namespace DevExpress.XtraPivotGrid
     public class PivotGridCells
     {
         // Column and row of the focused cell.
-        public Point FocusedCell { get; set; }
+        public Point FocusedCell { get; }
 
         public void CopySelectionToClipboard() { }
     }
