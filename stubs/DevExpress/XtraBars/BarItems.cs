@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraBars (renderer part): bar and ribbon items that keep what the designer sets.
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.Utils;
@@ -44,6 +45,16 @@ namespace DevExpress.XtraBars
         public RepositoryItem Edit { get; set; }
         public object EditValue { get; set; }
         public int EditHeight { get; set; }
+    }
+
+    // The item links of a ribbon group or status bar.
+    public class BarItemLinkCollection : List<BarItem>
+    {
+        // beginGroup: the link starts a new group (a separator before it).
+        public void Add(BarItem item, bool beginGroup)
+        {
+            Add(item);
+        }
     }
 
     public enum BarButtonStyle { Default, DropDown, Check }

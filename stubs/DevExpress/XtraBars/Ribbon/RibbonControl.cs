@@ -66,7 +66,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
     }
 
-    public class RibbonPageGroupItemLinkCollection : List<BarItem>
+    public class RibbonPageGroupItemLinkCollection : BarItemLinkCollection
     {
     }
 
@@ -81,13 +81,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBarItemLinkCollection ItemLinks { get; } = new RibbonStatusBarItemLinkCollection();
     }
 
-    public class RibbonStatusBarItemLinkCollection : List<BarItem>
+    public class RibbonStatusBarItemLinkCollection : BarItemLinkCollection
     {
-        // beginGroup: the link starts a new group (a separator before it).
-        public void Add(BarItem item, bool beginGroup)
-        {
-            Add(item);
-        }
     }
 
     [System.Flags]
