@@ -63,7 +63,7 @@ namespace CORE.FORM.COM
             CORE.FORM.Class.ControlSetting csControlSetting = new CORE.FORM.Class.ControlSetting(this as Form, MENU_SEQ); 
             csControlSetting.SetDefaultControls(this);   
 
-            InitControls(this);
+            InitControls(this.layoutControl1.Root);
 
             // FORM_ROLE drives only the label. Button states come from SetMenuInfo, which reads
             // ROLE_CD from the menu table.
@@ -314,7 +314,7 @@ namespace CORE.FORM.COM
                 // The press is logged in its own try block, so a failed log call never stops the
                 // button's action from running.
                 CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, "COP_LOCK_STAFF_PROG", new string[5] { "STAFF_IDX", "SYS_CD", "STAFF_LOCK_IP", "PROGRAM_NAME", "BUTTON_NAME" },
-                                       new object[5] { CORE.FORM.Global.Globalvariable.SYS_CD, CORE.FORM.Model.StaffDTO.Instance.Idx, CORE.FORM.Global.Globalvariable.Get_IP, Text, string.Format("{0}", name) }, 1, true);
+                                       new object[5] { CORE.FORM.Model.StaffDTO.Instance.Idx, CORE.FORM.Global.Globalvariable.SYS_CD, CORE.FORM.Global.Globalvariable.Get_IP, Text, string.Format("{0}", name) }, 1, true);
   
             }
             catch (Exception)

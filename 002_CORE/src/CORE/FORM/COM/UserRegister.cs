@@ -8,13 +8,10 @@ namespace CORE.FORM.COM
     using System.Data;
     using System.Windows.Forms;
     using CORE.FORM.Class;
-    using CORE.Class.ServiceContract;
     using CORE.Class.WCF;
-    using CORE.FORM.Config;
     using CORE.FORM.Global;
     using Newtonsoft.Json;
     using DevExpress.XtraEditors;
-    using CORE.Class.Structure;
 
     #endregion
 
