@@ -33,6 +33,27 @@ LANGUAGE sql AS $$
 $$;
 
 -- ==========================================================================================
+-- 002_CORE: UserRegister loads a user by number (UserRegister.GetSearchInfo, lkpUSER_ID_KeyDown).
+-- It reads SYS_USER_NO, DEPT_CD, USER_NM, PASSWORD_EXPIRE_DT and one column named by a hidden
+-- string; its save routine is named by a hidden string too, so neither is written here.
+-- ==========================================================================================
+CREATE TABLE "BASE_USER" (
+    "SYS_CD"             text NOT NULL,
+    "SYS_USER_NO"        text NOT NULL,
+    "DEPT_CD"            text,
+    "USER_NM"            text,
+    "PASSWORD_EXPIRE_DT" date,
+    PRIMARY KEY ("SYS_CD", "SYS_USER_NO")
+);
+
+CREATE FUNCTION "Base_User_R_ID"("P_SYS_CD" text, "P_SYS_USER_NO" text)
+RETURNS TABLE ("SYS_USER_NO" text, "DEPT_CD" text, "USER_NM" text, "PASSWORD_EXPIRE_DT" date)
+LANGUAGE sql AS $$
+    SELECT u."SYS_USER_NO", u."DEPT_CD", u."USER_NM", u."PASSWORD_EXPIRE_DT" FROM "BASE_USER" u
+    WHERE u."SYS_CD" = $1 AND u."SYS_USER_NO" = $2;
+$$;
+
+-- ==========================================================================================
 -- Used only by tests/Enterprise.Tests/Service (the service's conventions, through WCFHelper)
 -- ==========================================================================================
 CREATE TABLE "TEST_SERVICE_ITEM" (

@@ -9,3 +9,9 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
     ('T1', 'A02', 'Nut', 3),
     ('T1', 'A03', 'Washer', 7),
     ('T2', 'B01', 'Gear', 1);
+
+-- ==========================================================================================
+-- Used only by tests/Enterprise.Tests/CoreScreens (UserRegister loads this user)
+-- ==========================================================================================
+INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
+    ('T1', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
