@@ -237,6 +237,9 @@ namespace CORE.FORM.Class
             { p_gc.EndUpdate(); }
         }
 
+        /// <summary>The row handle focused before the last focus change (OnFocusedRowChanged).</summary>
+        private int bCUlgsD2Mi;
+
         private void OnFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             // Stores the handle that was focused before the change; Bind_Grid uses it to restore
@@ -316,16 +319,7 @@ namespace CORE.FORM.Class
                 // grid is touched only in RunWorkerCompleted.
                 worker.DoWork += delegate (object o, DoWorkEventArgs arg)
                 {
-                    // An iOverload of 2 selects the services from GetDEAServices. Every other
-                    // value uses GetServices.
-                    if (iOverload == 2)
-                    {
-                        s = Data_Services.CallProcedure(sProcName, arrParams, arrValues, Globalfunctions.GetDEAServices());
-                    }
-                    else
-                    {
-                        s = Data_Services.CallProcedure(sProcName, arrParams, arrValues, Globalfunctions.GetServices());
-                    }
+                    s = WCFHelper.Ins.ExecuteProc(sProcName, arrParams, arrValues, iOverload);
                 };
                 // RunWorkerCompleted runs on the thread that started the worker, so Bind_Grid runs
                 // on the UI thread when called from a form. An exception thrown in DoWork arrives
@@ -488,8 +482,8 @@ namespace CORE.FORM.Class
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph,"", 50, true, true, false,editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), (DevExpress.Utils.AppearanceObject)null,null,DevExpress.Utils.ToolTipAnchor.Default)});
                 repGridUpDown.Name = "repUpDown";
                 ReorderButtonTag objUpDown = new ReorderButtonTag();
-                objUpDown.set_Caption(sFieldName);
-                objUpDown.set_View(p_gv);
+                objUpDown.Caption = sFieldName;
+                objUpDown.View = p_gv;
                 // The tag carries the sequence field name and the view, so one shared handler can
                 // serve any grid.
                 repGridUpDown.Tag = objUpDown;
@@ -515,7 +509,7 @@ namespace CORE.FORM.Class
             // The editor's Tag is cast to the repository item, whose own Tag holds the
             // ReorderButtonTag set in Bind_UpDown_In_GridView.
             ReorderButtonTag objSeqHandle = (((sender as DevExpress.XtraEditors.ButtonEdit).Tag as RepositoryItemButtonEdit).Tag as ReorderButtonTag);
-            GridView gvGridView = objSeqHandle.get_View();
+            GridView gvGridView = objSeqHandle.View;
             int iFocussedIdx = gvGridView.FocusedRowHandle;
             if (e.Button.Index == 0)
             {
@@ -533,15 +527,15 @@ namespace CORE.FORM.Class
                 // The net effect of these steps is that the row data is swapped while each row
                 // keeps its sequence value. For example, row 0 (seq 0, "X") and row 1 (seq 1, "Y")
                 // become row 0 (seq 0, "Y") and row 1 (seq 1, "X").
-                var temp = dr1[objSeqHandle.get_Caption()];
-                dr1[objSeqHandle.get_Caption()] = dr2[objSeqHandle.get_Caption()];
-                dr2[objSeqHandle.get_Caption()] = temp;
+                var temp = dr1[objSeqHandle.Caption];
+                dr1[objSeqHandle.Caption] = dr2[objSeqHandle.Caption];
+                dr2[objSeqHandle.Caption] = temp;
                 Object[] ARdr1 = dr1.ItemArray;
                 Object[] ARdr2 = dr2.ItemArray;
                 // AbsoluteIndex is used as an ItemArray position. This holds only while the grid
                 // columns keep the DataTable's column order.
-                ARdr1[gvGridView.Columns[objSeqHandle.get_Caption()].AbsoluteIndex] = dr2[objSeqHandle.get_Caption()];
-                ARdr2[gvGridView.Columns[objSeqHandle.get_Caption()].AbsoluteIndex] = dr1[objSeqHandle.get_Caption()];
+                ARdr1[gvGridView.Columns[objSeqHandle.Caption].AbsoluteIndex] = dr2[objSeqHandle.Caption];
+                ARdr2[gvGridView.Columns[objSeqHandle.Caption].AbsoluteIndex] = dr1[objSeqHandle.Caption];
                 dr1.ItemArray = ARdr2;
                 dr2.ItemArray = ARdr1;
                 // The selection and focus follow the moved content to its new row.
@@ -562,13 +556,13 @@ namespace CORE.FORM.Class
                 {
                     return;
                 }
-                var temp = dr1[objSeqHandle.get_Caption()];
-                dr1[objSeqHandle.get_Caption()] = dr2[objSeqHandle.get_Caption()];
-                dr2[objSeqHandle.get_Caption()] = temp;
+                var temp = dr1[objSeqHandle.Caption];
+                dr1[objSeqHandle.Caption] = dr2[objSeqHandle.Caption];
+                dr2[objSeqHandle.Caption] = temp;
                 Object[] ARdr1 = dr1.ItemArray;
                 Object[] ARdr2 = dr2.ItemArray;
-                ARdr1[gvGridView.Columns[objSeqHandle.get_Caption()].AbsoluteIndex] = dr2[objSeqHandle.get_Caption()];
-                ARdr2[gvGridView.Columns[objSeqHandle.get_Caption()].AbsoluteIndex] = dr1[objSeqHandle.get_Caption()];
+                ARdr1[gvGridView.Columns[objSeqHandle.Caption].AbsoluteIndex] = dr2[objSeqHandle.Caption];
+                ARdr2[gvGridView.Columns[objSeqHandle.Caption].AbsoluteIndex] = dr1[objSeqHandle.Caption];
                 dr1.ItemArray = ARdr2;
                 dr2.ItemArray = ARdr1;
                 gvGridView.UnselectRow(iFocussedIdx);
@@ -582,7 +576,7 @@ namespace CORE.FORM.Class
                 DataTable dt = (gvGridView.DataSource as DataView).Table;
                 for (int idx = 0; idx < dt.Rows.Count; idx++)
                 {
-                    dt.Rows[idx][objSeqHandle.get_Caption()] = idx;
+                    dt.Rows[idx][objSeqHandle.Caption] = idx;
                 }
             }
         }

@@ -195,7 +195,7 @@ namespace CORE.FORM.Class
         /// </summary>
         public void Bind_TreeList(DevExpress.XtraTreeList.TreeList tree, string sProcName, int iOverload, string[] arrParams, object[] arrValues, string sParentField, string sKeyField, bool bBestFit = false, string sVisibleColumns = "", bool bAutoGenerateColumns = true)
         {
-            ReturnDataStructure bar = WCF.WCFHelper.Ins.ExecuteProc(tree.FindForm(), sProcName, arrParams, arrValues, iOverload, true);
+            ReturnDataStructure bar = WCFHelper.Ins.ExecuteProc(tree.FindForm(), sProcName, arrParams, arrValues, iOverload, true);
             if (bar.ReturnInt != 0) { return; }
             Bind_TreeList(tree, bar.ReturnDataSet.Tables[0], sParentField, sKeyField, bBestFit, sVisibleColumns, bAutoGenerateColumns);
         }
@@ -525,7 +525,7 @@ namespace CORE.FORM.Class
                 // RunWorkerCompleted runs on the thread that called RunWorkerAsync, so when
                 // started from the UI thread the procedure call and the binding below happen on
                 // that thread, while DoWork is left empty.
-                ReturnDataStructure barTemp = WCF.WCFHelper.Ins.ExecuteProc(gle.FindForm(), sProcName, arrParams, arrValues, iOverload, true);
+                ReturnDataStructure barTemp = WCFHelper.Ins.ExecuteProc(gle.FindForm(), sProcName, arrParams, arrValues, iOverload, true);
                 // A non-zero ReturnInt means the procedure did not succeed; the lookup keeps its
                 // earlier data and no message is shown here.
                 if (barTemp.ReturnInt != 0) { return; }

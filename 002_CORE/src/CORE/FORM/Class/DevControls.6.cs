@@ -79,7 +79,7 @@ namespace CORE.FORM.Class
 				fa.Image =  CORE.FORM.Properties.Resource.index_32x32;	
 				fa.Commands.Add(FlyoutCommand.Cancel);
 			}
-			MyFlyoutDialog dia = new MyFlyoutDialog(form, fa);
+			MyFlyoutDialog dia = new MyFlyoutDialog(form, fa, null);
 			Control d=(Control)dia;
             d.BringToFront();
 			// ShowDialog blocks until the user picks a command, and the chosen command's

@@ -92,7 +92,7 @@ namespace CORE.FORM.Class
                         // an existing row cannot block saving.
                         if (var.Control.Enabled == true && var.Control.Visible == true)
                         {
-                            if (var.Columntype == CORE.FORM.ColunmType.PK || var.Columntype == CORE.FORM.ColunmType.NOTNULL)
+                            if (var.Columntype == ColunmType.PK || var.Columntype == ColunmType.NOTNULL)
                             {
                                 BaseEdit tn = var.Control;
                                 // A value that turns to an empty string counts as missing the same
