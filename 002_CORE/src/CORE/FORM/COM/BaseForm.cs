@@ -63,7 +63,7 @@ namespace CORE.FORM.COM
             CORE.FORM.Class.ControlSetting csControlSetting = new CORE.FORM.Class.ControlSetting(this as Form, MENU_SEQ); 
             csControlSetting.SetDefaultControls(this);   
 
-            InitControls(this);
+            InitControls(this.layoutControl1.Root);
 
             // FORM_ROLE drives only the label. Button states come from SetMenuInfo, which reads
             // ROLE_CD from the menu table.
