@@ -456,7 +456,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value is string s && s.Length > 0 && System.DateTime.TryParse(s, out var d)) value = d;
-                else if (value is DateTime dt && dt == Properties.NullDate && dt == System.DateTime.MinValue) value = null;
+                else if (value is DateTime dt && Equals(Properties.NullDate, dt) && dt == System.DateTime.MinValue) value = null;
                 base.EditValue = value;
             }
         }

@@ -106,7 +106,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public string EditMask { get => Mask.EditMask; set => Mask.EditMask = value; }
-        public DateTime NullDate { get; set; } = DateTime.MinValue;
+        public object NullDate { get; set; } = DateTime.MinValue;
         public DefaultBoolean CalendarTimeEditing { get; set; }
         public bool ShowClear { get; set; } = true;
     }
