@@ -269,11 +269,12 @@ LANGUAGE sql AS $$
 $$;
 
 -- A popup's double click: links target IDX to ACC_NO.
-CREATE FUNCTION "SP_F000_C00_LINK"("STAFF_IDX" text, "LINK_TYPE" text, "ACC_NO" text, "IDX" text)
-RETURNS void
+CREATE FUNCTION "SP_F000_C00_LINK"("STAFF_IDX" text, "LINK_TYPE" text, "ACC_NO" text, "IDX" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     INSERT INTO "F000_ACC_LINK" ("ACC_NO", "LINK_TYPE", "TARGET_IDX", "REG_STAFF_IDX")
     VALUES (nullif($3, ''), $2, $4::integer, $1);
+    SELECT 0, ''::text;
 $$;
 
 -- The links of a partner, one kind each: idx is the link's (what the deletes take).
@@ -299,22 +300,25 @@ LANGUAGE sql AS $$
 $$;
 
 -- Removes one link of its kind.
-CREATE FUNCTION "SP_F000_C00_6"("STAFF_IDX" text, "CPNY_ACC_NO" text)
-RETURNS void
+CREATE FUNCTION "SP_F000_C00_6"("STAFF_IDX" text, "CPNY_ACC_NO" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     DELETE FROM "F000_ACC_LINK" WHERE "idx" = $2::integer AND "LINK_TYPE" = 'CPNY';
+    SELECT 0, ''::text;
 $$;
 
-CREATE FUNCTION "SP_F000_C00_8"("STAFF_IDX" text, "LAB_ACC_NO" text)
-RETURNS void
+CREATE FUNCTION "SP_F000_C00_8"("STAFF_IDX" text, "LAB_ACC_NO" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     DELETE FROM "F000_ACC_LINK" WHERE "idx" = $2::integer AND "LINK_TYPE" = 'CENTER';
+    SELECT 0, ''::text;
 $$;
 
-CREATE FUNCTION "SP_F000_C00_10"("STAFF_IDX" text, "ACC_NO" text)
-RETURNS void
+CREATE FUNCTION "SP_F000_C00_10"("STAFF_IDX" text, "ACC_NO" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     DELETE FROM "F000_ACC_LINK" WHERE "idx" = $2::integer AND "LINK_TYPE" = 'ENGNR';
+    SELECT 0, ''::text;
 $$;
 
 -- "Send to logistics": the partners queued for the logistics system, with the kind of update.
@@ -326,10 +330,11 @@ CREATE TABLE "F000_CLIAPI_LOGIS" (
     "REG_DTTM"    timestamp NOT NULL DEFAULT now()
 );
 
-CREATE FUNCTION "SP_F000_C00_CLIAPI_LOGIS"("STAFF_IDX" text, "UPDATE_TYPE" text, "IDX" text)
-RETURNS void
+CREATE FUNCTION "SP_F000_C00_CLIAPI_LOGIS"("STAFF_IDX" text, "UPDATE_TYPE" text, "IDX" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     INSERT INTO "F000_CLIAPI_LOGIS" ("IDX", "UPDATE_TYPE", "STAFF_IDX") VALUES ($3::integer, $2, $1);
+    SELECT 0, ''::text;
 $$;
 
 -- AgencyEngineerForm --------------------------------------------------------------------------
@@ -479,8 +484,8 @@ LANGUAGE sql AS $$
 $$;
 
 -- Save: the grid's added and changed rows; a row with an empty AUTO_NO is added.
-CREATE FUNCTION "PROC_BASE_G002_S"("USER_ID" text, "XML" text)
-RETURNS void
+CREATE FUNCTION "PROC_BASE_G002_S"("USER_ID" text, "XML" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     WITH x AS (
         SELECT * FROM xmltable('/*/*[local-name() != "schema"]' PASSING "ERP_XML"($2) COLUMNS
@@ -508,6 +513,7 @@ LANGUAGE sql AS $$
         "receipt_register" = x."receipt_register", "ordid" = x."ordid",
         "SYS_UPD_DTTM" = now(), "SYS_UPD_USER" = $1
     FROM x WHERE r."AUTO_NO"::text = x."AUTO_NO";
+    SELECT 0, ''::text;
 $$;
 
 -- A row's state (STATENO, passed as USERID): its departments (belongGrid) and its users (roleGrid).

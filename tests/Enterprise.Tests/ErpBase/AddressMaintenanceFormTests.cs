@@ -1,0 +1,79 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.ErpBase
+{
+    /// <summary>The partner screen (menu 301): search, the company and center links, sending a partner
+    /// to logistics.</summary>
+    public class AddressMaintenanceFormTests
+    {
+        static void Partner(string code, string name, string salesGroup) =>
+            Erp.Query("INSERT INTO \"F001_COMPANY\" (\"COMPANY_CODE\", \"COMPANY_NAME\", \"COMPANY_SALESGROUP\") VALUES ('" + code + "', '" + name + "', '" + salesGroup + "')");
+
+        [Fact]
+        public void Search_lists_the_partners_of_the_text_and_sales_group()
+        {
+            Partner("A301-1", "Search301 Alpha", "국내영업");
+            Partner("A301-2", "Search301 Beta", "해외영업");
+            var f = Erp.Open(301, out _);
+
+            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Search301";
+            Erp.Field<GridLookUpEdit>(f, "companyLookUp").EditValue = "국내영업";
+            Assert.Empty(Modal.Run(() => Erp.Press(f, "SEARCH")));
+
+            Assert.Equal(new[] { "A301-1" }, Erp.Rows(f, "detailGrid").Rows.Cast<DataRow>().Select(r => r["COMPANY_CODE"]));
+            f.Close();
+        }
+
+        [Theory]
+        [InlineData("CPNY", "companyEditButton", "zipSearchButton", "companyGrid")]
+        [InlineData("CENTER", "importButton", "exportButton", "centerGrid")]
+        public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid)
+        {
+            Partner("L301-" + kind, "Link301 " + kind, "국내영업");
+            Erp.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES ('" + kind + "', 'Target301 " + kind + "', '0212345678')");
+            var f = Erp.Open(301, out _);
+            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Link301 " + kind;
+            Modal.Run(() => Erp.Press(f, "SEARCH"));
+
+            // The popup lists the targets not linked yet; a double click on one links it.
+            var boxes = Modal.Run(() => Erp.Click(f, edit), box =>
+            {
+                if (!(box is ERP.BASE.F000_LINK_POPUP)) return false;
+                var view = Erp.Field<GridView>(box, "gridView1");
+                Erp.DoubleClick(view, Erp.Row(view, "NAME", "Target301 " + kind));
+                return true;
+            });
+            Assert.Single(boxes);
+            Assert.Equal(new[] { "Target301 " + kind }, Erp.Rows(f, grid).Rows.Cast<DataRow>().Select(r => r["NAME"]));
+
+            // The edit button's check leaves no partner focused: the user picks it again, then the link.
+            Erp.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
+            Erp.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
+            Modal.Run(() => Erp.Click(f, delete), Erp.Yes);
+            Assert.Empty(Erp.Rows(f, grid).Rows);
+            Assert.Empty(Erp.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = 'L301-" + kind + "'").Rows);
+            f.Close();
+        }
+
+        [Fact]
+        public void Send_to_logistics_queues_the_focused_partner()
+        {
+            Partner("G301", "Logis301", "국내영업");
+            var f = Erp.Open(301, out _);
+            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Logis301";
+            Modal.Run(() => Erp.Press(f, "SEARCH"));
+
+            Modal.Run(() => Erp.Click(f, "previewButton"), Erp.Yes);
+
+            DataRow queued = Erp.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = 'G301'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "1", "1" }, queued.ItemArray);
+            f.Close();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.ErpBase
+{
+    /// <summary>The customer screen (menu 303): its search. The rest of its jobs read the customer's
+    /// key by a hidden column name.</summary>
+    public class AgencyEngineerFormTests
+    {
+        [Fact]
+        public void Search_lists_the_customers_of_the_text_status_and_type()
+        {
+            var f = Erp.Open(303, out _);
+            Erp.Query("INSERT INTO \"BASE_015_CUST\" (\"MSTCODE\", \"NAME\", \"USEYN\", \"CUSTTYPE\") VALUES " +
+                "('C303-1', 'Cust303 One', 'Y', '01'), ('C303-2', 'Cust303 Two', 'N', '01'), ('C303-3', 'Cust303 Three', 'Y', '02')");
+
+            Erp.Field<TextEdit>(f, "keywordEdit").Text = "Cust303";
+            Erp.Field<ComboBoxEdit>(f, "statusComboBox").SelectedIndex = 1;
+            Erp.Field<GridLookUpEdit>(f, "searchLookUp").EditValue = "01";
+            var boxes = Modal.Run(() => Erp.Press(f, "SEARCH"));
+
+            Assert.Equal(new[] { "C303-1" }, Erp.Rows(f, "mainGrid").Rows.Cast<DataRow>().Select(r => r["MSTCODE"]));
+            // Focusing the found row reads its key by a hidden column name (the stand-in's "0").
+            Assert.All(boxes, b => Assert.Contains("Column '0'", b));
+            f.Close();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Enterprise.Tests.Support;
+using ERP.BASE.POPUP;
+using Xunit;
+
+namespace Enterprise.Tests.ErpBase
+{
+    /// <summary>The zip code search (C003_POPUP) the screens open beside their address editors. Its page
+    /// (SEARCH_ADDR_DOMAIN) has no engine under Mono, so the test answers as the page's script does:
+    /// through window.external, the popup set as the browser's ObjectForScripting.</summary>
+    public class ZipCodeSearchTests
+    {
+        [Theory]
+        [InlineData(301, "clearButton", "zipCodeEdit", "address1Edit")]        // AddressMaintenanceForm
+        [InlineData(302, "searchButton", "ZipCodeEdit", "Address1Edit")]       // AgencyAreaForm
+        [InlineData(303, "searchButton", "extensionTextEdit", "addressEdit")]  // AgencyEngineerForm
+        public void The_page_s_answer_fills_the_zip_code_and_first_address_line(int menuSeq, string button, string zip, string address)
+        {
+            var f = Erp.Open(menuSeq, out _);
+
+            var boxes = Modal.Run(() => Erp.Click(f, button), box =>
+            {
+                var page = (C003_POPUP)Erp.Field<WebBrowser>(box, "wbsubmit").ObjectForScripting;
+                page.complete("06236", "Seoul Gangnam-gu Teheran-ro 1");
+                return true;
+            });
+
+            Assert.Single(boxes);
+            Assert.Equal("06236", Erp.Field<TextEdit>(f, zip).Text);
+            Assert.Equal("Seoul Gangnam-gu Teheran-ro 1", Erp.Field<TextEdit>(f, address).Text);
+            f.Close();
+        }
+    }
+}
