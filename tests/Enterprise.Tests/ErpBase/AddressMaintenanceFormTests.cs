@@ -20,7 +20,11 @@ namespace Enterprise.Tests.ErpBase
         {
             Partner("A301-1", "Search301 Alpha", "국내영업");
             Partner("A301-2", "Search301 Beta", "해외영업");
-            var f = Erp.Open(301, out _);
+            var f = Erp.Open(301, out var opened);
+            Assert.Empty(opened);
+            // The sales groups are group 2002 of the general codes; the lookup keeps their name.
+            var groups = (DataTable)Erp.Field<GridLookUpEdit>(f, "companyLookUp").Properties.DataSource;
+            Assert.Equal(new[] { "국내영업", "해외영업" }, groups.Rows.Cast<DataRow>().Select(r => r["KORNAME"]));
 
             Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Search301";
             Erp.Field<GridLookUpEdit>(f, "companyLookUp").EditValue = "국내영업";

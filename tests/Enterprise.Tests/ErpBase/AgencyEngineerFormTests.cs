@@ -13,7 +13,10 @@ namespace Enterprise.Tests.ErpBase
         [Fact]
         public void Search_lists_the_customers_of_the_text_status_and_type()
         {
-            var f = Erp.Open(303, out _);
+            var f = Erp.Open(303, out var opened);
+            Assert.Empty(opened);
+            var types = (DataTable)Erp.Field<GridLookUpEdit>(f, "searchLookUp").Properties.DataSource;
+            Assert.Equal(new[] { "01", "02" }, types.Rows.Cast<DataRow>().Select(r => r["중앙코드"]));
             Erp.Query("INSERT INTO \"BASE_015_CUST\" (\"MSTCODE\", \"NAME\", \"USEYN\", \"CUSTTYPE\") VALUES " +
                 "('C303-1', 'Cust303 One', 'Y', '01'), ('C303-2', 'Cust303 Two', 'N', '01'), ('C303-3', 'Cust303 Three', 'Y', '02')");
 

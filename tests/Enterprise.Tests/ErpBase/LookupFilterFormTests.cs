@@ -15,7 +15,8 @@ namespace Enterprise.Tests.ErpBase
         [Fact]
         public void F5_lists_the_rows_of_the_staff_type()
         {
-            var f = Erp.Open(304, out _);
+            var f = Erp.Open(304, out var opened);
+            Assert.Empty(opened);
             Erp.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"staffType\", \"STATENO\") VALUES ('G304 Kim', '3', 'S304-1'), ('G304 Lee', '5', 'S304-1')");
 
             Erp.Field<GridLookUpEdit>(f, "staffTypeLookUp").EditValue = "3";

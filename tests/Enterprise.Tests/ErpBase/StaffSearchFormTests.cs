@@ -12,7 +12,8 @@ namespace Enterprise.Tests.ErpBase
         [Fact]
         public void Search_lists_the_orders_of_the_checked_states_and_the_text()
         {
-            var f = Erp.Open(306, out _);
+            var f = Erp.Open(306, out var opened);
+            Assert.Empty(opened);
             Erp.Query("INSERT INTO \"S500_REWORK\" (\"HANDLE\", \"DETAIL\", \"STEP\", \"STATE2\", \"STATE3\") VALUES " +
                 "('H306-1', 'Rework306 weld', '002', 1, 0), ('H306-2', 'Rework306 paint', 'L', 0, 1), ('H306-3', 'Other', '002', 1, 0)");
 
