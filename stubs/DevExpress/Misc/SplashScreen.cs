@@ -59,7 +59,6 @@ namespace DevExpress.XtraSplashScreen
         SplashScreenManager(Form form) { this.form = form; }
 
         public static SplashScreenManager Default { get; private set; }
-        public static bool IsSplashFormVisible => current != null && !current.IsDisposed && current.Visible;
 
         public static void ShowForm(Type formType) => ShowForm(null, formType, true, true, false);
         public static void ShowForm(Form parentForm, Type formType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)
@@ -97,11 +96,6 @@ namespace DevExpress.XtraSplashScreen
 
         public void SetWaitFormCaption(string caption) { (form as XtraWaitForm.WaitForm)?.SetCaption(caption); form.Refresh(); }
         public void SetWaitFormDescription(string description) { (form as XtraWaitForm.WaitForm)?.SetDescription(description); form.Refresh(); }
-        public void SendCommand(Enum cmd, object arg)
-        {
-            if (form is XtraWaitForm.WaitForm w) w.ProcessCommand(cmd, arg);
-            else if (form is SplashScreen s) s.ProcessCommand(cmd, arg);
-        }
     }
 }
 

@@ -42,9 +42,6 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (Equals(editValue, value)) return;
-                var args = new ChangingEventArgs(editValue, value);
-                EditValueChanging?.Invoke(this, args);
-                if (args.Cancel) return;
                 editValue = value;
                 IsModified = true;
                 UpdateDisplay();
@@ -59,7 +56,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
         public bool EnterMoveNextControl { get; set; }
@@ -194,7 +190,6 @@ namespace DevExpress.XtraEditors
         protected void RaiseClosed() { Closed?.Invoke(this, EventArgs.Empty); }
 
         public virtual void ShowPopup() { RaiseQueryPopUp(); }
-        public virtual void ClosePopup() { RaiseClosed(); }
     }
 
     public class MemoExEdit : PopupBaseEdit
@@ -254,7 +249,6 @@ namespace DevExpress.XtraEditors
         }
 
         public override void ShowPopup() { if (RaiseQueryPopUp() && Combo.IsHandleCreated) Combo.DroppedDown = true; }
-        public override void ClosePopup() { if (Combo.IsHandleCreated) Combo.DroppedDown = false; RaiseClosed(); }
     }
 
     public class PopupBaseAutoSearchEdit : ComboHostEdit { }
@@ -269,7 +263,6 @@ namespace DevExpress.XtraEditors
             get => IndexOfValue(EditValue);
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-        public object SelectedItem { get => SelectedIndex >= 0 ? Properties.Items[SelectedIndex] : null; set => EditValue = value; }
     }
 
     public class ImageComboBoxEdit : ComboBoxEdit
@@ -295,8 +288,6 @@ namespace DevExpress.XtraEditors
             return list;
         }
         protected override object ValueAt(int index) => rows != null && index >= 0 && index < rows.Count ? RepositoryItemLookUpEditBase.GetField(rows[index], LookUp.ValueMember) : null;
-        /// <summary>The data-source row of the current EditValue.</summary>
-        public object GetSelectedDataRow() => LookUp.FindRow(EditValue);
     }
 
     public class GridLookUpEditBase : LookUpEditBase { }
@@ -336,7 +327,7 @@ namespace DevExpress.XtraEditors
         {
             var values = new System.Collections.Generic.List<string>();
             foreach (int i in list.CheckedIndices) values.Add(Convert.ToString(RepositoryItemLookUpEditBase.GetField(rows[i], Properties.ValueMember)));
-            return string.Join(Properties.SeparatorChar + " ", values);
+            return string.Join(RepositoryItemCheckedComboBoxEdit.SeparatorChar + " ", values);
         }
 
         protected override void OnPropertiesChanged()
@@ -359,7 +350,7 @@ namespace DevExpress.XtraEditors
             try
             {
                 var wanted = new System.Collections.Generic.HashSet<string>();
-                foreach (var p in Convert.ToString(EditValue).Split(Properties.SeparatorChar)) wanted.Add(p.Trim());
+                foreach (var p in Convert.ToString(EditValue).Split(RepositoryItemCheckedComboBoxEdit.SeparatorChar)) wanted.Add(p.Trim());
                 for (int i = 0; i < rows.Count; i++)
                     list.SetItemChecked(i, wanted.Contains(Convert.ToString(RepositoryItemLookUpEditBase.GetField(rows[i], Properties.ValueMember))));
             }
@@ -513,7 +504,6 @@ namespace DevExpress.XtraEditors
         }
         bool IsGrayed => EditValue == null || EditValue == DBNull.Value;
         public event EventHandler CheckedChanged;
-        public event EventHandler CheckStateChanged;
 
         bool IsChecked(object v)
         {
@@ -524,7 +514,7 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => base.EditValue;
-            set { bool was = Checked; base.EditValue = value; if (was != Checked) { CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty); } }
+            set { bool was = Checked; base.EditValue = value; if (was != Checked) CheckedChanged?.Invoke(this, EventArgs.Empty); }
         }
 
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
@@ -542,8 +532,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemToggleSwitch();
         public new RepositoryItemToggleSwitch Properties => (RepositoryItemToggleSwitch)base.Properties;
-        public bool IsOn { get => Checked; set => Checked = value; }
-        public event EventHandler Toggled { add => CheckedChanged += value; remove => CheckedChanged -= value; }
     }
 
     /// <summary>A row of radio buttons made from Properties.Items; EditValue is the chosen item's Value.</summary>
@@ -617,15 +605,4 @@ namespace DevExpress.XtraEditors
         }
         static Image SafeImage(byte[] b) { try { return Image.FromStream(new System.IO.MemoryStream(b)); } catch (ArgumentException) { return null; } }
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 }

@@ -225,8 +225,6 @@ namespace DevExpress.XtraEditors.Repository
             if (row != null) return Convert.ToString(GetField(row, DisplayMember));
             return value == null || value == DBNull.Value ? NullText : base.GetDisplayText(value);
         }
-
-        public object GetRowByKeyValue(object value) => FindRow(value);
     }
 
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
@@ -251,7 +249,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
     {
-        public char SeparatorChar { get; set; } = ',';
+        internal const char SeparatorChar = ',';
 
         public override string GetDisplayText(object value)
         {

@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             else errors[control] = errorText;
             provider.SetError(control, errors.TryGetValue(control, out var t) ? t : "");
         }
-        public string GetError(Control control) => control != null && errors.TryGetValue(control, out var t) ? t : "";
         public bool HasErrors => errors.Count > 0;
         public void ClearErrors()
         {
@@ -99,7 +98,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (!rules.ContainsKey(control)) control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) Validate(control); };
             rules[control] = rule;
         }
-        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
 
         static object ValueOf(Control control) => control is BaseEdit edit ? edit.EditValue : control.Text;
 
@@ -117,14 +115,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
             return ok;
         }
-
-        public IList<Control> GetInvalidControls()
-        {
-            var list = new List<Control>();
-            foreach (var c in rules.Keys) if (errors.GetError(c).Length > 0) list.Add(c);
-            return list;
-        }
-
-        public void RemoveControlError(Control control) { errors.SetError(control, ""); }
     }
 }

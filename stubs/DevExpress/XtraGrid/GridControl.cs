@@ -95,7 +95,6 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public event EventHandler DataSourceChanged;
 
         public object DataSource
@@ -131,6 +130,7 @@ namespace DevExpress.XtraGrid
             SyncColumns();
             grid.DataMember = dataMember;
             grid.DataSource = src;
+            UseWaitCursor = false;
             mainView?.OnDataSourceChanged();
         }
 
@@ -169,7 +169,6 @@ namespace DevExpress.XtraGrid
             try
             {
                 grid.Columns.Clear();
-                grid.RowHeadersVisible = view.OptionsView.ShowIndicator;
                 if (view.IndicatorWidth > 0) grid.RowHeadersWidth = Math.Max(4, view.IndicatorWidth);
                 grid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 grid.MultiSelect = view.OptionsSelection.MultiSelect;
@@ -384,6 +383,5 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { if (--updateLock <= 0) { updateLock = 0; SyncColumns(); } }
         public void BeginInit() { updateLock++; }
         public void EndInit() { EndUpdate(); }
-        public void RefreshDataSource() { Rebind(); }
     }
 }

@@ -142,7 +142,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsGroupRow(int rowHandle) => false;
 
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? List[rowHandle] : null;
         public object GetFocusedRow() => GetRow(focused);
@@ -156,8 +155,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return Field(row, fieldName)?.GetValue(row);
         }
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
         public object GetFocusedValue() => GetRowCellValue(focused, FocusedColumn);
 
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) => DisplayText(column, GetRowCellValue(rowHandle, column));
@@ -183,7 +180,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl?.InvalidateGrid();
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focused, fieldName, value);
 
         /// <summary>Adds a row to the bound list and focuses it.</summary>
         public void AddNewRow()
@@ -205,11 +201,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle == focused) rowModified = false;
             if (List[rowHandle] is DataRowView drv) drv.Delete();
             else List.RemoveAt(rowHandle);
-        }
-
-        public void DeleteSelectedRows()
-        {
-            foreach (var h in GetSelectedRows().Reverse()) DeleteRow(h);
         }
 
         // ---- focus and row validation ----
@@ -301,7 +292,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var key = column?.FieldName ?? "";
             if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
         }
-        public string GetColumnError(GridColumn column) => columnErrors.TryGetValue(column?.FieldName ?? "", out var t) ? t : "";
         public bool HasColumnErrors => columnErrors.Count > 0;
 
         // ---- selection ----
@@ -354,7 +344,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ShowEditor() { GridControl?.BeginGridEdit(); }
         public void ShowLoadingPanel() { if (GridControl != null) GridControl.UseWaitCursor = true; }
-        public void HideLoadingPanel() { if (GridControl != null) GridControl.UseWaitCursor = false; }
 
         public override void SaveLayoutToRegistry(string path)
         {

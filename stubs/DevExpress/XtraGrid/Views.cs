@@ -149,15 +149,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
-        public bool ShowIndicator { get; set; } = true;
         public bool ShowGroupedColumns { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
         public GridAnimationType AnimationType { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowViewCaption { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
         public bool AllowCellMerge { get; set; }
     }
 
@@ -170,10 +164,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public DefaultBoolean ShowCheckBoxSelectorInGroupRow { get; set; }
         public bool MultiSelect { get; set; }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
     }
-
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
     public class GridOptionsBehavior
     {
@@ -181,8 +172,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ReadOnly { get; set; }
         public GridEditingMode EditingMode { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
-        public bool AllowAddRows { get; set; }
-        public bool AllowDeleteRows { get; set; }
     }
 
     public class GridOptionsEditForm
@@ -191,9 +180,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public EditFormModifiedAction ActionOnModifiedRowChange { get; set; }
     }
 
-    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } }
-    public class GridOptionsCustomization { public bool AllowSort { get; set; } = true; public bool AllowFilter { get; set; } = true; public bool AllowColumnMoving { get; set; } = true; public bool AllowGroup { get; set; } = true; }
-    public class GridOptionsPrint { public bool PrintHeader { get; set; } = true; public bool AutoWidth { get; set; } = true; }
+    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } }
+    public class GridOptionsCustomization { public bool AllowSort { get; set; } = true; public bool AllowFilter { get; set; } = true; }
+    public class GridOptionsPrint { public bool PrintHeader { get; set; } = true; }
     public class GridOptionsDetail { public bool EnableMasterViewMode { get; set; } = true; }
 
     public class GridViewAppearances
@@ -201,10 +190,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject BandPanel { get; } = new AppearanceObject();
-        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
     }
 
     /// <summary>The control of a custom edit form: its Validate gate is what the grid checks before adding rows.</summary>

@@ -29,7 +29,6 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInGroups }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
 
     public class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -50,7 +49,6 @@ namespace DevExpress.XtraLayout
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
         public Utils.Padding Padding { get; set; }
-        public Utils.Padding Spacing { get; set; }
         public LayoutVisibility Visibility { get => visibility; set { visibility = value; Changed(); } }
         public bool AllowHotTrack { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
@@ -58,7 +56,7 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeItem TextAlignMode { get; set; }
         public object Tag { get; set; }
-        public bool IsHidden => visibility == LayoutVisibility.Never;
+        internal bool IsHidden => visibility == LayoutVisibility.Never;
         public LayoutGroup Parent => ParentGroup;
 
         internal LayoutControl Owner => ParentGroup?.Owner ?? (this as LayoutGroup)?.OwnerControl;
@@ -79,7 +77,6 @@ namespace DevExpress.XtraLayout
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public ContentAlignment ControlAlignment { get; set; }
         public bool Enabled { get => enabled; set { enabled = value; if (control != null) control.Enabled = value; } }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class EmptySpaceItem : BaseLayoutItem
@@ -90,7 +87,6 @@ namespace DevExpress.XtraLayout
 
     public class SplitterItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }
-    public class SimpleLabelItem : BaseLayoutItem { }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>
     {
@@ -103,7 +99,6 @@ namespace DevExpress.XtraLayout
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 5;
-        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     public class LayoutGroup : BaseLayoutItem

@@ -80,8 +80,6 @@ namespace DevExpress.XtraTreeList.Nodes
             get => TreeList.GetNodeValue(this, column);
             set => TreeList.SetNodeValue(this, column, value);
         }
-        public object GetValue(object column) => this[column];
-        public void SetValue(object column, object value) => this[column] = value;
         public string GetDisplayText(object column) => TreeList.GetNodeDisplayText(this, column);
     }
 
@@ -94,7 +92,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
         public TreeListNode FirstNode => list.Count > 0 ? list[0] : null;
-        public TreeListNode LastNode => list.Count > 0 ? list[list.Count - 1] : null;
         internal void Add(TreeListNode node) { list.Add(node); }
         /// <summary>Adds <paramref name="nodeData"/> (a row of the bound table, or its values) to the data source and returns its node.</summary>
         public TreeListNode Add(object nodeData) => TreeList.AddRow(nodeData);
@@ -149,7 +146,7 @@ namespace DevExpress.XtraTreeList
     using DevExpress.XtraTreeList.StyleFormatConditions;
 
     public class TreeListFormatRuleCollection : List<TreeListFormatRule> { }
-    public class TreeListOptionsView { public DefaultBoolean ColumnHeaderAutoHeight { get; set; } public bool ShowCheckBoxes { get; set; } public bool ShowIndicator { get; set; } = true; }
+    public class TreeListOptionsView { public DefaultBoolean ColumnHeaderAutoHeight { get; set; } }
     public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; }
     public class TreeListOptionsSelection { public bool MultiSelect { get; set; } }
 
@@ -419,8 +416,7 @@ namespace DevExpress.XtraTreeList
             return node;
         }
 
-        public TreeListNode FindNodeByID(int id) => AllNodes().FirstOrDefault(n => n.Id == id);
-        public TreeListNode FindNodeByKeyID(object key) => AllNodes().FirstOrDefault(n => Equals(Convert.ToString(n[KeyFieldName]), Convert.ToString(key)));
+        internal TreeListNode FindNodeByID(int id) => AllNodes().FirstOrDefault(n => n.Id == id);
         public TreeListNode GetNodeByVisibleIndex(int index) => index < 0 ? null : AllNodes().Where(IsVisibleNode).Skip(index).FirstOrDefault();
         public DataRow GetDataRow(int nodeId) => rows != null && nodeId >= 0 && nodeId < rows.Count ? (rows[nodeId] as DataRowView)?.Row : null;
         public DataRow GetFocusedDataRow() => focused == null ? null : GetDataRow(focused.Id);
@@ -473,7 +469,6 @@ namespace DevExpress.XtraTreeList
         public bool HasColumnErrors => columnErrors.Count > 0;
 
         public void ExpandAll() { view.ExpandAll(); }
-        public void CollapseAll() { view.CollapseAll(); }
         public void BestFitColumns() { }
         public void BeginUpdate() { updateLock++; view.BeginUpdate(); }
         public void EndUpdate() { view.EndUpdate(); if (--updateLock <= 0) { updateLock = 0; Refresh(); } }
