@@ -83,10 +83,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Runs the rule set for each editor against its EditValue and marks the ones that fail.</summary>
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         readonly DXErrorProvider errors = new DXErrorProvider();
+        readonly HashSet<Control> invalid = new HashSet<Control>();
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public ValidationMode ValidationMode { get; set; }
@@ -94,7 +97,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
             if (control == null) return;
-            if (rule == null) { rules.Remove(control); errors.SetError(control, ""); return; }
+            if (rule == null) { rules.Remove(control); invalid.Remove(control); errors.SetError(control, ""); return; }
             if (!rules.ContainsKey(control)) control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) Validate(control); };
             rules[control] = rule;
         }
@@ -105,9 +108,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (control == null || !rules.TryGetValue(control, out var rule)) return true;
             bool ok = rule.Validate(control, ValueOf(control));
-            errors.SetError(control, ok ? "" : rule.ErrorText, ok ? ErrorType.None : rule.ErrorType);
+            // A rule without ErrorText still marks the editor (its icon, titled by the error type).
+            errors.SetError(control, ok ? "" : rule.ErrorText == "" ? rule.ErrorType.ToString() : rule.ErrorText, ok ? ErrorType.None : rule.ErrorType);
+            if (ok) invalid.Remove(control); else invalid.Add(control);
             return ok;
         }
+
+        public IList<Control> GetInvalidControls() => new List<Control>(invalid);
 
         public bool Validate()
         {

@@ -140,7 +140,8 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex => Owner?.IndexOf(this) ?? -1;
         public ColumnView View => Owner?.View;
         public Type ColumnType => View?.GetColumnType(fieldName) ?? typeof(object);
-        public RepositoryItem ColumnEdit { get; set; }
+        RepositoryItem columnEdit;
+        public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();

@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         CurrencyManager manager;
         int updateLock;
+        bool changingRaised;
 
         public GridControl()
         {
@@ -61,9 +62,16 @@ namespace DevExpress.XtraGrid
             grid.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 var c = grid.CurrentCell;
-                if (c != null && grid.IsCurrentCellDirty && View != null) View.RaiseCellValueChanging(c.RowIndex, ColumnOf(c.ColumnIndex), c.EditedFormattedValue);
+                if (c != null && grid.IsCurrentCellDirty && View != null) { changingRaised = true; View.RaiseCellValueChanging(c.RowIndex, ColumnOf(c.ColumnIndex), c.EditedFormattedValue); }
             };
-            grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value); };
+            // Mono's DataGridView never raises CurrentCellDirtyStateChanged: an edit then reports CellValueChanging on commit.
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex < 0 || View == null) return;
+                if (!changingRaised) View.RaiseCellValueChanging(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
+                changingRaised = false;
+                View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
+            };
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };
             grid.ColumnDisplayIndexChanged += (s, e) => LayoutChangedByUser(e.Column, true);
             grid.ColumnWidthChanged += (s, e) => LayoutChangedByUser(e.Column, false);

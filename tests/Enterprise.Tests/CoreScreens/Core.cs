@@ -1,11 +1,9 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
@@ -23,9 +21,7 @@ namespace Enterprise.Tests.CoreScreens
         /// <summary>Points WCFHelper at the database service, as the start does before Login.</summary>
         public static void UseService()
         {
-            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
-            int port = int.Parse(XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value);
-            WCFHelper.Ins.SystemSettings = new ServiceSettings { Host = "127.0.0.1", Port = port };
+            Enterprise.Tests.Service.Database.Connect();
             Globalvariable.SYS_CD = SysCd;
         }
 
@@ -54,6 +50,43 @@ namespace Enterprise.Tests.CoreScreens
 
         /// <summary>Clicks a button of a form, as the user does.</summary>
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
+
+        /// <summary>Presses a toolbar button of a BaseForm (by its Tag: SEARCH, SAVE …) as the user does.</summary>
+        public static void Press(BaseForm form, string name)
+        {
+            Button b = All(form.wnpToolBar).OfType<Button>()
+                .Single(c => (c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() == name);
+            Assert.True(b.Enabled && b.Visible, name + " can't be pressed");
+            b.PerformClick();
+        }
+
+        /// <summary>The grid a GridControl shows.</summary>
+        public static DataGridView Inner(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
+
+        /// <summary>Ticks a check-box cell as the user does, and leaves it.</summary>
+        public static void Tick(DevExpress.XtraGrid.GridControl grid, int row, string field)
+        {
+            DataGridView shown = Inner(grid);
+            shown.CurrentCell = shown[field, row];
+            shown.BeginEdit(false);
+            ((IDataGridViewEditingCell)shown.CurrentCell).EditingCellFormattedValue = true;
+            shown.NotifyCurrentCellDirty(true);
+            shown.EndEdit();
+        }
+
+        /// <summary>Opens a grid's context menu over a data row, as a right click does.</summary>
+        public static ContextMenuStrip RightClick(DevExpress.XtraGrid.GridControl grid, int row)
+        {
+            DataGridView shown = Inner(grid);
+            var cell = shown.GetCellDisplayRectangle(0, row, false);
+            var point = new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Cursor.Position = shown.PointToScreen(point);
+            shown.ContextMenuStrip.Show(shown, point);
+            return shown.ContextMenuStrip;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>
         public static bool Key(Form form, Keys key)

@@ -1,8 +1,5 @@
-using System;
-using System.Reflection;
 using CORE.FORM.COM;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -10,27 +7,29 @@ namespace Enterprise.Tests.CoreScreens
 {
     public class UserRegisterTests
     {
-        static string Value(UserRegister f, string editor) => Core.Field<TextEdit>(f, editor).EditValue?.ToString();
+        static object Value(UserRegister f, string editor) => Core.Field<TextEdit>(f, editor).EditValue;
 
         [Fact]
         public void A_user_number_loads_the_user()
         {
             Core.UseService();
-            var f = new UserRegister { EHR_NO = "U0001" };
-            // The fifth value it reads (the stored password) is a column named by a hidden string,
-            // which no routine can give: the load stops there, after the four plain columns.
-            var e = Assert.ThrowsAny<Exception>(() => Modal.Run(f.Show));
-            Assert.Contains((22168).ToString(), (e.InnerException ?? e).Message);
-            Assert.Equal("U0001", Value(f, "txbUSER_ID"));
-            Assert.Equal("D100", Value(f, "txbDEPT_NM"));
-            Assert.Equal("Kim Minsu", Value(f, "txbUSER_NM"));
-            Assert.StartsWith("2027", Value(f, "txbPASSWORD_EXPIRE_DT") ?? "");
-            f.Dispose();
+            using (var f = new UserRegister { EHR_NO = "U0001" })
+            {
+                Assert.Empty(Modal.Run(f.Show));
+                Assert.Equal("U0001", Value(f, "txbUSER_ID"));
+                Assert.Equal("D100", Value(f, "txbDEPT_NM"));
+                Assert.Equal("Kim Minsu", Value(f, "txbUSER_NM"));
+                Assert.Equal(new System.DateTime(2027, 6, 30), Value(f, "txbPASSWORD_EXPIRE_DT"));
+                // The fifth value, the stored password, is read from a column named by a hidden
+                // string, which no routine gives: the load stops there and leaves it empty.
+                Assert.Null(Value(f, "txbSYS_USER_PW"));
+            }
         }
 
         [Fact]
         public void Save_marks_the_empty_required_editors()
         {
+            Core.UseService();
             using (var f = new UserRegister())
             {
                 f.Show();
