@@ -85,7 +85,7 @@ namespace Enterprise.Tests.CoreScreens
             return shown.ContextMenuStrip;
         }
 
-        static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
+        public static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using CORE.FORM.COM;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -39,6 +40,10 @@ namespace Enterprise.Tests.CoreScreens
                 Assert.Empty(Modal.Run(() => Core.Click(f, "btnLogin")));
                 Assert.Equal(DialogResult.None, f.DialogResult);
                 Assert.Equal("", Core.Settings["LoginID"]);
+                var marked = Core.Field<DXValidationProvider>(f, "validationProvider").GetInvalidControls();
+                Assert.Equal(3, marked.Count);
+                foreach (string n in new[] { "txtJobCode", "txtUserId", "txtPassword" })
+                    Assert.Contains(Core.Field<TextEdit>(f, n), marked);
             }
         }
 
