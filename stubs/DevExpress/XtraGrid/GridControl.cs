@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
     public class ControlNavigator
     {
         public bool Visible { get; set; }
+        public System.Windows.Forms.Padding Margin { get; set; }
         public object Buttons { get; set; }
     }
 
@@ -94,7 +95,6 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public event EventHandler DataSourceChanged;
 
         public object DataSource
@@ -130,6 +130,7 @@ namespace DevExpress.XtraGrid
             SyncColumns();
             grid.DataMember = dataMember;
             grid.DataSource = src;
+            UseWaitCursor = false;
             mainView?.OnDataSourceChanged();
         }
 
@@ -168,7 +169,6 @@ namespace DevExpress.XtraGrid
             try
             {
                 grid.Columns.Clear();
-                grid.RowHeadersVisible = view.OptionsView.ShowIndicator;
                 if (view.IndicatorWidth > 0) grid.RowHeadersWidth = Math.Max(4, view.IndicatorWidth);
                 grid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 grid.MultiSelect = view.OptionsSelection.MultiSelect;
@@ -383,6 +383,5 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { if (--updateLock <= 0) { updateLock = 0; SyncColumns(); } }
         public void BeginInit() { updateLock++; }
         public void EndInit() { EndUpdate(); }
-        public void RefreshDataSource() { Rebind(); }
     }
 }
