@@ -166,7 +166,7 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
+        public FocusedNodeChangedEventArgs(TreeListNode node, TreeListNode oldNode) { Node = node; OldNode = oldNode; }
         public TreeListNode OldNode { get; }
         public TreeListNode Node { get; }
     }
@@ -346,7 +346,7 @@ namespace DevExpress.XtraTreeList
             }
             Refresh();
             if (Nodes.Count > 0) SetFocus(Nodes.FirstNode, null);
-            else if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, null));
+            else if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(null, old));
         }
 
         void OnPositionChanged(object sender, EventArgs e)
@@ -458,7 +458,7 @@ namespace DevExpress.XtraTreeList
                 if (node?.View != null) view.SelectedNode = node.View;
             }
             finally { syncing = false; }
-            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
+            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(node, old));
         }
 
         public void SetColumnError(TreeListColumn column, string errorText, ErrorType errorType = ErrorType.Default)
