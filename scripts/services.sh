@@ -1,9 +1,10 @@
 #!/usr/bin/env bash
 # Starts and stops what the program and the tests talk to:
 #   start: PostgreSQL (Debian's cluster <version>/main, created if missing) on 127.0.0.1:5432, role and
-#          database `enterprise` made anew from db/schema.sql and db/seed.sql, then the database service
-#          stand-in (bin/DatabaseService.exe under Mono; its port is the Port setting of
-#          bin/DatabaseService.exe.config).
+#          database `enterprise` made anew from db/schema.sql and db/seed.sql, then the stand-ins for
+#          the database service (bin/DatabaseService.exe) and the file server (bin/FileServer.exe, which
+#          keeps its files in bin/FileServerFiles/), each under Mono on 127.0.0.1 at the Port setting
+#          of its bin/<name>.exe.config (8731 and 3000).
 #   stop:  stops what start started (a cluster that was already running is left running).
 # Run as root, after scripts/build.sh. What start started is noted in tmp/services/.
 set -euo pipefail
@@ -33,23 +34,31 @@ SQL
   PGPASSWORD=enterprise psql -q -v ON_ERROR_STOP=1 -h 127.0.0.1 -p 5432 -U enterprise -d enterprise \
     -f db/schema.sql -f db/seed.sql >/dev/null
 
-  MONO_IOMAP=all nohup mono bin/DatabaseService.exe >"$state/DatabaseService.log" 2>&1 &
-  echo $! >"$state/DatabaseService.pid"
+  launch DatabaseService
+  launch FileServer
+}
+
+# Starts bin/$1.exe under Mono and waits until it says it is listening.
+launch() {
+  MONO_IOMAP=all nohup mono "bin/$1.exe" >"$state/$1.log" 2>&1 &
+  echo $! >"$state/$1.pid"
   for _ in $(seq 60); do
-    grep -q '^Listening' "$state/DatabaseService.log" && return 0
-    kill -0 "$(cat "$state/DatabaseService.pid")" 2>/dev/null || break
+    grep -q '^Listening' "$state/$1.log" && return 0
+    kill -0 "$(cat "$state/$1.pid")" 2>/dev/null || break
     sleep 0.5
   done
-  cat "$state/DatabaseService.log" >&2
-  echo "services.sh: the database service did not start" >&2
+  cat "$state/$1.log" >&2
+  echo "services.sh: $1 did not start" >&2
   return 1
 }
 
 stop() {
-  if [ -f "$state/DatabaseService.pid" ]; then
-    kill "$(cat "$state/DatabaseService.pid")" 2>/dev/null || true
-    rm -f "$state/DatabaseService.pid"
-  fi
+  for name in DatabaseService FileServer; do
+    if [ -f "$state/$name.pid" ]; then
+      kill "$(cat "$state/$name.pid")" 2>/dev/null || true
+      rm -f "$state/$name.pid"
+    fi
+  done
   if [ -f "$state/postgresql" ]; then
     pg_ctlcluster "$ver" main stop || true
     rm -f "$state/postgresql"
