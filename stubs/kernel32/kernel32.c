@@ -19,10 +19,19 @@ static char *trim(char *s)
     return s;
 }
 
+/* Opens a file by a Windows path as Windows would: '\\' separates folders as '/' does. */
+static FILE *open_path(const char *path, const char *mode)
+{
+    char p[4096];
+    strncpy(p, path, sizeof p - 1); p[sizeof p - 1] = '\0';
+    for (char *c = p; *c; c++) if (*c == '\\') *c = '/';
+    return fopen(p, mode);
+}
+
 static void ini_load(Ini *ini, const char *path)
 {
     ini->lines = NULL; ini->count = 0;
-    FILE *f = fopen(path, "r");
+    FILE *f = open_path(path, "r");
     if (!f) return;
     char buf[8192];
     while (fgets(buf, sizeof buf, f)) {
@@ -35,7 +44,7 @@ static void ini_load(Ini *ini, const char *path)
 
 static int ini_save(Ini *ini, const char *path)
 {
-    FILE *f = fopen(path, "w");
+    FILE *f = open_path(path, "w");
     if (!f) return 0;
     for (int i = 0; i < ini->count; i++)
         if (ini->lines[i].text) fprintf(f, "%s\n", ini->lines[i].text);
