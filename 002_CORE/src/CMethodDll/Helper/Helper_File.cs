@@ -665,8 +665,7 @@ namespace CMethodDll.Helper
 				if (!new DirectoryInfo(strPath).Exists) { new DirectoryInfo(strPath).Create(); }  // 不存在則建立目錄
 				// A Ticks prefix separates uploads that share a name.
 				if (boNameRandom) { strName = string.Format(@"{0}_{1}", System.DateTime.Now.Ticks.ToString(), strName); }  // 名稱亂數處理
-				// strPath is joined without a separator, so it must end with a backslash.
-				string strSaveFileName = string.Format(@"{0}{1}", strPath, strName);
+				string strSaveFileName = Path.Combine(strPath, strName);
 				if (boFileDel && new FileInfo(strSaveFileName).Exists) { new FileInfo(strSaveFileName).Delete(); }  // 檔案是否要刪除
 				// An existing file that was not deleted is left as it is, and the method returns
 				// false.

@@ -24,7 +24,7 @@ namespace CMethodDll.Helper
                     }
 
 
-                    FileInfo fDownFile = new FileInfo(_DownPathName + @"\" + _DownFileName);
+                    FileInfo fDownFile = new FileInfo(Path.Combine(_DownPathName, _DownFileName));
                     // An existing file counts as success and is never downloaded again, even if it
                     // is empty or partial.
                     if (fDownFile.Exists)
@@ -56,11 +56,11 @@ namespace CMethodDll.Helper
                         }
                     }
 
-                    client.DownloadFile(_Url, _DownPathName + @"\" + _DownFileName);
+                    client.DownloadFile(_Url, Path.Combine(_DownPathName, _DownFileName));
 
                     // Success needs a non-empty file, so a download that finishes with zero bytes
                     // still returns false.
-                    if (new FileInfo(_DownPathName + @"\" + _DownFileName).Exists && new FileInfo(_DownPathName + @"\" + _DownFileName).Length > 0)
+                    if (new FileInfo(Path.Combine(_DownPathName, _DownFileName)).Exists && new FileInfo(Path.Combine(_DownPathName, _DownFileName)).Length > 0)
                     {
                         bIsSuccessFlag = true;
                     }

@@ -634,7 +634,7 @@ namespace CORE.FORM.COM
                     }
 
                     //Check File Exist
-                    var file = new System.IO.FileInfo(_DownPathName + @"\" + _DownFileName);
+                    var file = new System.IO.FileInfo(System.IO.Path.Combine(_DownPathName, _DownFileName));
                     // An existing file counts as success and nothing is downloaded, even if that
                     // file is stale or empty.
                     if (file.Exists)
@@ -645,11 +645,11 @@ namespace CORE.FORM.COM
                     CMethodDll.Custom.ExtendedWebClient m = new CMethodDll.Custom.ExtendedWebClient(new Uri(_Url));
                     m.Timeout = 3000;
                     m.Referer = "http://" +  _Url.Replace("https://", "").Replace("http://", "").Split('/')[0];
-                    m.DownloadFile(_Url, _DownPathName + @"\" + _DownFileName); // 파일다운로드  
+                    m.DownloadFile(_Url, System.IO.Path.Combine(_DownPathName, _DownFileName)); // 파일다운로드  
 
                     //Check Completed
-                    if (new System.IO.FileInfo(_DownPathName + @"\" + _DownFileName).Exists
-                       && new System.IO.FileInfo(_DownPathName + @"\" + _DownFileName).Length > 0)
+                    if (new System.IO.FileInfo(System.IO.Path.Combine(_DownPathName, _DownFileName)).Exists
+                       && new System.IO.FileInfo(System.IO.Path.Combine(_DownPathName, _DownFileName)).Length > 0)
                     {
                         DownOkted = true; // Completed
                     }
