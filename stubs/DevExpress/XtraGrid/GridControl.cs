@@ -68,8 +68,14 @@ namespace DevExpress.XtraGrid
             grid.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex < 0 || View == null) return;
-                if (!changingRaised) View.RaiseCellValueChanging(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
+                bool raise = !changingRaised;
                 changingRaised = false;
+                if (raise)
+                {
+                    changingRaised = true;   // a commit the handler makes (UpdateCurrentRow) reports no second change
+                    try { View.RaiseCellValueChanging(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value); }
+                    finally { changingRaised = false; }
+                }
                 View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
             };
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };

@@ -96,6 +96,10 @@ namespace Enterprise.Tests.CoreScreens
             return (bool)m.Invoke(form, new object[] { msg, key });
         }
 
+        /// <summary>A key pressed in an editor.</summary>
+        public static void Key(Control editor, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(key) });
+
         public static bool WaitFormOpen => Application.OpenForms.OfType<MainWaitForm>().Any(f => f.Visible);
     }
 }

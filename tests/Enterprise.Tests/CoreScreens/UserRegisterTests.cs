@@ -1,3 +1,5 @@
+using System.Reflection;
+using System.Windows.Forms;
 using CORE.FORM.COM;
 using DevExpress.XtraEditors;
 using Enterprise.Tests.Support;
@@ -13,15 +15,19 @@ namespace Enterprise.Tests.CoreScreens
         public void A_user_number_loads_the_user()
         {
             Core.UseService();
-            using (var f = new UserRegister { EHR_NO = "U0001" })
+            using (var f = new UserRegister())
             {
-                Assert.Empty(Modal.Run(f.Show));
+                f.Show();
+                TextEdit user = Core.Field<TextEdit>(f, "txbUSER_ID");
+                user.EditValue = "U0001";
+                // The fifth value it reads, the stored password, comes from a column named by a hidden
+                // string, which no routine gives: the load stops there.
+                var e = Assert.Throws<TargetInvocationException>(() => Core.Key(user, Keys.Enter));
+                Assert.Contains("22168", e.InnerException.Message);
                 Assert.Equal("U0001", Value(f, "txbUSER_ID"));
                 Assert.Equal("D100", Value(f, "txbDEPT_NM"));
                 Assert.Equal("Kim Minsu", Value(f, "txbUSER_NM"));
                 Assert.Equal(new System.DateTime(2027, 6, 30), Value(f, "txbPASSWORD_EXPIRE_DT"));
-                // The fifth value, the stored password, is read from a column named by a hidden
-                // string, which no routine gives: the load stops there and leaves it empty.
                 Assert.Null(Value(f, "txbSYS_USER_PW"));
             }
         }
