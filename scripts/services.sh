@@ -13,19 +13,24 @@ state=tmp/services
 mkdir -p "$state"
 ver=$(ls /usr/lib/postgresql | sort -V | tail -1)
 as_pg() { runuser -u postgres -- "$@"; }
+# ENTERPRISE_PG_CLUSTER names another cluster (with its own socket folder), for runs kept apart in
+# their own network namespaces.
+cluster=${ENTERPRISE_PG_CLUSTER:-main}
+sockdir=/var/run/postgresql${ENTERPRISE_PG_CLUSTER:+/$ENTERPRISE_PG_CLUSTER}
 
 start() {
   stop  # what an earlier start left running
-  if ! pg_lsclusters -h | awk -v v="$ver" '$1==v && $2=="main" {f=1} END {exit !f}'; then
-    pg_createcluster "$ver" main --port 5432 >/dev/null
+  if ! pg_lsclusters -h | awk -v v="$ver" -v c="$cluster" '$1==v && $2==c {f=1} END {exit !f}'; then
+    install -d -o postgres "$sockdir"
+    pg_createcluster "$ver" "$cluster" --port 5432 --socketdir "$sockdir" >/dev/null
   fi
-  if ! pg_lsclusters -h | awk -v v="$ver" '$1==v && $2=="main" && $4=="online" {f=1} END {exit !f}'; then
-    pg_ctlcluster "$ver" main start
+  if ! pg_lsclusters -h | awk -v v="$ver" -v c="$cluster" '$1==v && $2==c && $4=="online" {f=1} END {exit !f}'; then
+    pg_ctlcluster "$ver" "$cluster" start
     touch "$state/postgresql"
   fi
   for _ in $(seq 60); do pg_isready -q -h 127.0.0.1 -p 5432 && break; sleep 0.5; done
 
-  PGOPTIONS="-c client_min_messages=warning" as_pg psql -q -v ON_ERROR_STOP=1 -p 5432 -d postgres <<'SQL'
+  PGOPTIONS="-c client_min_messages=warning" as_pg psql -q -v ON_ERROR_STOP=1 -h "$sockdir" -p 5432 -d postgres <<'SQL'
 DROP DATABASE IF EXISTS enterprise WITH (FORCE);
 DROP ROLE IF EXISTS enterprise;
 CREATE ROLE enterprise LOGIN PASSWORD 'enterprise';
@@ -60,7 +65,7 @@ stop() {
     fi
   done
   if [ -f "$state/postgresql" ]; then
-    pg_ctlcluster "$ver" main stop || true
+    pg_ctlcluster "$ver" "$cluster" stop || true
     rm -f "$state/postgresql"
   fi
 }

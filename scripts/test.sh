@@ -10,7 +10,7 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 scripts/build.sh
 # One run at a time on a machine: the runs share PostgreSQL's database `enterprise` and the service's port.
-exec 9>/tmp/enterprise-services.lock
+exec 9>/tmp/enterprise-services${ENTERPRISE_PG_CLUSTER:+-$ENTERPRISE_PG_CLUSTER}.lock
 flock 9
 trap 'scripts/services.sh stop' EXIT
 scripts/services.sh start 9>&-
