@@ -72,6 +72,7 @@ namespace Enterprise.Tests.CoreScreens
             }
         }
 
+        // Buttons follow ROLE_CD (SetMenuInfo); the label's read-only mark follows CABDIST (GetFormRole).
         [Theory]
         [InlineData("RW", "A", true, "")]
         [InlineData("R", "R", false, "[READ-ONLY MODE]")]
