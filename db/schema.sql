@@ -10,6 +10,43 @@
 -- Sections follow the parts and screens; each later screen adds its own section.
 
 -- ==========================================================================================
+-- 000_MAIN: the main window loads Globalvariable.dtMenu and dtGlossary (MainForm.LoadMenu).
+-- A menu row names the part (DLLNM) and the form's class (FORM_CD) the window opens; BaseForm
+-- reads ROLE_CD by MENU_SEQ, DevControls reads CABDIST by VIEW_CD (the MENU_SEQ as text).
+-- ==========================================================================================
+CREATE TABLE "SYS_MENU" (
+    "MENU_SEQ" integer PRIMARY KEY,
+    "MENU_NM"  text NOT NULL,
+    "DLLNM"    text NOT NULL,
+    "FORM_CD"  text NOT NULL,
+    "PARAM"    text,
+    "ROLE_CD"  text NOT NULL DEFAULT 'RW',
+    "VIEW_CD"  text,
+    "CABDIST"  text
+);
+
+CREATE FUNCTION "USP_MENU_SELECT"("SYS_CD" text)
+RETURNS TABLE ("MENU_SEQ" integer, "MENU_NM" text, "DLLNM" text, "FORM_CD" text, "PARAM" text,
+    "ROLE_CD" text, "VIEW_CD" text, "CABDIST" text)
+LANGUAGE sql AS $$
+    SELECT m."MENU_SEQ", m."MENU_NM", m."DLLNM", m."FORM_CD", m."PARAM", m."ROLE_CD", m."VIEW_CD", m."CABDIST"
+    FROM "SYS_MENU" m ORDER BY m."MENU_SEQ";
+$$;
+
+CREATE TABLE "SYS_GLOSSARY" (
+    "CD"       text NOT NULL,
+    "LANGCODE" text NOT NULL,
+    "DESC1"    text,
+    PRIMARY KEY ("CD", "LANGCODE")
+);
+
+CREATE FUNCTION "USP_GLOSSARY_SELECT"("SYS_CD" text)
+RETURNS TABLE ("CD" text, "LANGCODE" text, "DESC1" text)
+LANGUAGE sql AS $$
+    SELECT g."CD", g."LANGCODE", g."DESC1" FROM "SYS_GLOSSARY" g;
+$$;
+
+-- ==========================================================================================
 -- 002_CORE: BaseForm logs every toolbar press (BaseForm.Base_Bar_ButtonClick)
 -- ==========================================================================================
 CREATE TABLE "STAFF_PROG_LOG" (

@@ -2,6 +2,13 @@
 -- Sections follow db/schema.sql.
 
 -- ==========================================================================================
+-- 002_CORE: the menu rows of CORE's screens (MENU_SEQ 100-199)
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ", "MENU_NM", "DLLNM", "FORM_CD", "PARAM", "ROLE_CD", "VIEW_CD", "CABDIST") VALUES
+    (101, 'User registration', 'CORE', 'CORE.FORM.COM.UserRegister', NULL, 'RW', '101', 'A'),
+    (102, 'Hardware settings', 'CORE', 'CORE.FORM.COM.MainHwSetting', NULL, 'RW', '102', 'A');
+
+-- ==========================================================================================
 -- Used only by tests/Enterprise.Tests/Service
 -- ==========================================================================================
 INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES

@@ -1,0 +1,106 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.FORM.COM;
+using CORE.FORM.Class;
+using CORE.FORM.Global;
+using CORE.FORM.Model;
+
+namespace MAIN
+{
+    /// <summary>
+    /// The main window: loads the menu and the glossary through the database service, lists the menu and
+    /// opens an entry by loading the part its row names and creating the form class it names.
+    /// </summary>
+    public class MainForm : DevExpress.XtraEditors.XtraForm
+    {
+        private DevExpress.XtraEditors.ListBoxControl lstMenu;
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            LoadMenu();
+        }
+
+        /// <summary>
+        /// Fills Globalvariable.dtMenu and dtGlossary, adds the entries Login's service path put in
+        /// StaffDTO.MenuRoleList that the menu table lacks, and lists the menu.
+        /// </summary>
+        public void LoadMenu()
+        {
+            CORE.Class.WCF.ReturnDataStructure menu = WCFHelper.Ins.ExecuteProc(this, "USP_MENU_SELECT", new[] { "SYS_CD" }, new object[] { Globalvariable.SYS_CD });
+            if (menu.ReturnInt == 0)
+                Globalvariable.dtMenu = menu.ReturnDataSet.Tables[0];
+
+            CORE.Class.WCF.ReturnDataStructure glossary = WCFHelper.Ins.ExecuteProc(this, "USP_GLOSSARY_SELECT", new[] { "SYS_CD" }, new object[] { Globalvariable.SYS_CD });
+            if (glossary.ReturnInt == 0)
+                Globalvariable.dtGlossary = glossary.ReturnDataSet.Tables[0];
+
+            if (StaffDTO.Instance.MenuRoleList != null && Globalvariable.dtMenu.Columns.Contains("MENU_SEQ"))
+            {
+                foreach (MenuRoleDTO role in StaffDTO.Instance.MenuRoleList.Values)
+                {
+                    if (Globalvariable.dtMenu.Select(string.Format("VIEW_CD = '{0}'", role.Menu_seq.Replace("'", "''"))).Length > 0)
+                        continue;
+                    DataRow row = Globalvariable.dtMenu.NewRow();
+                    row["MENU_SEQ"] = role.Menu_seq;
+                    row["MENU_NM"] = role.Menu_nm;
+                    row["DLLNM"] = role.Dllnm;
+                    row["FORM_CD"] = role.Form_cd;
+                    row["PARAM"] = role.Param;
+                    row["ROLE_CD"] = role.Role_cd;
+                    row["VIEW_CD"] = role.Menu_seq;
+                    Globalvariable.dtMenu.Rows.Add(row);
+                }
+            }
+
+            lstMenu.DisplayMember = "MENU_NM";
+            lstMenu.ValueMember = "MENU_SEQ";
+            lstMenu.DataSource = Globalvariable.dtMenu;
+        }
+
+        /// <summary>
+        /// Opens the entry of a menu row: its part (DLLNM) is loaded, its class (FORM_CD) created, and
+        /// MENU_SEQ, FORM_PARAM and Text set before it shows.
+        /// </summary>
+        public Form OpenMenu(DataRow row)
+        {
+            Type type = Assembly.Load(row["DLLNM"].ToString()).GetType(row["FORM_CD"].ToString(), true);
+            Form form = (Form)Activator.CreateInstance(type);
+            if (form is BaseForm baseForm)
+            {
+                baseForm.MENU_SEQ = row["MENU_SEQ"].ToString();
+                baseForm.FORM_PARAM = row["PARAM"] == DBNull.Value ? null : row["PARAM"].ToString();
+            }
+            form.Text = row["MENU_NM"].ToString();
+            form.Show(this);
+            return form;
+        }
+
+        private void lstMenu_DoubleClick(object sender, EventArgs e)
+        {
+            if (lstMenu.SelectedItem is DataRowView item)
+                OpenMenu(item.Row);
+        }
+
+        private void InitializeComponent()
+        {
+            this.lstMenu = new DevExpress.XtraEditors.ListBoxControl();
+            this.SuspendLayout();
+            this.lstMenu.Dock = DockStyle.Fill;
+            this.lstMenu.Name = "lstMenu";
+            this.lstMenu.DoubleClick += new EventHandler(this.lstMenu_DoubleClick);
+            this.ClientSize = new System.Drawing.Size(320, 600);
+            this.Controls.Add(this.lstMenu);
+            this.Name = "MainForm";
+            this.Text = "Enterprise";
+            this.Load += new EventHandler(this.MainForm_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}
