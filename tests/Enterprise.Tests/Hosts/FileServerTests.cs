@@ -21,8 +21,9 @@ namespace Enterprise.Tests.Hosts
     /// </summary>
     public class FileServerTests : IDisposable
     {
-        static readonly KeyValueConfigurationCollection settings =
-            ConfigurationManager.OpenExeConfiguration(typeof(FileServerTests).Assembly.Location).AppSettings.Settings;
+        // The folder the file server stand-in keeps its files in (its own settings).
+        static readonly string folder = ConfigurationManager.OpenExeConfiguration(
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FileServer.exe")).AppSettings.Settings["Folder"].Value;
 
         readonly string sub = "hosts-" + Guid.NewGuid().ToString("N");
         readonly string kept;       // the server's folder for this test
@@ -30,8 +31,8 @@ namespace Enterprise.Tests.Hosts
 
         public FileServerTests()
         {
-            Globalvariable.FILE_SERVER_DOMAIN = settings["FileServerDomain"].Value;
-            kept = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, settings["FileServerFolder"].Value, sub);
+            MAIN.Program.Setup();
+            kept = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, sub);
             Directory.CreateDirectory(kept);
             Directory.CreateDirectory(local);
         }
