@@ -21,4 +21,4 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
 -- Used only by tests/Enterprise.Tests/CoreScreens (UserRegister loads this user)
 -- ==========================================================================================
 INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
-    ('T1', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
+    ('ERP', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');

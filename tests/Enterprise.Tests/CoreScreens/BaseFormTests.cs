@@ -6,6 +6,7 @@ using CORE.FORM.COM;
 using CORE.FORM.Global;
 using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
+using Enterprise.Tests.Service;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -42,7 +43,7 @@ namespace Enterprise.Tests.CoreScreens
         [InlineData("CLOSE", false)]
         public void A_toolbar_press_reaches_its_hook_and_leaves_its_log_row(string name, bool waitForm)
         {
-            Core.UseService();
+            Database.Connect();
             StaffDTO.Instance.Idx = 7;
             var f = new HookForm { Text = "Toolbar " + name };
             f.Show();
@@ -57,7 +58,7 @@ namespace Enterprise.Tests.CoreScreens
             Assert.False(Core.WaitFormOpen);
 
             DataRow log = Core.Query("SELECT \"STAFF_IDX\", \"SYS_CD\", \"PROGRAM_NAME\", \"BUTTON_NAME\" FROM \"STAFF_PROG_LOG\" ORDER BY \"LOG_IDX\" DESC LIMIT 1").Rows[0];
-            Assert.Equal(new object[] { 7, Core.SysCd, "Toolbar " + name, name }, log.ItemArray);
+            Assert.Equal(new object[] { 7, Globalvariable.SYS_CD, "Toolbar " + name, name }, log.ItemArray);
             f.Dispose();
         }
 

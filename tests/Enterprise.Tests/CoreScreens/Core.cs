@@ -7,24 +7,14 @@ using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
-using CORE.FORM.Global;
 using Xunit;
 
 namespace Enterprise.Tests.CoreScreens
 {
-    /// <summary>What the CORE screen tests share: the service the start would point WCFHelper at, the
-    /// user settings, and the private parts of a form a user reaches by clicking.</summary>
+    /// <summary>What the CORE screen tests share: a query of their own, the user settings, and the
+    /// private parts of a form a user reaches by clicking.</summary>
     static class Core
     {
-        public const string SysCd = "T1";
-
-        /// <summary>Points WCFHelper at the database service, as the start does before Login.</summary>
-        public static void UseService()
-        {
-            Enterprise.Tests.Service.Database.Connect();
-            Globalvariable.SYS_CD = SysCd;
-        }
-
         /// <summary>A query of the tests' own, run by the service.</summary>
         public static DataTable Query(string sql)
         {

@@ -53,11 +53,10 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void MainHwSetting_saves_the_chosen_serial_ports_and_printers()
         {
-            Core.UseService();
             Core.Settings["SerialPort"] = new StringCollection();
             Core.Settings["Printer"] = new StringCollection();
-            var f = new MainHwSetting();
-            Modal.Run(f.Show);
+            MainHwSetting f = null;
+            Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
             GridControl ports = Core.Field<GridControl>(f, "grid_link1"), printers = Core.Field<GridControl>(f, "grid_link2");
             // The machine under test has no serial port or printer of its own: one of each is listed
             // as InitControlData and BindPortPrinter list what they find.

@@ -8,6 +8,7 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet;
+using Enterprise.Tests.Service;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -28,7 +29,7 @@ namespace Enterprise.Tests.CoreScreens
         [InlineData("", 1)]
         public void Import_adds_the_workbook_rows_to_the_grid_unless_a_key_is_empty(string secondKey, int rows)
         {
-            Core.UseService();
+            Database.Connect();
             var items = new DataTable();
             items.Columns.Add("ITEM_CD");
             items.Columns.Add("ITEM_NM");

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using CORE.FORM.COM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
+using Enterprise.Tests.Service;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -16,7 +17,7 @@ namespace Enterprise.Tests.CoreScreens
 
         static Login Open()
         {
-            Core.UseService();
+            Database.Connect();
             var f = new Login();
             Modal.Run(f.Show);     // its language list comes from a routine with a hidden name: an error box
             return f;

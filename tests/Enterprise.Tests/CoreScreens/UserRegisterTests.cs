@@ -14,10 +14,8 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void A_user_number_loads_the_user()
         {
-            Core.UseService();
-            using (var f = new UserRegister())
+            using (var f = (UserRegister)Screens.Open(101))
             {
-                f.Show();
                 TextEdit user = Core.Field<TextEdit>(f, "txbUSER_ID");
                 user.EditValue = "U0001";
                 // The fifth value it reads, the stored password, comes from a column named by a hidden
@@ -35,10 +33,8 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void Save_marks_the_empty_required_editors()
         {
-            Core.UseService();
-            using (var f = new UserRegister())
+            using (var f = (UserRegister)Screens.Open(101))
             {
-                f.Show();
                 Assert.Empty(Modal.Run(() => Core.Press(f, "SAVE")));
                 var invalid = f.baseValidationProvider.GetInvalidControls();
                 foreach (string n in new[] { "txbUSER_ID", "txbSYS_USER_PW", "txbPASS_WORD", "txbPASS_CHECK" })
