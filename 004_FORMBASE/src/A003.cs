@@ -21,11 +21,11 @@ namespace FORM.BASE
 
             // These toolbar actions are hidden. This form adds and saves rows through its own
             // buttons.
-            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.BTN_INSERT, false);
-            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.BTN_UPDATE, false);
-            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.BTN_SAVE, false);
-            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.BTN_DELETE, false);
-            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.BTN_COPY, false);
+            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.NEW, false);
+            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.EDIT, false);
+            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.SAVE, false);
+            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.DELETE, false);
+            BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.COPY, false);
         }
 
         private void A003_Load(object sender, EventArgs e)

@@ -6,13 +6,18 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using CORE.BASE.SQLService;
 using CORE.FORM.Class;
 
 namespace FORM.BASE
 {
     public partial class A004 : CORE.FORM.COM.BaseForm
     {
+        private GridBindCollection EXF2CQkXBk;
+        private GridBindCollection wxZ2WCmTa4;
+        private GridBindCollection f7N2In3KEQ;
+        private RepositoryItemImageComboBox Ktw200K9KT;
+        private RepositoryItemImageComboBox RiE2AP03Bq;
+
         /// <summary>
         /// The master grid's editors are bound first, and the detail grids are wired up afterwards
         /// in BaseForm_EVENT_Handles.

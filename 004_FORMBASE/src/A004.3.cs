@@ -62,7 +62,7 @@ namespace FORM.BASE
 						// edited and deleted rows, not the whole table.
 						string text = this.ConvertDataTableToXML(changes);
 						// The system code, the current staff Idx and the XML are passed as three
-						// named parameters in one transaction. A ReturnInt of 0 is the success
+						// named parameters. A ReturnInt of 0 is the success
 						// signal; any other value leaves the local changes pending and skips the
 						// reload.
 						if (CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-1681300091 ^ -1681330083), new string[3]
@@ -75,7 +75,7 @@ namespace FORM.BASE
 							CORE.FORM.Global.Globalvariable.SYS_CD,
 							CORE.FORM.Model.StaffDTO.Instance.Idx,
 							text
-						}, 1, isTransaction: true)
+						}, 1, true)
 							.ReturnInt == 0)
 						{
 							// Reloading after success replaces the local table, which also clears
@@ -116,7 +116,7 @@ namespace FORM.BASE
 				System.Convert.ToString(dataRow[nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(76789130 ^ 76799712)]),
 				nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-217455137 ^ -217455175),
 				nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(~1255304423 ^ -1255304322)
-			}, check: true);
+			}, isNewValid: true);
 			((DevExpress.XtraEditors.BaseEdit)(object)this.pKUDOjNFKQ).EditValue = (object)nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(196224620 >> 4 ^ 12263936);
 			((DevExpress.XtraEditors.BaseEdit)(object)this.C0BDyCC2XK).EditValue = (object)nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-1777695673 ^ -1777695711);
 		}
@@ -172,7 +172,7 @@ namespace FORM.BASE
 							CORE.FORM.Global.Globalvariable.SYS_CD,
 							CORE.FORM.Model.StaffDTO.Instance.Idx,
 							text
-						}, 1, isTransaction: true)
+						}, 1, true)
 							.ReturnInt == 0)
 						{
 							// The full search reloads every grid, so focus in the top list may
@@ -211,7 +211,7 @@ namespace FORM.BASE
 				System.Convert.ToString(dataRow[nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(76789130 ^ 76799712)]),
 				nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(594433824 ^ 594433862),
 				nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(unchecked(-(-1915869490)) ^ 1915869524)
-			}, check: true);
+			}, isNewValid: true);
 			((DevExpress.XtraEditors.BaseEdit)(object)this.gwaDIhZTAb).EditValue = (object)nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(56583463 >> 4 ^ 3536436);
 			((DevExpress.XtraEditors.BaseEdit)(object)this.Q3ADWtPRhY).EditValue = (object)nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(34733681 << 1 ^ 69467268);
 		}
@@ -263,7 +263,7 @@ namespace FORM.BASE
 							CORE.FORM.Global.Globalvariable.SYS_CD,
 							CORE.FORM.Model.StaffDTO.Instance.Idx,
 							text
-						}, 1, isTransaction: true)
+						}, 1, true)
 							.ReturnInt == 0)
 						{
 							((DevExpress.XtraGrid.Views.Base.ColumnView)(object)this.niNDou7YeL).FocusedRowHandle = -1;
@@ -310,9 +310,9 @@ namespace FORM.BASE
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && this.p5Z27c4kGL != null)
+			if (disposing && this.components != null)
 			{
-				this.p5Z27c4kGL.Dispose();
+				this.components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -5,7 +5,7 @@ namespace FORM.BASE
 {
     public partial class A004 : CORE.FORM.COM.BaseForm
     {
-        private void HgP2w8HBfs()
+        private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager o = new System.ComponentModel.ComponentResourceManager(typeof(A004));
             this.sC2DgiBw9O = new DevExpress.XtraEditors.SimpleButton();
@@ -254,7 +254,7 @@ namespace FORM.BASE
             this.sC2DgiBw9O.TabIndex = 6;
             this.sC2DgiBw9O.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-411736590 >> 4 ^ -25726439));
             this.sC2DgiBw9O.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-1518673844 ^ -1518681064);
-            this.sC2DgiBw9O.Click += this.Re72OFdOn6;
+            this.sC2DgiBw9O.Click += this.MasterSave_Click;
             // 
             // FrGDMHuqZH
             // 
@@ -616,7 +616,7 @@ namespace FORM.BASE
             this.uAgD16Z7BD.TabIndex = 5;
             this.uAgD16Z7BD.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(2046474331 << 5 ^ 1062678310));
             this.uAgD16Z7BD.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-1681300091 ^ -1681309333);
-            this.uAgD16Z7BD.Click += this.TfK2yNj394;
+            this.uAgD16Z7BD.Click += this.BASE_NEW_Click;
             // 
             // oIoD65p9jG
             // 
@@ -629,7 +629,7 @@ namespace FORM.BASE
             this.oIoD65p9jG.TabIndex = 7;
             this.oIoD65p9jG.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(unchecked(1818168607 - 1594747777) ^ 223413720));
             this.oIoD65p9jG.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(196224620 >> 4 ^ 12256904);
-            this.oIoD65p9jG.Click += this.TOD2GPqovb;
+            this.oIoD65p9jG.Click += this.DetailAdd_Click;
             // 
             // vXWDPohYSZ
             // 
@@ -642,7 +642,7 @@ namespace FORM.BASE
             this.vXWDPohYSZ.TabIndex = 8;
             this.vXWDPohYSZ.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(unchecked(327097088 - 1021111626) ^ -694023696));
             this.vXWDPohYSZ.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-232393864 ^ -232401108);
-            this.vXWDPohYSZ.Click += this.Re82dy10UE;
+            this.vXWDPohYSZ.Click += this.DetailSave_Click;
             // 
             // lXv2RwNyGP
             // 
@@ -659,7 +659,7 @@ namespace FORM.BASE
             // 
             this.YtC2zK5TKC.GridControl = this.lXv2RwNyGP;
             this.YtC2zK5TKC.Name = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-1540208275 ^ -1540209569);
-            this.YtC2zK5TKC.FocusedRowChanged += this.xiu2SU2kJg;
+            this.YtC2zK5TKC.FocusedRowChanged += this.YtC2zK5TKC_FocusedRowChanged;
             // 
             // fyLDtWmctB
             // 
@@ -672,7 +672,7 @@ namespace FORM.BASE
             this.fyLDtWmctB.TabIndex = 10;
             this.fyLDtWmctB.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(974794435 >> 1 ^ 487404327));
             this.fyLDtWmctB.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(~429062330 ^ -429055215);
-            this.fyLDtWmctB.Click += this.zGs2V7woUO;
+            this.fyLDtWmctB.Click += this.SubDetailSave_Click;
             // 
             // xL2DQSbdAr
             // 
@@ -685,7 +685,7 @@ namespace FORM.BASE
             this.xL2DQSbdAr.TabIndex = 9;
             this.xL2DQSbdAr.Tag = (nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(822588186 ^ 822581084));
             this.xL2DQSbdAr.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-474126179 ^ -474133389);
-            this.xL2DQSbdAr.Click += this.aCG2cAMIDa;
+            this.xL2DQSbdAr.Click += this.SubDetailAdd_Click;
             // 
             // FDuD3GloFe
             // 
@@ -702,7 +702,7 @@ namespace FORM.BASE
             // 
             this.PfBDYFKkqr.GridControl = this.FDuD3GloFe;
             this.PfBDYFKkqr.Name = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(373516390 ^ 373492618);
-            this.PfBDYFKkqr.FocusedRowChanged += this.W2N2s8JQtC;
+            this.PfBDYFKkqr.FocusedRowChanged += this.PfBDYFKkqr_FocusedRowChanged;
             // 
             // mYLDkP38Q6
             // 
@@ -1468,8 +1468,7 @@ namespace FORM.BASE
             this.MinimumSize = new System.Drawing.Size(606, 409);
             this.Name = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(874333854 ^ 874442564);
             this.Text = nXNluk5WWhtZ6WQMJJT.AnLiTa5CDaQO9sgmcbB.z7DhmyC1pm(-764426937 ^ -764646243);
-            this.Load += this.Bpf2pA5Dd8;
-            this.Shown += this.NIj2Lqb6Pt;
+            this.Shown += this.BaseForm_Shown;
             this.Controls.SetChildIndex(this.ONrfPgOjNH, 0);
             this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.Controls.SetChildIndex(this.FrGDMHuqZH, 0);
@@ -1576,5 +1575,107 @@ namespace FORM.BASE
             this.ONrfPgOjNH.Properties.EndInit();
             this.ResumeLayout(false);
         }
+
+        private DevExpress.XtraEditors.SimpleButton sC2DgiBw9O;
+        private DevExpress.XtraLayout.LayoutControl FrGDMHuqZH;
+        private DevExpress.XtraEditors.CheckEdit BfWfFE8W4i;
+        private DevExpress.XtraEditors.CheckEdit J8VfbfNDq6;
+        private DevExpress.XtraEditors.CheckEdit h9XfBAWBvA;
+        private DevExpress.XtraEditors.CheckEdit MQdfZd0rDP;
+        private DevExpress.XtraEditors.CheckEdit hxMf5S0kRq;
+        private DevExpress.XtraEditors.CheckEdit SnWfhbQnvP;
+        private DevExpress.XtraEditors.CheckEdit Y2yfQtNqkq;
+        private DevExpress.XtraEditors.CheckEdit iLmfmfksj5;
+        private DevExpress.XtraEditors.CheckEdit goefEPa0LD;
+        private DevExpress.XtraEditors.CheckEdit N1nfl2cG88;
+        private DevExpress.XtraEditors.CheckEdit CjSfjqkmQg;
+        private DevExpress.XtraEditors.CheckEdit OYtf2yHs2o;
+        private DevExpress.XtraEditors.TextEdit inwfgQqF9Z;
+        private DevExpress.XtraEditors.RadioGroup Q3ADWtPRhY;
+        private DevExpress.XtraEditors.RadioGroup gwaDIhZTAb;
+        private DevExpress.XtraEditors.TextEdit RNgD0A25sv;
+        private DevExpress.XtraEditors.TextEdit wlZDA1r2Xq;
+        private DevExpress.XtraEditors.TextEdit FxVD7vhUoG;
+        private DevExpress.XtraEditors.TextEdit DxgDRUyCBL;
+        private DevExpress.XtraEditors.TextEdit c0dDzbcKjn;
+        private DevExpress.XtraEditors.MemoEdit iuXDs2qOvA;
+        private DevExpress.XtraEditors.RadioGroup C0BDyCC2XK;
+        private DevExpress.XtraEditors.RadioGroup pKUDOjNFKQ;
+        private DevExpress.XtraEditors.TextEdit onuDG1QKvq;
+        private DevExpress.XtraEditors.MemoEdit cXqDneX4to;
+        private DevExpress.XtraEditors.RadioGroup uYeDNegfWu;
+        private DevExpress.XtraEditors.RadioGroup o5oDpRTimk;
+        private DevExpress.XtraEditors.TextEdit hgtDXScO9h;
+        private DevExpress.XtraEditors.TextEdit LrkDi0aHZl;
+        private DevExpress.XtraEditors.TextEdit Y2ADBrgy32;
+        private DevExpress.XtraEditors.TextEdit c7SD98rX2M;
+        private DevExpress.XtraEditors.SimpleButton uAgD16Z7BD;
+        private DevExpress.XtraEditors.SimpleButton oIoD65p9jG;
+        private DevExpress.XtraEditors.SimpleButton vXWDPohYSZ;
+        private DevExpress.XtraGrid.GridControl lXv2RwNyGP;
+        private DevExpress.XtraGrid.Views.Grid.GridView YtC2zK5TKC;
+        private DevExpress.XtraEditors.SimpleButton fyLDtWmctB;
+        private DevExpress.XtraEditors.SimpleButton xL2DQSbdAr;
+        private DevExpress.XtraGrid.GridControl FDuD3GloFe;
+        private DevExpress.XtraGrid.Views.Grid.GridView PfBDYFKkqr;
+        private DevExpress.XtraGrid.GridControl mYLDkP38Q6;
+        private DevExpress.XtraGrid.Views.Grid.GridView niNDou7YeL;
+        private DevExpress.XtraEditors.ImageComboBoxEdit s2nf6VcoMB;
+        private DevExpress.XtraEditors.ImageComboBoxEdit DPlftJhFlQ;
+        private DevExpress.XtraLayout.LayoutControlGroup lD7DryyCC4;
+        private DevExpress.XtraLayout.LayoutControlGroup PCiDU6iwG5;
+        private DevExpress.XtraLayout.LayoutControlItem UvHD4RQuK8;
+        private DevExpress.XtraLayout.EmptySpaceItem eUxDl3qkNY;
+        private DevExpress.XtraLayout.LayoutControlItem IonDEG1uYJ;
+        private DevExpress.XtraLayout.LayoutControlItem xGQDmEF8Oq;
+        private DevExpress.XtraLayout.EmptySpaceItem AC5DJKHGiK;
+        private DevExpress.XtraLayout.LayoutControlItem xyVDuPWqmi;
+        private DevExpress.XtraLayout.LayoutControlItem WLuf3TgBWh;
+        private DevExpress.XtraLayout.LayoutControlItem NZbfYR2duZ;
+        private DevExpress.XtraLayout.LayoutControlItem ybrfMF0miC;
+        private DevExpress.XtraLayout.LayoutControlItem YNjfkh4p7Y;
+        private DevExpress.XtraLayout.LayoutControlItem eKVfoP07tW;
+        private DevExpress.XtraLayout.LayoutControlItem FTRfrwPSlA;
+        private DevExpress.XtraLayout.LayoutControlItem QfjfUMKGBM;
+        private DevExpress.XtraLayout.LayoutControlItem JFVf40Juwa;
+        private DevExpress.XtraLayout.LayoutControlItem ubZfDIXcuY;
+        private DevExpress.XtraLayout.LayoutControlItem h2uffhsmAB;
+        private DevExpress.XtraLayout.LayoutControlItem ODGfvXRHqv;
+        private DevExpress.XtraLayout.LayoutControlItem torfqxDTGc;
+        private DevExpress.XtraLayout.LayoutControlItem T6pfiNlI2V;
+        private DevExpress.XtraLayout.LayoutControlItem PxrfJXa7Bn;
+        private DevExpress.XtraLayout.LayoutControlGroup c5GDjDQpBr;
+        private DevExpress.XtraLayout.LayoutControlItem unFDDqSomU;
+        private DevExpress.XtraLayout.EmptySpaceItem hm6D2TrPWx;
+        private DevExpress.XtraLayout.LayoutControlItem qbgDfmqi88;
+        private DevExpress.XtraLayout.LayoutControlItem boSDvoM5yt;
+        private DevExpress.XtraLayout.EmptySpaceItem jyGDbDtNoO;
+        private DevExpress.XtraLayout.LayoutControlItem nHbDq4mSDi;
+        private DevExpress.XtraLayout.LayoutControlItem ouWDdFooKd;
+        private DevExpress.XtraLayout.LayoutControlItem BEcDcrVsB4;
+        private DevExpress.XtraLayout.LayoutControlItem c3dDV2SgYo;
+        private DevExpress.XtraLayout.LayoutControlItem zHuDwyvYVh;
+        private DevExpress.XtraLayout.LayoutControlItem JTmDC7N4Ny;
+        private DevExpress.XtraLayout.LayoutControlItem n6wf1hs2mh;
+        private DevExpress.XtraLayout.LayoutControlItem UTXfauA4aU;
+        private DevExpress.XtraLayout.LayoutControlItem zU5fH6Jp8Y;
+        private DevExpress.XtraLayout.LayoutControlItem clpfTP189w;
+        private DevExpress.XtraLayout.LayoutControlGroup WUCDa1rlH5;
+        private DevExpress.XtraLayout.LayoutControlItem JwPDTeKIWx;
+        private DevExpress.XtraLayout.LayoutControlItem GteDKhwG0r;
+        private DevExpress.XtraLayout.EmptySpaceItem diMDFGXdek;
+        private DevExpress.XtraLayout.EmptySpaceItem aunDHtqIV3;
+        private DevExpress.XtraLayout.LayoutControlItem Is6DZkYqjy;
+        private DevExpress.XtraLayout.LayoutControlItem VbJD5KXlZ4;
+        private DevExpress.XtraLayout.LayoutControlItem V5gDecWg8U;
+        private DevExpress.XtraLayout.LayoutControlItem c3KDLcLLkV;
+        private DevExpress.XtraLayout.LayoutControlItem dqUDxhrOnN;
+        private DevExpress.XtraLayout.LayoutControlItem kY7DSSGjT5;
+        private DevExpress.XtraLayout.LayoutControlItem AvRf84rFlE;
+        private DevExpress.XtraLayout.LayoutControlItem iuTf9Zc2iR;
+        private DevExpress.XtraLayout.LayoutControlItem WaafK39HpV;
+        private DevExpress.XtraLayout.SplitterItem pAqD8KgiAP;
+        private DevExpress.XtraLayout.SplitterItem YRwDhcU3YX;
+        private DevExpress.XtraEditors.MemoEdit ONrfPgOjNH;
     }
 }

@@ -42,7 +42,6 @@ namespace FORM.BASE
 
         #endregion
 
-        private LayoutControl layoutControl1;
         private LayoutControlGroup Root;
         private LayoutControlGroup layoutControlGroup1;
         private LayoutControlItem layoutControlItem1;
@@ -148,11 +147,11 @@ namespace FORM.BASE
             // The standard toolbar buttons are hidden once, right after the designer controls
             // exist. Nothing on this screen shows them again, so editing here goes through its own
             // controls instead of the base toolbar.
-            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BTN_NEW, false);
-            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BTN_SAVE, false);
-            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BTN_DEL, false);
-            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BTN_CANCEL, false);
-            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BTN_ADD, false);
+            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.NEW, false);
+            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.SAVE, false);
+            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.DELETE, false);
+            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.CANCEL, false);
+            base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.NEW, false);
 		}
 
         /// <summary>
@@ -169,10 +168,10 @@ namespace FORM.BASE
         /// </summary>
         private void BaseForm_Shown(object sender, EventArgs e)
         {
-            // The screen's own data is loaded before the company's data. Any step in the company
-            // load that relies on what the screen load fills in depends on this order.
-            ScreenLoading();
-            EnterpriseData();
+            // The editors are bound to the three grids before the first search, so they follow
+            // the grids from their first load.
+            BASE_EVENT_Handles();
+            PPL0000004_Search();
         }
 	}
 }

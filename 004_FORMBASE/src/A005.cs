@@ -6,7 +6,6 @@ using CORE.FORM.Class;
 using CORE.FORM.COM;
 using CORE.FORM.Global;
 using CORE.FORM.Model;
-using CORE.FORM.Web_Service;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -32,6 +31,14 @@ namespace FORM.BASE
 			FORM_ROLE = "";
 		}
 
+		/// <summary>
+		/// 타이틀바 색 변경: the title bar (the toolbar row with the form name) takes the colour.
+		/// </summary>
+		private void 타이틀바색변경(Color color)
+		{
+			layoutControl1.BackColor = color;
+		}
+
 		#region 버튼 이벤트
 
 		private void A005_Load(object sender, EventArgs e)
@@ -39,9 +46,9 @@ namespace FORM.BASE
 			BASE_ButtonVisible(BUTTON_NAME.CLOSE, true);
 			BASE_ButtonVisible(BUTTON_NAME.SAVE, true);
 
-			BASE_ButtonVisible(BUTTON_NAME.INSERT, false);
 			BASE_ButtonVisible(BUTTON_NAME.NEW, false);
-			BASE_ButtonVisible(BUTTON_NAME.REMOVE, false);
+			BASE_ButtonVisible(BUTTON_NAME.NEW, false);
+			BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
 		}
 
 		private void A005_Shown(object sender, EventArgs e)

@@ -17,11 +17,11 @@ namespace FORM.BASE
         {
             InitializeComponent();
 
-            base.BASE_ButtonVisible(BUTTON_NAME.add1, true); // 행추가버튼
-            base.BASE_ButtonVisible(BUTTON_NAME.save1, true); // 저장 버튼
+            base.BASE_ButtonVisible(BUTTON_NAME.NEW, true); // 행추가버튼
+            base.BASE_ButtonVisible(BUTTON_NAME.SAVE, true); // 저장 버튼
             base.BASE_ButtonVisible(BUTTON_NAME.new1, false); // 신규버튼
-            base.BASE_ButtonVisible(BUTTON_NAME.print1, false); // 출력버튼
-            base.BASE_ButtonVisible(BUTTON_NAME.close1, false); // 닫기버튼
+            base.BASE_ButtonVisible(BUTTON_NAME.PRINT, false); // 출력버튼
+            base.BASE_ButtonVisible(BUTTON_NAME.CLOSE, false); // 닫기버튼
         }
 
         #region ==================== Form 이벤트 ====================
@@ -185,7 +185,7 @@ namespace FORM.BASE
             if ((searchLookUp3.EditValue?.ToString() ?? "") == "품질라인")
             {
                 this.BASE_ShowMessage("생산오더 번호를 입력하세요.");
-                wnpToolBar.Buttons[(int)BUTTON_NAME.add1].Properties.Enabled = true;
+                wnpToolBar.Buttons[(int)BUTTON_NAME.NEW].Properties.Enabled = true;
                 return;
             }
 

@@ -25,7 +25,7 @@ namespace FORM.BASE
         {
             InitializeComponent();
 
-            InitForm();
+            InitControl();
         }
 
         private void B003_Load(object sender, EventArgs e)

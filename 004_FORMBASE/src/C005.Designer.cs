@@ -343,7 +343,7 @@ namespace FORM.BASE
             this.btnBindAccount.StyleController = this.lcMain;
             this.btnBindAccount.TabIndex = 59;
             this.btnBindAccount.Text = "ผูกบัญชี";
-            this.btnBindAccount.Click += new System.EventHandler(this.btnBindAccount_Click);
+            this.btnBindAccount.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // chkConfirmed
             // 
@@ -587,7 +587,7 @@ namespace FORM.BASE
             this.gleInvoiceDate.Size = new System.Drawing.Size(153, 22);
             this.gleInvoiceDate.StyleController = this.lcMain;
             this.gleInvoiceDate.TabIndex = 11;
-            this.gleInvoiceDate.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.gleInvoiceDate_QueryPopUp);
+            this.gleInvoiceDate.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.cmbSerchBusin_CloseUp);
             // 
             // gleInvoiceDateView
             // 
@@ -607,7 +607,7 @@ namespace FORM.BASE
             this.gleDocumentType.Size = new System.Drawing.Size(153, 23);
             this.gleDocumentType.StyleController = this.lcMain;
             this.gleDocumentType.TabIndex = 10;
-            this.gleDocumentType.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.gleDocumentType_QueryPopUp);
+            this.gleDocumentType.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.cmbSerchBusinKind_CloseUp);
             // 
             // gleDocumentTypeView
             // 
@@ -623,7 +623,7 @@ namespace FORM.BASE
             this.txtSearch.Size = new System.Drawing.Size(395, 22);
             this.txtSearch.StyleController = this.lcMain;
             this.txtSearch.TabIndex = 11;
-            this.txtSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSearch_KeyPress);
+            this.txtSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TxtSerchShopNm_KeyPress);
             // 
             // gleDepartment
             // 
@@ -682,8 +682,8 @@ namespace FORM.BASE
             this.gridViewMain.Name = "gridViewMain";
             this.gridViewMain.OptionsView.ColumnAutoWidth = false;
             this.gridViewMain.Tag = "ALVOVEL_SPW00012";
-            this.gridViewMain.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridViewMain_CustomDrawCell);
-            this.gridViewMain.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridViewMain_FocusedRowChanged);
+            this.gridViewMain.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gridView1_CustomDrawCell);
+            this.gridViewMain.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
             // 
             // repoButtonEdit
             // 
@@ -1363,7 +1363,7 @@ namespace FORM.BASE
             this.btnEditVehicle.StyleController = this.lcMain;
             this.btnEditVehicle.TabIndex = 61;
             this.btnEditVehicle.Text = "แก้ไข";
-            this.btnEditVehicle.Click += new System.EventHandler(this.btnEditVehicle_Click);
+            this.btnEditVehicle.Click += new System.EventHandler(this.btnShopPwChange_Click);
             // 
             // lciEditVehicle
             // 
@@ -1392,8 +1392,6 @@ namespace FORM.BASE
             this.FORM_ROLE = "";
             this.Name = "C005";
             this.Text = "ออกใบกำกับภาษี";
-            this.Load += new System.EventHandler(this.C005_Load);
-            this.Shown += new System.EventHandler(this.C005_Shown);
             this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.Controls.SetChildIndex(this.lcMain, 0);
             ((System.ComponentModel.ISupportInitialize)(this.baseValidationProvider)).EndInit();

@@ -4,7 +4,7 @@ using CORE.FORM.COM;
 using CORE.FORM.Global;
 using CORE.FORM.Model;
 using DevExpress.XtraEditors;
-using FORM.BASE.POPUP;
+using ERP.BASE.POPUP;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -19,16 +19,25 @@ namespace FORM.BASE
     /// </summary>
     public partial class C005 : BaseForm
     {
+        private bool isGridLoaded = false;
+        private bool eqt8nfEpB = false;
+        private System.ComponentModel.IContainer Mmi9qGs1M = null;
+
+        private void vwelftdwU(bool value)
+        {
+            this.isGridLoaded = value;
+        }
+
         private void SearchData()
         {
             string BUSIN_AREA_STR = "";
             List<string> businList = new List<string>();
 
-            // The area boxes are named checkSeoul1 to checkSeoul6. The recursive Find also reaches
+            // The area boxes are named chkTaxType1 to chkTaxType6. The recursive Find also reaches
             // boxes inside nested panels.
             for (int i = 1; i <= 6; i++)
             {
-                string findName = "checkSeoul" + i.ToString();
+                string findName = "chkTaxType" + i.ToString();
 
                 var ctrl = this.Controls.Find(findName, true)[0];
 
@@ -45,36 +54,36 @@ namespace FORM.BASE
                 BUSIN_AREA_STR = string.Join(",", businList);
             }
 
-            // The area string fills both the last parameter name and its value.
-            Base_Comm.Bind_Grid(HVGbxUJJg, "FORM.BASE.C005_BASE", 1
+            // The area string goes in as BUSIN_AREA_STR.
+            Base_Comm.Bind_Grid(gridMain, "FORM.BASE.C005_BASE", 1
                                             , new string[] { "SYS_CD", "SHOP_NM", "SHOP_TYPE",
-                                                             "SHOP_SORT", "SHOP_UPTAE", BUSIN_AREA_STR },
-                                              new object[] { Globalvariable.SYS_CD, T9OevOlvR.Text.Trim(), GJ6zHjy83.SelectedIndex.ToString() ?? "",
-                                                             B3NLeU624.EditValue?.ToString() ?? "", E6hN4WCnN.EditValue?.ToString() ?? "", BUSIN_AREA_STR },
-                                              (true), "FORM.BASE.USP_C005_P02", (true), (true), (false), c2lBesnBH.Tag?.ToString() ?? ""
+                                                             "SHOP_SORT", "SHOP_UPTAE", "BUSIN_AREA_STR" },
+                                              new object[] { Globalvariable.SYS_CD, txtSearch.Text.Trim(), cboType.SelectedIndex.ToString() ?? "",
+                                                             gleBranch.EditValue?.ToString() ?? "", gleDepartment.EditValue?.ToString() ?? "", BUSIN_AREA_STR },
+                                              (true), "FORM.BASE.USP_C005_P02", (true), (true), (false), gridViewMain.Tag?.ToString() ?? ""
                                               , "", "", (true)
                                               );
 
             vwelftdwU(true);
 
-            p9IMYGhsgn.Visible = true;
-            c2lBesnBH.Columns["SHOP_CEO"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            c2lBesnBH.Columns["MNAGENT_PHONE"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            c2lBesnBH.Columns["BSNUM"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            c2lBesnBH.Columns["BUSIN_STATUS"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            btnEditVehicle.Visible = true;
+            gridViewMain.Columns["SHOP_CEO"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            gridViewMain.Columns["MNAGENT_PHONE"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            gridViewMain.Columns["BSNUM"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            gridViewMain.Columns["BUSIN_STATUS"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 
             //col width
-            c2lBesnBH.Columns["SHOP_NM"].MaxWidth = 110;
-            c2lBesnBH.Columns["BUSIN_PHONE"].MaxWidth = 150;
-            c2lBesnBH.Columns["MNAGENT_PHONE"].MaxWidth = 110;
-            c2lBesnBH.Columns["MNAGENT_EMAIL"].MaxWidth = 100;
-            c2lBesnBH.Columns["BSNUM"].MaxWidth = 130;
-            c2lBesnBH.Columns["BUSIN_STATUS"].MaxWidth = 80;
+            gridViewMain.Columns["SHOP_NM"].MaxWidth = 110;
+            gridViewMain.Columns["BUSIN_PHONE"].MaxWidth = 150;
+            gridViewMain.Columns["MNAGENT_PHONE"].MaxWidth = 110;
+            gridViewMain.Columns["MNAGENT_EMAIL"].MaxWidth = 100;
+            gridViewMain.Columns["BSNUM"].MaxWidth = 130;
+            gridViewMain.Columns["BUSIN_STATUS"].MaxWidth = 80;
 
             // Auto width stretches the columns to fill the grid, but the MaxWidth caps above still
             // limit the capped columns.
-            c2lBesnBH.OptionsView.ColumnAutoWidth = true; // 그리드 영역 꽉차게 컬럼 Width 자동 조정
-            c2lBesnBH.BestFitColumns();
+            gridViewMain.OptionsView.ColumnAutoWidth = true; // 그리드 영역 꽉차게 컬럼 Width 자동 조정
+            gridViewMain.BestFitColumns();
         }
 
 
@@ -83,21 +92,21 @@ namespace FORM.BASE
             SearchData();
             // Searching leaves new-row mode and re-enables the password-change box.
             eqt8nfEpB = false;
-            s9TYOBwo5X.Checked = false;
-            s9TYOBwo5X.Enabled = true;
+            chkSpecifyRefDate.Checked = false;
+            chkSpecifyRefDate.Enabled = true;
         }
 
         public override void BASE_NEW_Click()
         {
             // Adding a row switches to new-row mode. The flag forces the password check on save,
             // and the change box is disabled because a new shop always gets the entered password.
-            Base_Comm.GridView_AddNewRow(c2lBesnBH, new string[] { }, new object[] { }, true);
-            eAHYz2JoMv.Text = "0";
-            p9IMYGhsgn.Enabled = false;
-            eAHYz2JoMv.Enabled = false;
+            Base_Comm.GridView_AddNewRow(gridViewMain, new string[] { }, new object[] { }, true);
+            txtVehicleRegistration.Text = "0";
+            btnEditVehicle.Enabled = false;
+            txtVehicleRegistration.Enabled = false;
             eqt8nfEpB = true;
-            s9TYOBwo5X.Checked = false;
-            s9TYOBwo5X.Enabled = false;
+            chkSpecifyRefDate.Checked = false;
+            chkSpecifyRefDate.Enabled = false;
 
             vwelftdwU(true);
         }
@@ -108,14 +117,14 @@ namespace FORM.BASE
             {
                 // Moving focus off the row makes the grid post any pending cell edit into the
                 // DataTable, so GetChanges below sees it.
-                c2lBesnBH.FocusedRowHandle = -1;
+                gridViewMain.FocusedRowHandle = -1;
 
                 if (Base_Bind.HasError)
                 {
                     return;
                 }
 
-                DataTable dt = HVGbxUJJg.DataSource as DataTable;
+                DataTable dt = gridMain.DataSource as DataTable;
 
                 if (dt == null || dt.Rows.Count == 0)
                 {
@@ -134,12 +143,12 @@ namespace FORM.BASE
                 }
 
                 // 비밀번호 변경 검사
-                if (eqt8nfEpB || s9TYOBwo5X.Checked)
+                if (eqt8nfEpB || chkSpecifyRefDate.Checked)
                 {
                     // The strength check runs only when a new shop is being added or the
                     // change-password box is ticked. Otherwise a blank password field does not
                     // block saving.
-                    if (!ValidationHelper.isPassCheck(hKLY4ddQIH.EditValue?.ToString() ?? ""))
+                    if (!ValidationHelper.isPassCheck(txtPhone.EditValue?.ToString() ?? ""))
                     {
                         base.BASE_ShowMessage("비밀번호는 8자 이상, 문자와 숫자 조합으로만 정할 수 있습니다.");
                         return;
@@ -153,7 +162,7 @@ namespace FORM.BASE
 
                 // The trimmed password is hashed and sent on every save. The "1"/"0" flag beside
                 // it decides whether the procedure is asked to apply it.
-                string txtNewPw = EncryptionHelper.GetEncryptSHA256(hKLY4ddQIH.Text.Trim());
+                string txtNewPw = EncryptionHelper.GetEncryptSHA256(txtPhone.Text.Trim());
                 string xmlData = base.ConvertDataTableToXML(dtChanges);
                 string xmlUserData = "";
 
@@ -161,7 +170,7 @@ namespace FORM.BASE
                 // in the grid.
                 if (WCFHelper.Ins.ExecuteProc( this, "[dbo].[P_TB_UD_ADMIN_USER_IF]",
                            new[] { "@V_SEQ", "@V_OWNER", "@V_NEW_PW", "@V_PWCHANGE_YN", "@V_USER_XML" },
-                           new object[] { StaffDTO.Instance.Idx, xmlData, txtNewPw, s9TYOBwo5X.Checked ? "1" : "0", xmlUserData }, 1, true).ReturnInt != 0)
+                           new object[] { StaffDTO.Instance.Idx, xmlData, txtNewPw, chkSpecifyRefDate.Checked ? "1" : "0", xmlUserData }, 1, true).ReturnInt != 0)
                 {
                     return;
                 }
@@ -178,12 +187,12 @@ namespace FORM.BASE
 
         public override void BASE_IMPORT_Click()
         {
-            base.SetExcelImport(HVGbxUJJg, new string[] { "SYS_CD" });
+            base.SetExcelImport(gridMain, new string[] { "SYS_CD" });
         }
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
-            var currentRow = c2lBesnBH.GetFocusedDataRow();
+            var currentRow = gridViewMain.GetFocusedDataRow();
             if (currentRow == null) return;
             var id = currentRow["SHOP_SETID"];
             if (id == DBNull.Value) return;
@@ -192,10 +201,10 @@ namespace FORM.BASE
             // the panel as it was.
             if (idValue >= 5)
             {
-                p9IMYGhsgn.Enabled = true;
+                btnEditVehicle.Enabled = true;
                 return;
             }
-            p9IMYGhsgn.Enabled = false;
+            btnEditVehicle.Enabled = false;
         }
 
         private void btnSerchAddress_Click(object sender, EventArgs e)
@@ -203,19 +212,19 @@ namespace FORM.BASE
             C003_POPUP C003POPUP = new C003_POPUP();
             if (C003POPUP.ShowDialog() == DialogResult.OK)
             {
-                g9FYkEr6nj.Text = C003POPUP.retAddress1;
+                txtAddress.Text = C003POPUP.retAddress1;
             }
         }
 
         private void btnShopPwChange_Click(object sender, EventArgs e)
         {
-            var currentRow = c2lBesnBH.GetFocusedDataRow();
+            var currentRow = gridViewMain.GetFocusedDataRow();
             if (currentRow != null)
             {
                 // The reset applies only when the row already holds a password.
                 if (currentRow["SHOP_PASSWORD"] is DBNull == false)
                 {
-                    eAHYz2JoMv.EditValue = 0;
+                    txtVehicleRegistration.EditValue = 0;
                     // Writing "//" marks the row as changed, so the next save sends it.
                     currentRow["SHOP_PASSWORD"] = "//";
                 }
@@ -226,7 +235,7 @@ namespace FORM.BASE
         {
             // The lookup is rebound on every close-up, so it always shows the current code list
             // for type "09".
-            Base_Comm.Bind_GridLookUp(DwAVTaGYe, "FORM.SHOP.C007_BASE", 1
+            Base_Comm.Bind_GridLookUp(gleInvoiceDate, "FORM.SHOP.C007_BASE", 1
                                 , new string[] { "SYS_CD", "CD_TYPE" },
                                   new object[] { Globalvariable.SYS_CD, "09" },
                                   "CD", "CD_NM", "CD_NM", (true), "");
@@ -235,7 +244,7 @@ namespace FORM.BASE
         private void cmbSerchBusinKind_CloseUp(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Same as the business lookup, but for code type "10".
-            Base_Comm.Bind_GridLookUp(Hefd4IEjQ, "FORM.SHOP.C007_BASE", 1
+            Base_Comm.Bind_GridLookUp(gleDocumentType, "FORM.SHOP.C007_BASE", 1
                                       , new string[] { "SYS_CD", "CD_TYPE" },
                                        new object[] { Globalvariable.SYS_CD, "10" },
                                        "CD", "CD_NM", "CD_NM", (true), "");
@@ -254,16 +263,16 @@ namespace FORM.BASE
         {
             // Resetting leaves only the first area box ticked. The next search therefore still
             // filters on area 1.
-            GJ6zHjy83.SelectedIndex = 0;
-            T9OevOlvR.EditValue = null;
-            B3NLeU624.EditValue = null;
-            E6hN4WCnN.EditValue = null;
-            HSAYeInabp.Checked = true;
-            hpOYXVrhe4.Checked = false;
-            pFMYJCkvrU.Checked = false;
-            xt1YNST2X3.Checked = false;
-            OBYYuHNLgj.Checked = false;
-            uEoYiJrRWZ.Checked = false;
+            cboType.SelectedIndex = 0;
+            txtSearch.EditValue = null;
+            gleBranch.EditValue = null;
+            gleDepartment.EditValue = null;
+            chkTaxType1.Checked = true;
+            chkTaxType2.Checked = false;
+            chkTaxType3.Checked = false;
+            chkTaxType4.Checked = false;
+            chkTaxType5.Checked = false;
+            chkTaxType6.Checked = false;
         }
 
         private void gridView1_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)

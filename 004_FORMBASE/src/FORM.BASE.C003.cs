@@ -27,7 +27,7 @@ namespace FORM.BASE
 
             base.BASE_ButtonVisible(BUTTON_NAME.NEW, true);
             base.BASE_ButtonVisible(BUTTON_NAME.SAVE, true);
-            base.BASE_ButtonVisible(BUTTON_NAME.INIT, false);
+            base.BASE_ButtonVisible(BUTTON_NAME.RESET, false);
             base.BASE_ButtonVisible(BUTTON_NAME.EXPORT, false);
             base.BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
         }
@@ -95,10 +95,10 @@ namespace FORM.BASE
             #region === [ 콤보박스 바인딩 ] ===
 
             //직원구분
-            Base_Comm.Bind_GridLookUp(this.glueStaffType, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "STAFF_TYPE" });
+            Base_Comm.Bind_GridLookUp(this.glueStaffType, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "STAFF_TYPE" }, "CD", "CD_NM", "CD_NM", false);
 
             //사용여부
-            Base_Comm.Bind_GridLookUp(this.glueUseYn, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "USE_YN" });
+            Base_Comm.Bind_GridLookUp(this.glueUseYn, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "USE_YN" }, "CD", "CD_NM", "CD_NM", false);
 
             //검색조건 직원구분
             Base_Comm.Bind_GridLookUp(this.glueSearchStaffType, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "STAFF_TYPE" }, "CD", "CD_NM", "CD_NM", false);
@@ -370,7 +370,7 @@ namespace FORM.BASE
         //우편번호 검색 팝업
         private void btnZipSearch_Click(object sender, EventArgs e)
         {
-            FORM.BASE.POPUP.C003_POPUP frm = new POPUP.C003_POPUP();
+            ERP.BASE.POPUP.C003_POPUP frm = new ERP.BASE.POPUP.C003_POPUP();
 
             if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -396,7 +396,7 @@ namespace FORM.BASE
         private void glueStaffType_QueryPopUp(object sender, CancelEventArgs e)
         {
             //직원구분
-            Base_Comm.Bind_GridLookUp(this.glueStaffType, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "STAFF_TYPE" });
+            Base_Comm.Bind_GridLookUp(this.glueStaffType, "USP_COMMON_CODE", 1, new string[] { "cd", "cd_nm" }, new object[] { Globalvariable.SYS_CD, "STAFF_TYPE" }, "CD", "CD_NM", "CD_NM", false);
         }
 
         #endregion

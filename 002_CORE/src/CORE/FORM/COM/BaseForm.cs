@@ -436,7 +436,14 @@ namespace CORE.FORM.COM
             IMPORT,
             DELETE,
             RESET,
-            CLOSE
+            CLOSE,
+            // 004_FORMBASE A003-C005 (issue 8): buttons no toolbar has, so BASE_ButtonVisible finds none
+            EDIT,
+            COPY,
+            CANCEL,
+            new1,
+            CONDITION,
+            EXPORT
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)
