@@ -92,3 +92,436 @@ CREATE TABLE test_ado_item (
     qty     integer,
     PRIMARY KEY (sys_cd, item_cd)
 );
+
+-- ==========================================================================================
+-- 004_FORMBASE (A003, A005, B001, B003, C003, C005)
+-- Saves take the changed grid rows as the XML of DataTable.WriteXml (schema first, then one
+-- element per row, one child per non-null column; a space in a column name is _x0020_).
+-- ==========================================================================================
+
+-- A003 확인서 관리: confirmations per staff number (사번), each with its equipment items.
+CREATE TABLE "FORM_CONFIRM" (
+    "SYS_CD"       text NOT NULL,
+    "사번"         text NOT NULL,
+    "이름"         text,
+    "직급"         text,
+    "비고"         text,
+    "USER_ID"      text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY ("SYS_CD", "사번")
+);
+
+CREATE TABLE "FORM_CONFIRM_ENROLL" (
+    "SYS_CD"                text NOT NULL,
+    "사번"                  text NOT NULL,
+    "총설비 구분자"         text NOT NULL,
+    "안전보건승인 필요건수" integer,
+    "직급"                  text,
+    "비고"                  text,
+    "USER_ID"               text,
+    "UPD_DATETIME"          timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY ("SYS_CD", "사번", "총설비 구분자")
+);
+
+CREATE FUNCTION "UP_FORM_BASE_CONFIRM"("IN_MASTERKEY" text)
+RETURNS TABLE ("사번" text, "이름" text, "직급" text, "비고" text)
+LANGUAGE sql AS $$
+    SELECT c."사번", c."이름", c."직급", c."비고" FROM "FORM_CONFIRM" c
+    WHERE c."SYS_CD" = $1 ORDER BY c."사번";
+$$;
+
+CREATE FUNCTION "UP_FORM_BASE_CONFIRM_ENROLL"("IN_MASTERKEY" text, "IN_DETAILKEY" text)
+RETURNS TABLE ("총설비 구분자" text, "안전보건승인 필요건수" integer, "직급" text, "비고" text)
+LANGUAGE sql AS $$
+    SELECT e."총설비 구분자", e."안전보건승인 필요건수", e."직급", e."비고" FROM "FORM_CONFIRM_ENROLL" e
+    WHERE e."SYS_CD" = $1 AND e."사번" = $2 ORDER BY e."총설비 구분자";
+$$;
+
+CREATE FUNCTION "PC_FORM_BASE_CONFIRM_I"("IN_MASTERKEY" text, "IN_USER_ID" text, "IN_XML" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고", "USER_ID")
+    SELECT $1, x."사번", x."이름", x."직급", x."비고", $2
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($3 AS xml) COLUMNS
+        "사번" text PATH '사번', "이름" text PATH '이름', "직급" text PATH '직급', "비고" text PATH '비고') x
+    ON CONFLICT ("SYS_CD", "사번") DO UPDATE SET "이름" = excluded."이름", "직급" = excluded."직급",
+        "비고" = excluded."비고", "USER_ID" = excluded."USER_ID", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+CREATE FUNCTION "PC_FORM_BASE_CONFIRM_ENROLL_I"("IN_MASTERKEY" text, "IN_DETAILKEY" text, "IN_USER_ID" text,
+    "IN_XML" text, OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고", "USER_ID")
+    SELECT $1, $2, x."총설비 구분자", x."안전보건승인 필요건수", x."직급", x."비고", $3
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($4 AS xml) COLUMNS
+        "총설비 구분자" text PATH '총설비_x0020_구분자', "안전보건승인 필요건수" numeric PATH '안전보건승인_x0020_필요건수',
+        "직급" text PATH '직급', "비고" text PATH '비고') x
+    ON CONFLICT ("SYS_CD", "사번", "총설비 구분자") DO UPDATE SET
+        "안전보건승인 필요건수" = excluded."안전보건승인 필요건수", "직급" = excluded."직급",
+        "비고" = excluded."비고", "USER_ID" = excluded."USER_ID", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- A005 권한 등록: companies, and a tree of rights (권한명 under 상위권한). DEL carries SYS_CD.
+CREATE TABLE "COMM_CO" (
+    "SYS_CD" text NOT NULL,
+    "CO_CD"  text NOT NULL,
+    "CO_NM"  text,
+    PRIMARY KEY ("SYS_CD", "CO_CD")
+);
+
+CREATE TABLE "COMM_RGT" (
+    "SYS_CD"       text NOT NULL,
+    "권한명"       text NOT NULL,
+    "상위권한"     text,
+    "설명"         text,
+    "소속회사"     text,
+    "사용"         text,
+    "등록권한"     text,
+    "시설설명"     text,
+    "UPT_CHR"      text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY ("SYS_CD", "권한명")
+);
+
+CREATE FUNCTION "SP_LOOKUP_COMM_CO"("DEL" text, "USER_CO_NM" text)
+RETURNS TABLE ("CO_CD" text, "CO_NM" text)
+LANGUAGE sql AS $$
+    SELECT c."CO_CD", c."CO_NM" FROM "COMM_CO" c WHERE c."SYS_CD" = $1 ORDER BY c."CO_CD";
+$$;
+
+CREATE FUNCTION "USP_TREELIST_COMM_RGT_CO_CD"("DEL" text)
+RETURNS TABLE ("권한명" text, "상위권한" text, "설명" text, "소속회사" text, "사용" text, "등록권한" text, "시설설명" text)
+LANGUAGE sql AS $$
+    SELECT r."권한명", r."상위권한", r."설명", r."소속회사", r."사용", r."등록권한", r."시설설명"
+    FROM "COMM_RGT" r WHERE r."SYS_CD" = $1 ORDER BY r."상위권한" NULLS FIRST, r."권한명";
+$$;
+
+CREATE FUNCTION "SP_COMM_RGT_CO_CD_UP"("DEL" text, "UPT_CHR" text, "RGT_CO_CD" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한", "시설설명", "UPT_CHR")
+    SELECT $1, x."권한명", x."상위권한", x."설명", x."소속회사", x."사용", x."등록권한", x."시설설명", $2
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($3 AS xml) COLUMNS
+        "권한명" text PATH '권한명', "상위권한" text PATH '상위권한', "설명" text PATH '설명',
+        "소속회사" text PATH '소속회사', "사용" text PATH '사용', "등록권한" text PATH '등록권한',
+        "시설설명" text PATH '시설설명') x
+    ON CONFLICT ("SYS_CD", "권한명") DO UPDATE SET "상위권한" = excluded."상위권한", "설명" = excluded."설명",
+        "소속회사" = excluded."소속회사", "사용" = excluded."사용", "등록권한" = excluded."등록권한",
+        "시설설명" = excluded."시설설명", "UPT_CHR" = excluded."UPT_CHR", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- B001 기초정보관리: base values per order number (PONO; for users outside the quality line their
+-- staff type) and affiliation; BaseName is the index of the name list (1 JP, 2 EN; 0 = all).
+CREATE TABLE "WMS_ORDER_NO" (
+    "SYS_CD" text NOT NULL,
+    "PONO"   text NOT NULL,
+    PRIMARY KEY ("SYS_CD", "PONO")
+);
+
+CREATE TABLE "WMS_ORDER_BELONG" (
+    "PONO"       text NOT NULL,
+    "BELONG_IDX" text NOT NULL,
+    "BELONG_NM"  text,
+    PRIMARY KEY ("PONO", "BELONG_IDX")
+);
+
+CREATE TABLE "WMS_ORDER_CODE" (
+    "idx"          serial PRIMARY KEY,
+    "PONO"         text,
+    "BaseName"     text,
+    "BaseType"     text,
+    "BasicValue"   text,
+    "USE_YN"       text,
+    "Remark"       text,
+    "StaffType"    text,
+    "Belong_idx"   text,
+    "REGI"         text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now()
+);
+
+CREATE FUNCTION "pcpr24_wms_order_code_mng_pono"("sys_cd" text, "gubun" text)
+RETURNS TABLE ("NAME" text, "CODE" text)
+LANGUAGE sql AS $$
+    SELECT o."PONO", o."PONO" FROM "WMS_ORDER_NO" o WHERE o."SYS_CD" = $1 ORDER BY o."PONO";
+$$;
+
+CREATE FUNCTION "pcpr24_wms_order_code_mng_comb"("pono" text)
+RETURNS TABLE ("Name" text, "Value" text)
+LANGUAGE sql AS $$
+    SELECT b."BELONG_IDX", b."BELONG_NM" FROM "WMS_ORDER_BELONG" b WHERE b."PONO" = $1 ORDER BY b."BELONG_IDX";
+$$;
+
+CREATE FUNCTION "pcpr24_wms_order_code_mng"("pono" text, "belong_idx" text, "baseName" text)
+RETURNS TABLE ("idx" integer, "BaseName" text, "BasicValue" text, "USE_YN" text, "Remark" text,
+               "BaseType" text, "StaffType" text, "Belong_idx" text)
+LANGUAGE sql AS $$
+    SELECT c."idx", c."BaseName", c."BasicValue", c."USE_YN", c."Remark", c."BaseType", c."StaffType", c."Belong_idx"
+    FROM "WMS_ORDER_CODE" c
+    WHERE (coalesce($1, '') = '' OR c."PONO" = $1)
+      AND (coalesce($2, '') = '' OR c."Belong_idx" = $2)
+      AND (coalesce($3, '0') = '0' OR c."BaseName" = $3)
+    ORDER BY c."idx";
+$$;
+
+-- A row without idx is inserted under the order number (or staff type) given.
+CREATE FUNCTION "pcpr24_wms_order_code_mng_xml_M1"("pono" text, "belong_idx" text, "regi" text, "IdxXML" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "WMS_ORDER_CODE" AS c ("idx", "PONO", "BaseName", "BaseType", "BasicValue", "USE_YN", "Remark",
+        "StaffType", "Belong_idx", "REGI")
+    SELECT coalesce(x."idx", nextval('"WMS_ORDER_CODE_idx_seq"')), $1, x."BaseName", x."BaseType", x."BasicValue",
+           x."USE_YN", x."Remark", x."StaffType", coalesce(x."Belong_idx", $2), $3
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($4 AS xml) COLUMNS
+        "idx" integer PATH 'idx', "BaseName" text PATH 'BaseName', "BaseType" text PATH 'BaseType',
+        "BasicValue" text PATH 'BasicValue', "USE_YN" text PATH 'USE_YN', "Remark" text PATH 'Remark',
+        "StaffType" text PATH 'StaffType', "Belong_idx" text PATH 'Belong_idx') x
+    ON CONFLICT ("idx") DO UPDATE SET "BaseName" = excluded."BaseName", "BasicValue" = excluded."BasicValue",
+        "USE_YN" = excluded."USE_YN", "Remark" = excluded."Remark", "REGI" = excluded."REGI", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- B003 Data Access 관리: menu categories, and per category the menu tree whose ticked items
+-- (ckbhomeitem 'Y') are the home menu. One routine serves the three calls, told apart by what is
+-- sent: UserID (save the ticked MenuSeq list), CompSeq (the tree), else the category list. The
+-- grid shows only the column the screen names, USP_GET_MENU_CATEGORY: the category's name.
+CREATE TABLE "MENU_CATEGORY" (
+    "MenuCategory" text PRIMARY KEY,
+    "CategoryName" text
+);
+
+CREATE TABLE "MENU_CATEGORY_ITEM" (
+    "CompSeq"      text NOT NULL,
+    "MenuCategory" text NOT NULL,
+    "MenuSeq"      integer NOT NULL,
+    "ParentMenu"   integer,
+    "MenuLvl"      integer,
+    "MenuName"     text,
+    "MenuText"     text,
+    "EditorName"   text,
+    "HomeItem"     text NOT NULL DEFAULT 'N',
+    "UPD_USER"     text,
+    PRIMARY KEY ("CompSeq", "MenuCategory", "MenuSeq")
+);
+
+CREATE FUNCTION "USP_GET_MENU_CATEGORY"("StaffType" text, "UserBelong" text, "BelongCode" text,
+    "CompSeq" text, "MenuCategory" text, "Lang" text, "IsMaster" text, "IsCenter" text, "IsCompany" text,
+    "IsEml" text, "UserID" text, "MenuSeq" text)
+RETURNS SETOF refcursor
+LANGUAGE plpgsql AS $$
+DECLARE
+    rows refcursor := 'rows';
+BEGIN
+    IF "UserID" IS NOT NULL THEN
+        UPDATE "MENU_CATEGORY_ITEM" i SET "HomeItem" = 'N', "UPD_USER" = "UserID"
+        WHERE i."MenuCategory" = "USP_GET_MENU_CATEGORY"."MenuCategory";
+        IF coalesce("USP_GET_MENU_CATEGORY"."MenuSeq", '') <> '' THEN
+            UPDATE "MENU_CATEGORY_ITEM" i SET "HomeItem" = 'Y'
+            WHERE i."MenuCategory" = "USP_GET_MENU_CATEGORY"."MenuCategory"
+              AND i."MenuSeq" IN (SELECT x."SEQ" FROM XMLTABLE('/*/*[local-name() != ''schema'']'
+                  PASSING CAST("USP_GET_MENU_CATEGORY"."MenuSeq" AS xml) COLUMNS "SEQ" integer PATH 'MenuSeq') x);
+        END IF;
+        RETURN;
+    ELSIF "CompSeq" IS NOT NULL THEN
+        OPEN rows FOR SELECT i."CompSeq", i."MenuSeq", i."ParentMenu", i."MenuLvl", i."MenuName", i."MenuText",
+               i."EditorName", i."HomeItem" AS "ckbhomeitem"
+            FROM "MENU_CATEGORY_ITEM" i
+            WHERE i."CompSeq" = "USP_GET_MENU_CATEGORY"."CompSeq" AND i."MenuCategory" = "USP_GET_MENU_CATEGORY"."MenuCategory"
+            ORDER BY i."MenuSeq";
+    ELSE
+        OPEN rows FOR SELECT c."MenuCategory", c."CategoryName" AS "USP_GET_MENU_CATEGORY"
+            FROM "MENU_CATEGORY" c ORDER BY c."MenuCategory";
+    END IF;
+    RETURN NEXT rows;
+END;
+$$;
+
+-- Common codes: C003's lookups (cd carries SYS_CD, cd_nm the code group) and C005's (CD_TYPE).
+CREATE TABLE "COMMON_CODE" (
+    "SYS_CD"  text NOT NULL,
+    "CD_GRP"  text NOT NULL,
+    "CD"      text NOT NULL,
+    "CD_NM"   text,
+    "SORT_NO" integer,
+    PRIMARY KEY ("SYS_CD", "CD_GRP", "CD")
+);
+
+CREATE FUNCTION "USP_COMMON_CODE"("cd" text, "cd_nm" text)
+RETURNS TABLE ("CD" text, "CD_NM" text)
+LANGUAGE sql AS $$
+    SELECT c."CD", c."CD_NM" FROM "COMMON_CODE" c WHERE c."SYS_CD" = $1 AND c."CD_GRP" = $2
+    ORDER BY c."SORT_NO", c."CD";
+$$;
+
+-- C003 사용자 관리: users (LocationCode the login id, HospotName the name, areacode the staff type,
+-- systemcode the affiliation, siteGb in use, IsEML the failed logins); the password is kept as the
+-- SHA-256 the screen sends (cHpwd), set for a new user or when DefaultYN is Y.
+CREATE TABLE "BELONG" (
+    "systemcode" text PRIMARY KEY,
+    "systemname" text,
+    "StaffType"  text
+);
+
+CREATE TABLE "C003_USER" (
+    "LocationCode"     text PRIMARY KEY,
+    "PASSWORD"         text,
+    "areacode"         text,
+    "systemcode"       text,
+    "HospotName"       text,
+    "HospitalTel"      text,
+    "HospitalZipCode"  text,
+    "HospitalAddress1" text,
+    "HospitalAddress2" text,
+    "memo"             text,
+    "siteGb"           text,
+    "IsEML"            integer NOT NULL DEFAULT 0,
+    "CREATOR"          text,
+    "UPD_DATETIME"     timestamp NOT NULL DEFAULT now()
+);
+
+CREATE FUNCTION "USP_BELONG_LIST"("in_StaffType" text)
+RETURNS TABLE ("systemcode" text, "systemname" text)
+LANGUAGE sql AS $$
+    SELECT b."systemcode", b."systemname" FROM "BELONG" b
+    WHERE coalesce($1, '') = '' OR b."StaffType" = $1 ORDER BY b."systemcode";
+$$;
+
+-- in_SearchType: 0 all, 1 id, 2 name, 3 phone; in_CheckList: the ticked staff types as '1','3';
+-- in_SYS_CD names the code lists the type and in-use names come from.
+CREATE FUNCTION "USP_C003_SELECT"("in_SYS_CD" text, "in_SearchText" text, "in_SearchType" text,
+    "in_StaffType" text, "in_Belong" text, "in_CheckList" text)
+RETURNS TABLE ("LocationCode" text, "LocationName" text, "areacode" text, "StaffTypeNm" text,
+               "systemcode" text, "BelongNm" text, "HospotName" text, "HospitalTel" text,
+               "HospitalZipCode" text, "HospitalAddress1" text, "HospitalAddress2" text, "memo" text,
+               "siteGb" text, "UseYnNm" text, "IsEML" integer)
+LANGUAGE sql AS $$
+    SELECT u."LocationCode", NULL::text, u."areacode", t."CD_NM", u."systemcode", b."systemname",
+           u."HospotName", u."HospitalTel", u."HospitalZipCode", u."HospitalAddress1", u."HospitalAddress2",
+           u."memo", u."siteGb", y."CD_NM", u."IsEML"
+    FROM "C003_USER" u
+    LEFT JOIN "COMMON_CODE" t ON t."SYS_CD" = $1 AND t."CD_GRP" = 'STAFF_TYPE' AND t."CD" = u."areacode"
+    LEFT JOIN "COMMON_CODE" y ON y."SYS_CD" = $1 AND y."CD_GRP" = 'USE_YN' AND y."CD" = u."siteGb"
+    LEFT JOIN "BELONG" b ON b."systemcode" = u."systemcode"
+    WHERE (coalesce($2, '') = '' OR CASE coalesce($3, '0')
+            WHEN '1' THEN u."LocationCode" WHEN '2' THEN u."HospotName" WHEN '3' THEN u."HospitalTel"
+            ELSE concat_ws(' ', u."LocationCode", u."HospotName", u."HospitalTel") END LIKE '%' || $2 || '%')
+      AND (coalesce($4, '') IN ('', '0') OR u."areacode" = $4)
+      AND (coalesce($5, '') IN ('', '0') OR u."systemcode" = $5)
+      AND (coalesce($6, '') = '' OR u."areacode" = ANY (string_to_array(replace($6, '''', ''), ',')))
+    ORDER BY u."LocationCode";
+$$;
+
+CREATE FUNCTION "USP_C003_SAVE"("in_Creator" text, "xml" text, "cHpwd" text, "DefaultYN" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "C003_USER" AS u ("LocationCode", "PASSWORD", "areacode", "systemcode", "HospotName",
+        "HospitalTel", "HospitalZipCode", "HospitalAddress1", "HospitalAddress2", "memo", "siteGb", "IsEML", "CREATOR")
+    SELECT x."LocationCode", $3, x."areacode", x."systemcode", x."HospotName", x."HospitalTel",
+           x."HospitalZipCode", x."HospitalAddress1", x."HospitalAddress2", x."memo", x."siteGb",
+           coalesce(x."IsEML", 0), $1
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+        "LocationCode" text PATH 'LocationCode', "areacode" text PATH 'areacode', "systemcode" text PATH 'systemcode',
+        "HospotName" text PATH 'HospotName', "HospitalTel" text PATH 'HospitalTel',
+        "HospitalZipCode" text PATH 'HospitalZipCode', "HospitalAddress1" text PATH 'HospitalAddress1',
+        "HospitalAddress2" text PATH 'HospitalAddress2', "memo" text PATH 'memo', "siteGb" text PATH 'siteGb',
+        "IsEML" integer PATH 'IsEML') x
+    ON CONFLICT ("LocationCode") DO UPDATE SET
+        "PASSWORD" = CASE WHEN $4 = 'Y' THEN excluded."PASSWORD" ELSE u."PASSWORD" END,
+        "areacode" = excluded."areacode", "systemcode" = excluded."systemcode", "HospotName" = excluded."HospotName",
+        "HospitalTel" = excluded."HospitalTel", "HospitalZipCode" = excluded."HospitalZipCode",
+        "HospitalAddress1" = excluded."HospitalAddress1", "HospitalAddress2" = excluded."HospitalAddress2",
+        "memo" = excluded."memo", "siteGb" = excluded."siteGb", "IsEML" = excluded."IsEML",
+        "CREATOR" = excluded."CREATOR", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- Name check: 14 when no user has the name yet.
+CREATE FUNCTION "USP_C003_NAME_CHECK"("in_Creator" text, "HospotName" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM "C003_USER" u WHERE u."HospotName" = $2) THEN 1 ELSE 14 END,
+           CASE WHEN EXISTS (SELECT 1 FROM "C003_USER" u WHERE u."HospotName" = $2)
+                THEN '이미 등록된 이름입니다.' ELSE '사용할 수 있는 이름입니다.' END;
+$$;
+
+-- C005 업체 관리: shops. SHOP_TYPE is the index of the type list (-1 none), SHOP_UPTAE and SHOP_SORT
+-- codes of groups 09 and 10, BUSIN_AREA the area 1-6 (BUSIN_AREA_STR lists them as Area '1',Area '3');
+-- SHOP_SETID counts failed logins. The password is the SHA-256 the screen sends (V_NEW_PW), set for
+-- a new shop or when V_PWCHANGE_YN is 1.
+CREATE TABLE "SHOP" (
+    "SHOP_ID"       serial PRIMARY KEY,
+    "SYS_CD"        text NOT NULL,
+    "SHOP_NM"       text,
+    "SHOP_CEO"      text,
+    "SHOP_TYPE"     text,
+    "SHOP_UPTAE"    text,
+    "SHOP_SORT"     text,
+    "BUSIN_AREA"    text,
+    "BUSIN_PHONE"   text,
+    "MNAGENT_PHONE" text,
+    "MNAGENT_EMAIL" text,
+    "BSNUM"         text,
+    "BUSIN_STATUS"  text,
+    "SHOP_ADDR"     text,
+    "SHOP_SETID"    integer NOT NULL DEFAULT 0,
+    "SHOP_PASSWORD" text,
+    "UPD_USER"      text,
+    "UPD_DATETIME"  timestamp NOT NULL DEFAULT now()
+);
+
+CREATE FUNCTION "FORM.BASE.C005_BASE"("SYS_CD" text, "SHOP_NM" text, "SHOP_TYPE" text, "SHOP_SORT" text,
+    "SHOP_UPTAE" text, "BUSIN_AREA_STR" text)
+RETURNS TABLE ("SHOP_ID" integer, "SYS_CD" text, "SHOP_NM" text, "SHOP_CEO" text, "SHOP_TYPE" text,
+               "SHOP_UPTAE" text, "SHOP_SORT" text, "BUSIN_AREA" text, "BUSIN_PHONE" text,
+               "MNAGENT_PHONE" text, "MNAGENT_EMAIL" text, "BSNUM" text, "BUSIN_STATUS" text,
+               "SHOP_ADDR" text, "SHOP_SETID" integer, "SHOP_PASSWORD" text)
+LANGUAGE sql AS $$
+    SELECT s."SHOP_ID", s."SYS_CD", s."SHOP_NM", s."SHOP_CEO", s."SHOP_TYPE", s."SHOP_UPTAE", s."SHOP_SORT",
+           s."BUSIN_AREA", s."BUSIN_PHONE", s."MNAGENT_PHONE", s."MNAGENT_EMAIL", s."BSNUM", s."BUSIN_STATUS",
+           s."SHOP_ADDR", s."SHOP_SETID", s."SHOP_PASSWORD"
+    FROM "SHOP" s
+    WHERE s."SYS_CD" = $1
+      AND (coalesce($2, '') = '' OR s."SHOP_NM" LIKE '%' || $2 || '%')
+      AND (coalesce($3, '') IN ('', '-1') OR s."SHOP_TYPE" = $3)
+      AND (coalesce($4, '') = '' OR s."SHOP_SORT" = $4)
+      AND (coalesce($5, '') = '' OR s."SHOP_UPTAE" = $5)
+      AND (coalesce($6, '') = '' OR s."BUSIN_AREA" IN
+            (SELECT m[1] FROM regexp_matches($6, '''([^'']*)''', 'g') AS m))
+    ORDER BY s."SHOP_ID";
+$$;
+
+CREATE FUNCTION "FORM.SHOP.C007_BASE"("SYS_CD" text, "CD_TYPE" text)
+RETURNS TABLE ("CD" text, "CD_NM" text)
+LANGUAGE sql AS $$
+    SELECT c."CD", c."CD_NM" FROM "COMMON_CODE" c WHERE c."SYS_CD" = $1 AND c."CD_GRP" = $2
+    ORDER BY c."SORT_NO", c."CD";
+$$;
+
+-- The changed shops come in V_OWNER; V_USER_XML (empty from the screen) is not read.
+CREATE FUNCTION "dbo.P_TB_UD_ADMIN_USER_IF"("V_SEQ" text, "V_OWNER" text, "V_NEW_PW" text,
+    "V_PWCHANGE_YN" text, "V_USER_XML" text, OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "SHOP" AS s ("SHOP_ID", "SYS_CD", "SHOP_NM", "SHOP_CEO", "SHOP_TYPE", "SHOP_UPTAE", "SHOP_SORT",
+        "BUSIN_AREA", "BUSIN_PHONE", "MNAGENT_PHONE", "MNAGENT_EMAIL", "BSNUM", "BUSIN_STATUS", "SHOP_ADDR",
+        "SHOP_SETID", "SHOP_PASSWORD", "UPD_USER")
+    SELECT coalesce(x."SHOP_ID", nextval('"SHOP_SHOP_ID_seq"')), x."SYS_CD", x."SHOP_NM", x."SHOP_CEO", x."SHOP_TYPE",
+           x."SHOP_UPTAE", x."SHOP_SORT", x."BUSIN_AREA", x."BUSIN_PHONE", x."MNAGENT_PHONE", x."MNAGENT_EMAIL",
+           x."BSNUM", x."BUSIN_STATUS", x."SHOP_ADDR", coalesce(x."SHOP_SETID", 0), $3, $1
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+        "SHOP_ID" integer PATH 'SHOP_ID', "SYS_CD" text PATH 'SYS_CD', "SHOP_NM" text PATH 'SHOP_NM',
+        "SHOP_CEO" text PATH 'SHOP_CEO', "SHOP_TYPE" text PATH 'SHOP_TYPE', "SHOP_UPTAE" text PATH 'SHOP_UPTAE',
+        "SHOP_SORT" text PATH 'SHOP_SORT', "BUSIN_AREA" text PATH 'BUSIN_AREA', "BUSIN_PHONE" text PATH 'BUSIN_PHONE',
+        "MNAGENT_PHONE" text PATH 'MNAGENT_PHONE', "MNAGENT_EMAIL" text PATH 'MNAGENT_EMAIL', "BSNUM" text PATH 'BSNUM',
+        "BUSIN_STATUS" text PATH 'BUSIN_STATUS', "SHOP_ADDR" text PATH 'SHOP_ADDR', "SHOP_SETID" integer PATH 'SHOP_SETID') x
+    ON CONFLICT ("SHOP_ID") DO UPDATE SET "SHOP_NM" = excluded."SHOP_NM", "SHOP_CEO" = excluded."SHOP_CEO",
+        "SHOP_TYPE" = excluded."SHOP_TYPE", "SHOP_UPTAE" = excluded."SHOP_UPTAE", "SHOP_SORT" = excluded."SHOP_SORT",
+        "BUSIN_AREA" = excluded."BUSIN_AREA", "BUSIN_PHONE" = excluded."BUSIN_PHONE",
+        "MNAGENT_PHONE" = excluded."MNAGENT_PHONE", "MNAGENT_EMAIL" = excluded."MNAGENT_EMAIL",
+        "BSNUM" = excluded."BSNUM", "BUSIN_STATUS" = excluded."BUSIN_STATUS", "SHOP_ADDR" = excluded."SHOP_ADDR",
+        "SHOP_SETID" = excluded."SHOP_SETID",
+        "SHOP_PASSWORD" = CASE WHEN $4 = '1' THEN excluded."SHOP_PASSWORD" ELSE s."SHOP_PASSWORD" END,
+        "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
