@@ -226,7 +226,7 @@ namespace FORM.BASE
         {
             Base_Comm.GridView_AddNewRow(this.gdvHos, new string[0], new string[0], true);
 
-            edtFailCount.Text = "TEST";
+            edtFailCount.Text = "0";
             // A new row has no failed logins to reset. The password checkbox is disabled because a
             // new row always goes through the password rule.
             this.btnFailReset.Enabled = false;
