@@ -437,13 +437,10 @@ namespace CORE.FORM.COM
             DELETE,
             RESET,
             CLOSE,
-            // 004_FORMBASE A003-C005 (issue 8): buttons no toolbar has, so BASE_ButtonVisible finds none
-            EDIT,
-            COPY,
-            CANCEL,
-            new1,
-            CONDITION,
-            EXPORT
+            // 003_ERPBASE: buttons no toolbar has (BASE_ButtonVisible finds none, as with any absent one)
+            EXCEL, HELP, EDIT, CANCEL, COPY, COMMON,
+            // 004_FORMBASE A003-C005: buttons no toolbar has, so BASE_ButtonVisible finds none
+            new1, CONDITION, EXPORT
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)
