@@ -62,3 +62,12 @@ INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
     ('FB', 'STAFF_TYPE', '5', 'ENGINEER', 5),
     ('FB', 'USE_YN', 'Y', '사용', 1),
     ('FB', 'USE_YN', 'N', '미사용', 2);
+
+-- ==========================================================================================
+-- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD FB)
+-- ==========================================================================================
+INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VALUES
+    ('FB', 'A1001', '홍길동', 'N', NULL),
+    ('FB', 'A1002', '이순신', 'Y', NULL);
+INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
+    ('FB', 'A1001', 'E1', 3, 'N', NULL);
