@@ -71,3 +71,7 @@ INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VA
     ('FB', 'A1002', '이순신', 'Y', NULL);
 INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
     ('FB', 'A1001', 'E1', 3, 'N', NULL);
+INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('FB', 'C01', '본사');
+INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한") VALUES
+    ('FB', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
+    ('FB', '관리자', '전체', NULL, 'C01', 'Y', 'Y');

@@ -35,23 +35,25 @@ namespace Enterprise.Tests.FormBase.A_C
             StaffDTO.Instance.Belong_idx = belong;
         }
 
-        /// <summary>Opens the screen of a menu row as the main window does; the boxes it shows on
-        /// the way are closed and returned.</summary>
+        /// <summary>Opens the screen of a menu row as the main window does.</summary>
+        public static T Show<T>(int menuSeq) where T : Form
+        {
+            // INTERIM until the start lands: Screens.Open(menuSeq)
+            var names = new System.Collections.Generic.Dictionary<int, string> { { 401, "확인서 관리" }, { 402, "A004" }, { 403, "권한 등록" }, { 404, "기초정보관리" }, { 405, "Data Access 관리" }, { 406, "사용자 관리" }, { 407, "업체 관리" } };
+            var b = (BaseForm)Activator.CreateInstance(typeof(T));
+            b.MENU_SEQ = menuSeq.ToString();
+            b.Text = names[menuSeq];
+            b.Show();
+            Application.DoEvents();
+            return (T)(Form)b;
+        }
+
+        /// <summary>Opens the screen; the boxes it shows on the way are closed and returned.</summary>
         public static T Open<T>(int menuSeq, out System.Collections.Generic.List<string> boxes) where T : Form
         {
-            Form f = null;
-            boxes = Modal.Run(() =>
-            {
-                // INTERIM until the start lands: Screens.Open(menuSeq)
-                var names = new System.Collections.Generic.Dictionary<int, string> { { 401, "확인서 관리" }, { 402, "A004" }, { 403, "권한 등록" }, { 404, "기초정보관리" }, { 405, "Data Access 관리" }, { 406, "사용자 관리" }, { 407, "업체 관리" } };
-                var b = (BaseForm)Activator.CreateInstance(typeof(T));
-                b.MENU_SEQ = menuSeq.ToString();
-                b.Text = names[menuSeq];
-                b.Show();
-                f = b;
-                Application.DoEvents();
-            });
-            return (T)f;
+            T f = null;
+            boxes = Support.Modal.Run(() => f = Show<T>(menuSeq));
+            return f;
         }
 
         public static T Open<T>(int menuSeq) where T : Form => Open<T>(menuSeq, out _);
@@ -61,12 +63,15 @@ namespace Enterprise.Tests.FormBase.A_C
         public static System.Collections.Generic.List<string> Press(BaseForm f, string tag)
         {
             var button = f.wnpToolBar.Buttons.OfType<WindowsUIButton>().Single(b => (b.Tag?.ToString() ?? "") == tag);
-            return Modal.Run(() => f.wnpToolBar.PerformClick(button), Yes);
+            return Support.Modal.Run(() => f.wnpToolBar.PerformClick(button), Yes);
         }
 
         /// <summary>Clicks a button of the screen; the boxes it opens are answered with Yes.</summary>
         public static System.Collections.Generic.List<string> Click(Form f, string button) =>
-            Modal.Run(() => Field<Button>(f, button).PerformClick(), Yes);
+            Support.Modal.Run(() => Field<Button>(f, button).PerformClick(), Yes);
+
+        /// <summary>Runs an action of the screen; the boxes it opens are answered with Yes.</summary>
+        public static System.Collections.Generic.List<string> Modal(Action action) => Support.Modal.Run(action, Yes);
 
         public static bool Yes(Form box)
         {

@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Windows.Forms;
+using Enterprise.Tests.Support;
+using FORM.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.A_C
+{
+    /// <summary>A004 (groups, function assignments, IP access): its routine, parameters and columns
+    /// are named only through GlobalVariable and the hidden strings, so no job reaches a routine.</summary>
+    public class A004Tests
+    {
+        public A004Tests() { Fb.SignIn(); }
+
+        [Fact]
+        public void Opening_binds_the_editors_and_its_search_reaches_the_service()
+        {
+            var boxes = Modal.Run(() => Record.Exception(() => Fb.Show<A004>(402)));
+
+            Assert.Contains(boxes, b => b.StartsWith("proc00010:"));
+            foreach (var f in Application.OpenForms.OfType<A004>().ToList()) f.Dispose();
+        }
+    }
+}
