@@ -75,3 +75,14 @@ INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('FB', 'C01', '본사'
 INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한") VALUES
     ('FB', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
     ('FB', '관리자', '전체', NULL, 'C01', 'Y', 'Y');
+INSERT INTO "WMS_ORDER_NO" ("SYS_CD", "PONO") VALUES ('FB', 'PO-1');
+INSERT INTO "WMS_ORDER_BELONG" ("PONO", "BELONG_IDX", "BELONG_NM") VALUES ('PO-1', '11', '라인1');
+INSERT INTO "WMS_ORDER_CODE" ("PONO", "BaseName", "BaseType", "BasicValue", "USE_YN", "StaffType", "Belong_idx") VALUES
+    ('4', '1', 'B', '기준A', 'Y', '4', '7'),
+    ('4', '1', 'B', '기준C', 'Y', '4', '8'),
+    ('PO-1', '2', 'B', '기준Q', 'Y', '품질라인', '11');
+INSERT INTO "MENU_CATEGORY" ("MenuCategory", "CategoryName") VALUES ('01', '기본메뉴');
+INSERT INTO "MENU_CATEGORY_ITEM" ("CompSeq", "MenuCategory", "MenuSeq", "ParentMenu", "MenuLvl", "MenuName", "MenuText", "HomeItem") VALUES
+    ('FB', '01', 0, NULL, 0, '전체', '전체', 'N'),
+    ('FB', '01', 1, 0, 1, '주문', '주문', 'N'),
+    ('FB', '01', 2, 0, 1, '재고', '재고', 'Y');

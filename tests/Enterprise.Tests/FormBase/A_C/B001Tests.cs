@@ -1,0 +1,63 @@
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using FORM.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.A_C
+{
+    /// <summary>B001 기초정보관리: base values per order number (for users outside the quality line,
+    /// per their staff type) and affiliation.</summary>
+    public class B001Tests
+    {
+        [Fact]
+        public void Search_lists_the_values_of_the_users_staff_type_and_affiliation()
+        {
+            Fb.SignIn(staffType: "4", belong: 7);
+            using (var f = Fb.Open<B001>(404))
+            {
+                Assert.Empty(Fb.Press(f, "SEARCH"));
+
+                var values = Fb.Rows(Fb.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]).ToList();
+                Assert.Contains("기준A", values);
+                Assert.DoesNotContain("기준C", values);
+            }
+        }
+
+        [Fact]
+        public void A_new_value_is_saved_with_the_users_staff_type_and_affiliation()
+        {
+            Fb.SignIn(staffType: "4", belong: 7);
+            using (var f = Fb.Open<B001>(404))
+            {
+                Assert.Empty(Fb.Press(f, "NEW"));
+                Fb.Field<TextEdit>(f, "tbBasicValue").EditValue = "기준B";
+                Fb.Field<MemoEdit>(f, "tbMemo").EditValue = "새 값";
+
+                Fb.Press(f, "SAVE");
+
+                var row = Fb.Query("SELECT \"PONO\", \"BaseType\", \"USE_YN\", \"Remark\", \"StaffType\", \"Belong_idx\", \"REGI\" FROM \"WMS_ORDER_CODE\" WHERE \"BasicValue\" = '기준B'").Rows[0];
+                Assert.Equal(new object[] { "4", "B", "Y", "새 값", "4", "7", "7" }, row.ItemArray);
+                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grd1")), r => (string)r["BasicValue"] == "기준B");
+            }
+        }
+
+        [Fact]
+        public void Choosing_an_order_lists_its_affiliations_and_searches_that_order()
+        {
+            Fb.SignIn(staffType: "품질라인");
+            using (var f = Fb.Open<B001>(404))
+            {
+                var order = Fb.Field<GridLookUpEdit>(f, "searchLookUp3");
+                Assert.Contains(((DataTable)order.Properties.DataSource).Rows.Cast<DataRow>(), r => (string)r["NAME"] == "PO-1");
+
+                Assert.Empty(Fb.Modal(() => order.EditValue = "PO-1"));
+
+                var belongs = (DataTable)Fb.Field<GridLookUpEdit>(f, "searchLookUp1").Properties.DataSource;
+                Assert.Equal(new[] { "11:라인1" }, belongs.Rows.Cast<DataRow>().Select(r => r["Name"] + ":" + r["Value"]));
+                Assert.Equal(new[] { "기준Q" }, Fb.Rows(Fb.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]));
+            }
+        }
+    }
+}
