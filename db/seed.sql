@@ -86,3 +86,14 @@ INSERT INTO "MENU_CATEGORY_ITEM" ("CompSeq", "MenuCategory", "MenuSeq", "ParentM
     ('FB', '01', 0, NULL, 0, '전체', '전체', 'N'),
     ('FB', '01', 1, 0, 1, '주문', '주문', 'N'),
     ('FB', '01', 2, 0, 1, '재고', '재고', 'Y');
+INSERT INTO "BELONG" ("systemcode", "systemname", "StaffType") VALUES ('B01', '본부', '1');
+INSERT INTO "C003_USER" ("LocationCode", "areacode", "systemcode", "HospotName", "HospitalTel", "siteGb", "IsEML") VALUES
+    ('u100', '1', 'B01', '김영희', '0101234567', 'Y', 0),
+    ('u200', '2', NULL, '박영희', '0107654321', 'Y', 6);
+INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
+    ('FB', '09', '01', '제조업', 1),
+    ('FB', '09', '02', '도소매업', 2);
+INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE") VALUES
+    ('FB', '가게1', '0', '1', '0212345678'),
+    ('FB', '가게2', '0', '2', '0223456789'),
+    ('FB', '상점3', '1', '2', '0234567890');

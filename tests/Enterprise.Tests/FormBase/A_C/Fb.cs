@@ -70,6 +70,11 @@ namespace Enterprise.Tests.FormBase.A_C
         public static System.Collections.Generic.List<string> Click(Form f, string button) =>
             Support.Modal.Run(() => Field<Button>(f, button).PerformClick(), Yes);
 
+        /// <summary>Raises a handler of the screen whose button the designer hides; the boxes it opens are
+        /// answered with Yes.</summary>
+        public static System.Collections.Generic.List<string> Raise(Form f, string handler) =>
+            Support.Modal.Run(() => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }), Yes);
+
         /// <summary>Runs an action of the screen; the boxes it opens are answered with Yes.</summary>
         public static System.Collections.Generic.List<string> Modal(Action action) => Support.Modal.Run(action, Yes);
 

@@ -1,0 +1,42 @@
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using FORM.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.A_C
+{
+    /// <summary>C005 업체 관리 (its logic on the relabelled designer): shops searched by name, type,
+    /// codes and area.</summary>
+    public class C005Tests
+    {
+        public C005Tests() { Fb.SignIn(); }
+
+        [Fact]
+        public void Search_by_name_lists_the_shops_of_the_ticked_areas()
+        {
+            using (var f = Fb.Open<C005>(407))
+            {
+                Fb.Field<TextEdit>(f, "txtSearch").EditValue = "가게";
+                Fb.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
+                Assert.Empty(Fb.Press(f, "SEARCH"));
+
+                Assert.Equal(new[] { "가게2" }, Fb.Rows(Fb.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
+            }
+        }
+
+        [Fact]
+        public void Opening_the_business_lookup_lists_its_codes()
+        {
+            using (var f = Fb.Open<C005>(407))
+            {
+                var lookup = Fb.Field<GridLookUpEdit>(f, "gleInvoiceDate");
+                Assert.Empty(Fb.Modal(() => lookup.ShowPopup()));
+
+                var codes = (DataTable)lookup.Properties.DataSource;
+                Assert.Equal(new[] { "01:제조업", "02:도소매업" }, codes.Rows.Cast<DataRow>().Select(r => r["CD"] + ":" + r["CD_NM"]));
+            }
+        }
+    }
+}
