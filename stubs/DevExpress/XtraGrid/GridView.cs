@@ -188,6 +188,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!LeaveRow()) return;
             var item = list.AddNew();
             (item as IEditableObject)?.EndEdit();
+            // Mono's DataGridView counts the added row twice (AddNew, then EndEdit): a reset lets it
+            // show the list's rows again, so no row is painted that the view does not hold.
+            GridControl.Manager?.Refresh();
             int index = List.IndexOf(item);
             int prev = focused;
             focused = GridControl.InvalidRowHandle;
