@@ -55,27 +55,27 @@ INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD"
     (407, '업체 관리', 'FORM.BASE', 'FORM.BASE.C005', NULL, 'RW', '407', 'A');
 
 INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
-    ('FB', 'STAFF_TYPE', '1', 'EML', 1),
-    ('FB', 'STAFF_TYPE', '2', 'MASTER', 2),
-    ('FB', 'STAFF_TYPE', '3', 'COMPANY', 3),
-    ('FB', 'STAFF_TYPE', '4', 'CENTER', 4),
-    ('FB', 'STAFF_TYPE', '5', 'ENGINEER', 5),
-    ('FB', 'USE_YN', 'Y', '사용', 1),
-    ('FB', 'USE_YN', 'N', '미사용', 2);
+    ('ERP', 'STAFF_TYPE', '1', 'EML', 1),
+    ('ERP', 'STAFF_TYPE', '2', 'MASTER', 2),
+    ('ERP', 'STAFF_TYPE', '3', 'COMPANY', 3),
+    ('ERP', 'STAFF_TYPE', '4', 'CENTER', 4),
+    ('ERP', 'STAFF_TYPE', '5', 'ENGINEER', 5),
+    ('ERP', 'USE_YN', 'Y', '사용', 1),
+    ('ERP', 'USE_YN', 'N', '미사용', 2);
 
 -- ==========================================================================================
--- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD FB)
+-- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD ERP)
 -- ==========================================================================================
 INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VALUES
-    ('FB', 'A1001', '홍길동', 'N', NULL),
-    ('FB', 'A1002', '이순신', 'Y', NULL);
+    ('ERP', 'A1001', '홍길동', 'N', NULL),
+    ('ERP', 'A1002', '이순신', 'Y', NULL);
 INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
-    ('FB', 'A1001', 'E1', 3, 'N', NULL);
-INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('FB', 'C01', '본사');
+    ('ERP', 'A1001', 'E1', 3, 'N', NULL);
+INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('ERP', 'C01', '본사');
 INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한") VALUES
-    ('FB', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
-    ('FB', '관리자', '전체', NULL, 'C01', 'Y', 'Y');
-INSERT INTO "WMS_ORDER_NO" ("SYS_CD", "PONO") VALUES ('FB', 'PO-1');
+    ('ERP', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
+    ('ERP', '관리자', '전체', NULL, 'C01', 'Y', 'Y');
+INSERT INTO "WMS_ORDER_NO" ("SYS_CD", "PONO") VALUES ('ERP', 'PO-1');
 INSERT INTO "WMS_ORDER_BELONG" ("PONO", "BELONG_IDX", "BELONG_NM") VALUES ('PO-1', '11', '라인1');
 INSERT INTO "WMS_ORDER_CODE" ("PONO", "BaseName", "BaseType", "BasicValue", "USE_YN", "StaffType", "Belong_idx") VALUES
     ('4', '1', 'B', '기준A', 'Y', '4', '7'),
@@ -83,17 +83,17 @@ INSERT INTO "WMS_ORDER_CODE" ("PONO", "BaseName", "BaseType", "BasicValue", "USE
     ('PO-1', '2', 'B', '기준Q', 'Y', '품질라인', '11');
 INSERT INTO "MENU_CATEGORY" ("MenuCategory", "CategoryName") VALUES ('01', '기본메뉴');
 INSERT INTO "MENU_CATEGORY_ITEM" ("CompSeq", "MenuCategory", "MenuSeq", "ParentMenu", "MenuLvl", "MenuName", "MenuText", "HomeItem") VALUES
-    ('FB', '01', 0, NULL, 0, '전체', '전체', 'N'),
-    ('FB', '01', 1, 0, 1, '주문', '주문', 'N'),
-    ('FB', '01', 2, 0, 1, '재고', '재고', 'Y');
+    ('ERP', '01', 0, NULL, 0, '전체', '전체', 'N'),
+    ('ERP', '01', 1, 0, 1, '주문', '주문', 'N'),
+    ('ERP', '01', 2, 0, 1, '재고', '재고', 'Y');
 INSERT INTO "BELONG" ("systemcode", "systemname", "StaffType") VALUES ('B01', '본부', '1');
 INSERT INTO "C003_USER" ("LocationCode", "areacode", "systemcode", "HospotName", "HospitalTel", "siteGb", "IsEML") VALUES
     ('u100', '1', 'B01', '김영희', '0101234567', 'Y', 0),
     ('u200', '2', NULL, '박영희', '0107654321', 'Y', 6);
 INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
-    ('FB', '09', '01', '제조업', 1),
-    ('FB', '09', '02', '도소매업', 2);
+    ('ERP', '09', '01', '제조업', 1),
+    ('ERP', '09', '02', '도소매업', 2);
 INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE") VALUES
-    ('FB', '가게1', '0', '1', '0212345678'),
-    ('FB', '가게2', '0', '2', '0223456789'),
-    ('FB', '상점3', '1', '2', '0234567890');
+    ('ERP', '가게1', '0', '1', '0212345678'),
+    ('ERP', '가게2', '0', '2', '0223456789'),
+    ('ERP', '상점3', '1', '2', '0234567890');

@@ -42,7 +42,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 // The list's second button is captioned 삭제 but saves (the designer wires it so).
                 Fb.Click(f, "btn_NotiDelete");
 
-                var row = Fb.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = 'FB' AND \"사번\" = 'A2001'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Fb.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A2001'").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { "김철수", "N", "신규", "7" }, row.ItemArray);
                 Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grid_Master")), r => (string)r["사번"] == "A2001");
             }
@@ -62,7 +62,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 Fb.Field<RadioGroup>(f, "rg_GridSectionDivide").EditValue = "Y";
                 Fb.Click(f, "btn_GridDelete");
 
-                var row = Fb.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = 'FB' AND \"사번\" = 'A1002' AND \"총설비 구분자\" = 'E7'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Fb.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A1002' AND \"총설비 구분자\" = 'E7'").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { 2, "Y" }, row.ItemArray);
                 Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grid_GridSection")), r => (string)r["총설비 구분자"] == "E7");
             }

@@ -41,7 +41,7 @@ namespace Enterprise.Tests.FormBase.A_C
 
                 Fb.Press(f, "SAVE");
 
-                var row = Fb.Query("SELECT \"상위권한\", \"설명\", \"사용\", \"등록권한\", \"UPT_CHR\" FROM \"COMM_RGT\" WHERE \"SYS_CD\" = 'FB' AND \"권한명\" = '검사원'").Rows[0];
+                var row = Fb.Query("SELECT \"상위권한\", \"설명\", \"사용\", \"등록권한\", \"UPT_CHR\" FROM \"COMM_RGT\" WHERE \"SYS_CD\" = 'ERP' AND \"권한명\" = '검사원'").Rows[0];
                 Assert.Equal(new object[] { "전체", "검사 권한", "N", "Y", "7" }, row.ItemArray);
                 Assert.Contains(tree.Nodes.Single(n => (string)n["권한명"] == "전체").Nodes, n => (string)n["권한명"] == "검사원");
             }

@@ -42,7 +42,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 // The toolbar's Save is hidden on this screen (B003_Load); its handler saves.
                 Fb.Modal(() => f.BASE_SAVE_Click());
 
-                var home = Fb.Query("SELECT \"MenuSeq\", \"HomeItem\" FROM \"MENU_CATEGORY_ITEM\" WHERE \"CompSeq\" = 'FB' AND \"MenuCategory\" = '01' ORDER BY 1").Rows.Cast<DataRow>();
+                var home = Fb.Query("SELECT \"MenuSeq\", \"HomeItem\" FROM \"MENU_CATEGORY_ITEM\" WHERE \"CompSeq\" = 'ERP' AND \"MenuCategory\" = '01' ORDER BY 1").Rows.Cast<DataRow>();
                 Assert.Equal(new[] { "0:N", "1:Y", "2:N" }, home.Select(r => r["MenuSeq"] + ":" + r["HomeItem"]));
                 Assert.Equal("Y", Node(tree, "주문")["ckbhomeitem"]);
             }

@@ -20,8 +20,8 @@ namespace Enterprise.Tests.FormBase.A_C
     /// the menu opens it, and the parts of it a user clicks.</summary>
     static class Fb
     {
-        /// <summary>The SYS_CD of the rows db/seed.sql holds for these screens.</summary>
-        public const string SysCd = "FB";
+        /// <summary>The SYS_CD of the program's App.config, under which db/seed.sql holds these screens' rows.</summary>
+        public const string SysCd = "ERP";
 
         /// <summary>Points WCFHelper at the service scripts/test.sh started and signs in staff 7.</summary>
         public static void SignIn(string staffType = "1", int belong = 7)
