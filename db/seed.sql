@@ -42,7 +42,8 @@ INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALU
     ('ERP', 'CD063', '4', 'CENTER', NULL, 4),
     ('ERP', 'CD063', '5', 'ENGINEER', NULL, 5);
 
--- ===================================================================================-- 004_FORMBASE: menu rows (MENU_SEQ 400-449) and the code lists its lookups read
+-- ==========================================================================================
+-- 004_FORMBASE: menu rows (MENU_SEQ 400-449) and the code lists its lookups read
 -- ==========================================================================================
 INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
     (401, '확인서 관리', 'FORM.BASE', 'FORM.BASE.A003', NULL, 'RW', '401', 'A'),
