@@ -97,4 +97,3 @@ INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE
     ('ERP', '가게1', '0', '1', '0212345678'),
     ('ERP', '가게2', '0', '2', '0223456789'),
     ('ERP', '상점3', '1', '2', '0234567890');
-=======
