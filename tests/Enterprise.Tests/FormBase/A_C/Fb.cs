@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Xml.Linq;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +6,6 @@ using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
-using CORE.FORM.Global;
 using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
 using Enterprise.Tests.Support;
@@ -20,32 +17,21 @@ namespace Enterprise.Tests.FormBase.A_C
     /// the menu opens it, and the parts of it a user clicks.</summary>
     static class Fb
     {
-        /// <summary>The SYS_CD of the program's App.config, under which db/seed.sql holds these screens' rows.</summary>
-        public const string SysCd = "ERP";
-
-        /// <summary>Points WCFHelper at the service scripts/test.sh started and signs in staff 7.</summary>
+        /// <summary>The program's own setup (the service, SYS_CD, the images), with staff 7 signed in.</summary>
         public static void SignIn(string staffType = "1", int belong = 7)
         {
-            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
-            string port = XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value;
-            WCFHelper.Ins.SystemSettings = new ServiceSettings { ProtocolKind = ProtocolKind.Http, Host = "127.0.0.1", Port = int.Parse(port) };
-            Globalvariable.SYS_CD = SysCd;
+            Service.Database.Connect();
             StaffDTO.Instance.Idx = 7;
             StaffDTO.Instance.StaffType = staffType;
             StaffDTO.Instance.Belong_idx = belong;
         }
 
-        /// <summary>Opens the screen of a menu row as the main window does.</summary>
+        /// <summary>Opens the screen of a menu row through the main window.</summary>
         public static T Show<T>(int menuSeq) where T : Form
         {
-            // INTERIM until the start lands: Screens.Open(menuSeq)
-            var names = new System.Collections.Generic.Dictionary<int, string> { { 401, "확인서 관리" }, { 402, "A004" }, { 403, "권한 등록" }, { 404, "기초정보관리" }, { 405, "Data Access 관리" }, { 406, "사용자 관리" }, { 407, "업체 관리" } };
-            var b = (BaseForm)Activator.CreateInstance(typeof(T));
-            b.MENU_SEQ = menuSeq.ToString();
-            b.Text = names[menuSeq];
-            b.Show();
+            var f = (T)Screens.Open(menuSeq);
             Application.DoEvents();
-            return (T)(Form)b;
+            return f;
         }
 
         /// <summary>Opens the screen; the boxes it shows on the way are closed and returned.</summary>
