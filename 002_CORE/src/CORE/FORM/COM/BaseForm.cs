@@ -436,7 +436,11 @@ namespace CORE.FORM.COM
             IMPORT,
             DELETE,
             RESET,
-            CLOSE
+            CLOSE,
+            // 003_ERPBASE: buttons no toolbar has (BASE_ButtonVisible finds none, as with any absent one)
+            EXCEL, HELP, EDIT, CANCEL, COPY, COMMON,
+            // 004_FORMBASE A003-C005: buttons no toolbar has, so BASE_ButtonVisible finds none
+            new1, CONDITION, EXPORT
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)
