@@ -10,7 +10,7 @@ if [ ${#need[@]} -gt 0 ]; then
   apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y "${need[@]}"
 fi
 scripts/build.sh
-exec 9>/tmp/enterprise-services.lock
+exec 9>/tmp/enterprise-services${ENTERPRISE_PG_CLUSTER:+-$ENTERPRISE_PG_CLUSTER}.lock
 flock 9
 trap 'scripts/services.sh stop' EXIT
 scripts/services.sh start 9>&-
