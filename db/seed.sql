@@ -9,3 +9,14 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
     ('T1', 'A02', 'Nut', 3),
     ('T1', 'A03', 'Washer', 7),
     ('T2', 'B01', 'Gear', 1);
+
+-- ==========================================================================================
+-- 005_MESBASE: menu rows (MENU_SEQ 500-599)
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (501, '생산 현황', 'MES.BASE', 'MES.BASE.DashboardForm', NULL, 'RW', '501', 'A'),
+    (502, '제품 시험 사양', 'MES.BASE', 'MES.BASE.DataMaintenanceForm', NULL, 'RW', '502', 'A'),
+    (503, '직원 정보 관리', 'MES.BASE', 'MES.BASE.GridEditForm', NULL, 'RW', '503', 'A'),
+    (504, '코드 관리', 'MES.BASE', 'MES.BASE.RecordMaintenanceForm', NULL, 'RW', '504', 'A'),
+    (505, '분임조관리', 'MES.BASE', 'MES.BASE.PermissionForm', NULL, 'RW', '505', 'A'),
+    (506, '차량 관리', 'MES.BASE', 'MES.BASE.StaffListForm', NULL, 'RW', '506', 'A');

@@ -19,11 +19,11 @@ namespace MES.BASE
 
         private void DataMaintenanceForm_Load(object sender, EventArgs e)
         {
-            this.BASE_ButtonVisible(BUTTON_NAME.Add, true);
-            this.BASE_ButtonVisible(BUTTON_NAME.Save, true);
-            this.BASE_ButtonVisible(BUTTON_NAME.Delete, false);
-            this.BASE_ButtonVisible(BUTTON_NAME.Print, false);
-            this.BASE_ButtonVisible(BUTTON_NAME.Import, false);
+            this.BASE_ButtonVisible(BUTTON_NAME.NEW, true);
+            this.BASE_ButtonVisible(BUTTON_NAME.SAVE, true);
+            this.BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
+            this.BASE_ButtonVisible(BUTTON_NAME.PRINT, false);
+            this.BASE_ButtonVisible(BUTTON_NAME.IMPORT, false);
         }
 
         private void DataMaintenanceForm_Shown(object sender, EventArgs e)
@@ -51,12 +51,12 @@ namespace MES.BASE
             Base_Bind.SetBinding();
 
             // 라디오 그룹 값설정
-            Base_Comm.Bind_RadioGroup(rdoTITP, new string[] { "신제품", "설계변경" }, new string[] { "01", "02" }, 2);
-            Base_Comm.Bind_RadioGroup(rdoR_ITEM, new string[] { "완제품", "모듈" }, new string[] { "P", "M" }, 2);
-            Base_Comm.Bind_RadioGroup(rdo시험, new string[] { "전수검사", "샘플검사" }, new string[] { "Y", "N" }, 2);
-            Base_Comm.Bind_RadioGroup(rdocmpf, new string[] { "대상", "제외" }, new string[] { "Y", "N" }, 2);
-            Base_Comm.Bind_RadioGroup(radioGroupHDD, new string[] { "유", "무" }, new string[] { "Y", "N" }, 2);
-            Base_Comm.Bind_RadioGroup(rdoSSD, new string[] { "유", "무" }, new string[] { "Y", "N" }, 2);
+            Base_Comm.Bind_RadioGroup(rdoTITP, new string[] { "01", "02" }, new string[] { "신제품", "설계변경" }, 2);
+            Base_Comm.Bind_RadioGroup(rdoR_ITEM, new string[] { "P", "M" }, new string[] { "완제품", "모듈" }, 2);
+            Base_Comm.Bind_RadioGroup(rdo시험, new string[] { "Y", "N" }, new string[] { "전수검사", "샘플검사" }, 2);
+            Base_Comm.Bind_RadioGroup(rdocmpf, new string[] { "Y", "N" }, new string[] { "대상", "제외" }, 2);
+            Base_Comm.Bind_RadioGroup(radioGroupHDD, new string[] { "Y", "N" }, new string[] { "유", "무" }, 2);
+            Base_Comm.Bind_RadioGroup(rdoSSD, new string[] { "Y", "N" }, new string[] { "유", "무" }, 2);
         }
 
         private void Search_Data()

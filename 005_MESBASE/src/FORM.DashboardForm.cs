@@ -61,13 +61,13 @@ namespace MES.BASE
         {
 
  
-            BASE_ButtonVisible(BUTTON_NAME.EXCEL_BUTTON, false);
-            BASE_ButtonVisible(BUTTON_NAME.NEW_BUTTON, false);
-            BASE_ButtonVisible(BUTTON_NAME.SAVE_BUTTON, false);
-            BASE_ButtonVisible(BUTTON_NAME.EDIT_BUTTON, false);
-            BASE_ButtonVisible(BUTTON_NAME.DEL_BUTTON, false);
-            BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, true);
-            BASE_ButtonVisible(BUTTON_NAME.FILTER_BUTTON, false);
+            BASE_ButtonVisible(BUTTON_NAME.EXCEL, false);
+            BASE_ButtonVisible(BUTTON_NAME.NEW, false);
+            BASE_ButtonVisible(BUTTON_NAME.SAVE, false);
+            BASE_ButtonVisible(BUTTON_NAME.EDIT, false);
+            BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
+            BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
+            BASE_ButtonVisible(BUTTON_NAME.FILTER, false);
         }
 
         #endregion
@@ -101,7 +101,7 @@ namespace MES.BASE
          
             // Hides the search button for the whole load so it cannot be pressed again mid-query;
             // the finally block always shows it again, including on the early returns.
-            BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, false);
+            BASE_ButtonVisible(BUTTON_NAME.SEARCH, false);
 
             try
             {
@@ -141,7 +141,7 @@ namespace MES.BASE
                 // cards keep the placeholder set by ConfigureDashCards.
                 if (requestModel.ReturnInt != 0)
                 {
-                    BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, true);
+                    BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
 
                     return;
                 }
@@ -261,7 +261,7 @@ namespace MES.BASE
                 // calendar. A failure here leaves the cards already updated above.
                 if (requestModel2.ReturnInt != 0)
                 {
-                    BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, true);
+                    BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
                     return;
                 }
 
@@ -269,7 +269,7 @@ namespace MES.BASE
                 // whatever it showed before.
                 if (requestModel2.ReturnDataSet.Tables[0].Rows.Count == 0)
                 {
-                    BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, true);
+                    BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
                     return;
                 }
 
@@ -317,7 +317,7 @@ namespace MES.BASE
             }
             finally
             {
-                BASE_ButtonVisible(BUTTON_NAME.SEARCH_BUTTON, true);
+                BASE_ButtonVisible(BUTTON_NAME.SEARCH, true);
             }
 
         }

@@ -6,7 +6,6 @@ using CORE.FORM.Class;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using MES.BASE.ProxyClass;
 using CORE.FORM.Global;
 using MES.BASE;
 using System.ComponentModel;
@@ -75,7 +74,7 @@ namespace MES.BASE
         {
             // The shared toolbar buttons are hidden because this form uses its own add-row and
             // save buttons; BASE_SEARCH_Click is still used for the reload after saving.
-            BASE_ButtonVisible(BUTTON_NAME.ADD,     false);
+            BASE_ButtonVisible(BUTTON_NAME.NEW,     false);
             BASE_ButtonVisible(BUTTON_NAME.DELETE,  false);
             BASE_ButtonVisible(BUTTON_NAME.SEARCH,  false);
             BASE_ButtonVisible(BUTTON_NAME.SAVE,    false);
@@ -104,13 +103,13 @@ namespace MES.BASE
             // that editor has nothing to bind to.
             gridBindItems = new GridBindCollection(gridControl_Master);
 
-            gridBindItems.AddTextEdit(textEdit_Ordno, "국번", ColunmType.Number, decimalPlace: 0);
+            gridBindItems.AddTextEdit(textEdit_Ordno, "국번", ColunmType.Number);
 
             gridBindItems.AddTextEdit(textEdit_StaffId, "사번", ColunmType.String);
             gridBindItems.AddTextEdit(textEdit_StaffNm, "성명", ColunmType.String);
             gridBindItems.AddSpinEdit(spinEdit_LastWorkYmd, "최근근무일", default(ColunmType));
             gridBindItems.AddRadioGroup(radioGroup_GenderCd, "성별", ColunmType.String);            
-            gridBindItems.AddMemoEdit(memoEdit_StaffYmd, "채용사유");
+            gridBindItems.AddMemoEdit(memoEdit_StaffYmd, "채용사유", ColunmType.String);
 
             // 데이터 바인딩
             gridBindItems.SetBinding();

@@ -53,7 +53,7 @@ namespace MES.BASE
         this.BASE_ButtonVisible(BUTTON_NAME.SAVE, true);
         this.BASE_ButtonVisible(BUTTON_NAME.EDIT, false);
         this.BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
-        this.BASE_ButtonVisible(BUTTON_NAME.CANCLE, false);
+        this.BASE_ButtonVisible(BUTTON_NAME.CANCEL, false);
         }
 
         

@@ -82,7 +82,7 @@ namespace MES.BASE
                 return;
             }
 
-            Base_Comm.Bind_TreeList(subsidiaryTreeList, "P_D_SUBSIDIARIES_Q", 1, new string[] { "SYS_CD", "MNGER_STF_IDX", "USE_FLAG" }, new object[] { Globalvariable.SYS_CD, Convert.ToString(managerLookUp.EditValue), "Y" }, "CD", "PARENTS_CD", true, "", true);
+            Base_Comm.Bind_TreeList(subsidiaryTreeList, "P_D_SUBSIDIARIES_Q", 1, new string[] { "SYS_CD", "MNGER_STF_IDX", "USE_FLAG" }, new object[] { Globalvariable.SYS_CD, Convert.ToString(managerLookUp.EditValue), "Y" }, "PARENTS_CD", "CD", true, "", true);
             subsidiaryTreeList.ExpandAll();
 
             // An empty tree for the chosen leader is seeded with a root row where the leader is

@@ -99,7 +99,7 @@ namespace MES.BASE
 
             // Cells show NAME from the staff list while CHARGERID keeps the ID. A stored ID that
             // is missing from the list has no name to display.
-            Base_Comm.Bind_Lookup_In_GridView(gvDetail, dtEmpList, "CHARGERID", "CHARGERNAME", "ID", "NAME", "");
+            Base_Comm.Bind_Lookup_In_GridView(gvDetail, dtEmpList, "CHARGERID", "ID", "NAME", "");
 
             Base_Comm.Bind_Radio_In_GridView(gvDetail, "ISRETURN", "아니오", "N");
 

@@ -436,7 +436,9 @@ namespace CORE.FORM.COM
             IMPORT,
             DELETE,
             RESET,
-            CLOSE
+            CLOSE,
+            // 005_MESBASE: names no toolbar button has (BASE_ButtonVisible finds no button for them)
+            EXCEL, EDIT, FILTER, DOWNLOAD, CANCEL, APPROVE
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)
