@@ -11,6 +11,12 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
     ('T2', 'B01', 'Gear', 1);
 
 -- ==========================================================================================
+-- Used only by tests/Enterprise.Tests/CoreScreens (UserRegister loads this user)
+-- ==========================================================================================
+INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
+    ('T1', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
+
+-- ==========================================================================================
 -- 005_MESBASE: menu rows (MENU_SEQ 500-599)
 -- ==========================================================================================
 INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
