@@ -84,8 +84,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Runs the rule set for each editor against its EditValue and marks the ones that fail.</summary>
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         readonly DXErrorProvider errors = new DXErrorProvider();
         public DXValidationProvider() { }

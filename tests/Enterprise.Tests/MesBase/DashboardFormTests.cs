@@ -1,0 +1,61 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraScheduler;
+using MES.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.MesBase
+{
+    public class DashboardFormTests
+    {
+        static string Day(int days) => "current_date + " + days;
+
+        // Orders: placed two days ago (in process), three today (two in process), one last year;
+        // each runs from its day to a day later.
+        static void Orders()
+        {
+            Mes.Exec("DELETE FROM \"MES_WORK_ORDER\"");
+            Mes.Exec("INSERT INTO \"MES_WORK_ORDER\" (\"ORDER_DATE\", \"STATE\", \"START_DATE\", \"END_DATE\", \"ITEM_NM\", \"PS_NAME\") VALUES " +
+                string.Join(", ", new[] { (-2, 2, "Gear", "Kim"), (0, 2, "Bolt", "Lee"), (0, 2, "Nut", "Park"), (0, 1, "Shaft", "Choi"), (-400, 2, "Old", "Han") }
+                    .Select(o => $"({Day(o.Item1)}, {o.Item2}, {Day(o.Item1)}, {Day(o.Item1 + 1)}, '{o.Item3}', '{o.Item4}')")));
+        }
+
+        static string Card(DashboardForm f, string card) =>
+            string.Join("|", Mes.Field<ucDashInfo>(f, card).Controls.Cast<Control>().Select(c => c.Text));
+
+        [Fact]
+        public void Opening_shows_the_counts_of_S4010_on_the_cards_and_the_orders_of_S4011_on_the_calendar()
+        {
+            Orders();
+            var f = Mes.Open<DashboardForm>(501, out var boxes);
+
+            Assert.Empty(boxes);
+            Assert.Equal("3|건수|오늘 주문", Card(f, "todayOrderCard"));
+            Assert.Equal("4|건수|이번 달 주문", Card(f, "monthOrderCard"));
+            Assert.Equal("2|건수|오늘 공정", Card(f, "todayProcCard"));
+            Assert.Equal("3|건수|이번 달 공정", Card(f, "monthProcCard"));
+            var scheduler = Mes.Field<SchedulerControl>(f, "scheduler");
+            Assert.Equal(new[] { "등록자 : Kim", "등록자 : Lee", "등록자 : Park", "등록자 : Choi" },
+                scheduler.DataStorage.Appointments.Select(a => a.Subject));
+            Assert.Equal(DateTime.Today.AddDays(-2), scheduler.DataStorage.Appointments[0].Start);
+            f.Close();
+        }
+
+        [Fact]
+        public void Clicking_a_calendar_day_lists_the_orders_of_that_day_from_S4013()
+        {
+            Orders();
+            var f = Mes.Open<DashboardForm>(501);
+            var scheduler = Mes.Field<SchedulerControl>(f, "scheduler");
+
+            scheduler.Start = DateTime.Today.AddDays(-1);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scheduler, new object[] { EventArgs.Empty });
+
+            Assert.Equal(new[] { "Gear" }, Mes.Rows((System.Data.DataTable)Mes.Field<GridControl>(f, "gridControl").DataSource, r => r["ITEM_NM"]));
+            f.Close();
+        }
+    }
+}

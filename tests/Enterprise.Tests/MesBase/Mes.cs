@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.Class.WCF;
+using CORE.FORM.Class;
+using CORE.FORM.COM;
+using CORE.FORM.Global;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.MesBase
+{
+    /// <summary>What the MES.BASE screen tests share: opening a screen from its menu row, the rows the
+    /// tests put in the database, and the parts of a screen a user reaches by clicking.</summary>
+    static class Mes
+    {
+        /// <summary>Opens the screen of a menu row as the main window does; the boxes its opening shows are closed and returned.</summary>
+        public static T Open<T>(int menuSeq, out List<string> boxes) where T : BaseForm
+        {
+            T form = null;
+            boxes = Modal.Run(() =>
+            {
+                form = (T)OpenInterim(menuSeq);
+                Application.DoEvents();
+            });
+            Assert.Equal(menuSeq.ToString(), form.MENU_SEQ);
+            return form;
+        }
+
+        public static T Open<T>(int menuSeq) where T : BaseForm => Open<T>(menuSeq, out _);
+
+        // Interim, until Screens.Open comes with the start.
+        static Mes()
+        {
+            string config = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
+            int port = int.Parse(System.Xml.Linq.XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value);
+            WCFHelper.Ins.SystemSettings = new ServiceSettings { ProtocolKind = ProtocolKind.Http, Host = "127.0.0.1", Port = port };
+            Globalvariable.SYS_CD = "T1";
+        }
+
+        static Form OpenInterim(int menuSeq)
+        {
+            Globalvariable.dtMenu = Query("SELECT * FROM \"SYS_MENU\"");
+            DataRow row = Globalvariable.dtMenu.Select("MENU_SEQ = " + menuSeq)[0];
+            var form = (BaseForm)Activator.CreateInstance(Assembly.Load(row["DLLNM"].ToString()).GetType(row["FORM_CD"].ToString(), true));
+            form.MENU_SEQ = row["MENU_SEQ"].ToString();
+            form.Text = row["MENU_NM"].ToString();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>A statement of the tests' own, run by the service.</summary>
+        public static void Exec(string sql)
+        {
+            ReturnDataStructure r = WCFHelper.Ins.ExecuteQuery(sql);
+            Assert.True(r.ReturnInt == 0, r.ReturnString);
+        }
+
+        public static DataTable Query(string sql)
+        {
+            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            Assert.True(r.ReturnInt == 0, r.ReturnString);
+            return r.ReturnDataSet.Tables[0];
+        }
+
+        public static string[] Rows(DataTable dt, Func<DataRow, object> row) =>
+            dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(row(r))).ToArray();
+
+        public static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        /// <summary>Runs a private handler of the screen, as its control raises it.</summary>
+        public static void Raise(object o, string handler) =>
+            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, EventArgs.Empty });
+
+        /// <summary>Presses a toolbar button, answering Yes to the boxes it opens; returns them.</summary>
+        public static List<string> Press(BaseForm f, string tag) =>
+            Modal.Run(() => f.wnpToolBar.PerformClick(f.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (string)b.Tag == tag)), Yes);
+
+        /// <summary>Clicks a button of the screen, answering Yes to the boxes it opens; returns them.</summary>
+        public static List<string> Click(object form, string button) => Modal.Run(() => Field<SimpleButton>(form, button).PerformClick(), Yes);
+
+        /// <summary>Picks the item of a radio group by its caption.</summary>
+        public static void Pick(RadioGroup rg, string caption) =>
+            All(rg).OfType<RadioButton>().Single(b => b.Text == caption).Checked = true;
+
+        /// <summary>Answers a question box with Yes; other boxes are closed.</summary>
+        static bool Yes(Form box)
+        {
+            Button yes = All(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+            yes?.PerformClick();
+            return yes != null;
+        }
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+    }
+}
