@@ -130,7 +130,7 @@ namespace MES.BASE
 
             gridView_Master.OptionsView.ColumnAutoWidth = false;  // 컬럼의 비율에 맞춰 동적으로 폭 자동 조절 비활성화
 
-            Base_Comm.Bind_Grid(gridControl_Master, "WITHTOT_Whole", 1, new string[] { "@PSYS_CD" }, new object[] { CORE.FORM.Global.Globalvariable.SYS_CD }, true, "Hd13MESgrid", true, true, true, gridView_Master.Tag?.ToString() ?? "", "", "", true);
+            Base_Comm.Bind_Grid(gridControl_Master, "WITHTOT_Whole", 1, new string[] { "@PSYS_CD" }, new object[] { CORE.FORM.Global.Globalvariable.SYS_CD }, true, "", true, true, true, gridView_Master.Tag?.ToString() ?? "", "", "", true);
         }
         #endregion
 

@@ -94,7 +94,7 @@ namespace MES.BASE
             gvDetail.CancelUpdateCurrentRow();
             // 메인 그리드  Bind
             Base_Comm.Bind_Grid(myGridControl1, "USP_D002_S01", 1, new string[] { }, new object[] { }, true,
-                string.Format(@"[CMEX]"),
+                "",
                 true, false, true, "", "", "", true);
 
             // Cells show NAME from the staff list while CHARGERID keeps the ID. A stored ID that

@@ -188,6 +188,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!LeaveRow()) return;
             var item = list.AddNew();
             (item as IEditableObject)?.EndEdit();
+            GridControl.Manager?.Refresh(); // Mono's DataGridView takes the added row twice otherwise
             int index = List.IndexOf(item);
             int prev = focused;
             focused = GridControl.InvalidRowHandle;

@@ -92,7 +92,7 @@ namespace Enterprise.Tests.MesBase
         /// <summary>Answers a question box with Yes; other boxes are closed.</summary>
         static bool Yes(Form box)
         {
-            Button yes = All(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes);
+            Button yes = All(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes");
             yes?.PerformClick();
             return yes != null;
         }
