@@ -117,7 +117,7 @@ CREATE TABLE test_ado_item (
 -- ==========================================================================================
 -- 005_MESBASE
 -- Saves take the changed grid rows as the XML of DataTable.WriteXml (schema first, then one
--- element per row, one child per non-null column); a row without its key is inserted.
+-- element per row, one child per non-null column); a row without its key is added.
 -- ==========================================================================================
 
 -- DashboardForm: work orders, each under one master (대표), company (법인) and center (사무실).
@@ -207,19 +207,20 @@ $$;
 CREATE FUNCTION "USP_BASE_D001_I"("SYS_CD" text, "USER_CD" text, "XML" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
-    INSERT INTO "BASE_D001" AS d ("BTH_IDX", "SYS_CD", "TITP", "TITN", "R_TITP", "R_ITEM", "R_TEST",
-        "CMPF", "RHDD", "RSSD", "M_NOTE", "USER_CD")
-    SELECT coalesce(x."BTH_IDX", nextval('"BASE_D001_BTH_IDX_seq"')), $1, x."TITP", x."TITN", x."R_TITP",
-           x."R_ITEM", x."R_TEST", x."CMPF", x."RHDD", x."RSSD", x."M_NOTE", $2
-    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($3 AS xml) COLUMNS
-        "BTH_IDX" integer PATH 'BTH_IDX', "TITP" text PATH 'TITP', "TITN" text PATH 'TITN',
-        "R_TITP" text PATH 'R_TITP', "R_ITEM" text PATH 'R_ITEM', "R_TEST" text PATH 'R_TEST',
-        "CMPF" text PATH 'CMPF', "RHDD" text PATH 'RHDD', "RSSD" text PATH 'RSSD', "M_NOTE" text PATH 'M_NOTE') x
-    ON CONFLICT ("BTH_IDX") DO UPDATE SET "TITP" = excluded."TITP", "TITN" = excluded."TITN",
-        "R_TITP" = excluded."R_TITP", "R_ITEM" = excluded."R_ITEM", "R_TEST" = excluded."R_TEST",
-        "CMPF" = excluded."CMPF", "RHDD" = excluded."RHDD", "RSSD" = excluded."RSSD",
-        "M_NOTE" = excluded."M_NOTE", "USER_CD" = excluded."USER_CD", "UPD_DATETIME" = now()
-    WHERE d."SYS_CD" = excluded."SYS_CD";
+    WITH x AS (
+        SELECT * FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($3 AS xml) COLUMNS
+            "BTH_IDX" integer PATH 'BTH_IDX', "TITP" text PATH 'TITP', "TITN" text PATH 'TITN',
+            "R_TITP" text PATH 'R_TITP', "R_ITEM" text PATH 'R_ITEM', "R_TEST" text PATH 'R_TEST',
+            "CMPF" text PATH 'CMPF', "RHDD" text PATH 'RHDD', "RSSD" text PATH 'RSSD', "M_NOTE" text PATH 'M_NOTE')),
+    u AS (
+        UPDATE "BASE_D001" d SET "TITP" = x."TITP", "TITN" = x."TITN", "R_TITP" = x."R_TITP",
+            "R_ITEM" = x."R_ITEM", "R_TEST" = x."R_TEST", "CMPF" = x."CMPF", "RHDD" = x."RHDD",
+            "RSSD" = x."RSSD", "M_NOTE" = x."M_NOTE", "USER_CD" = $2, "UPD_DATETIME" = now()
+        FROM x WHERE d."BTH_IDX" = x."BTH_IDX" AND d."SYS_CD" = $1)
+    INSERT INTO "BASE_D001" ("SYS_CD", "TITP", "TITN", "R_TITP", "R_ITEM", "R_TEST", "CMPF", "RHDD", "RSSD",
+        "M_NOTE", "USER_CD")
+    SELECT $1, x."TITP", x."TITN", x."R_TITP", x."R_ITEM", x."R_TEST", x."CMPF", x."RHDD", x."RSSD", x."M_NOTE", $2
+    FROM x WHERE x."BTH_IDX" IS NULL;
     SELECT 0, ''::text;
 $$;
 
@@ -411,15 +412,17 @@ $$;
 CREATE FUNCTION "USP_D002_T01"("USERID" text, "XMLDATA" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
-    INSERT INTO "CARINFO" AS c ("CMCODE", "CARNUM", "BRAND", "CHARGERID", "ISRETURN", "ISCAR", "ISJOB", "USERID")
-    SELECT coalesce(x."CMCODE", nextval('"CARINFO_CMCODE_seq"')), x."CARNUM", x."BRAND", x."CHARGERID",
-           x."ISRETURN", x."ISCAR", x."ISJOB", $1
-    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
-        "CMCODE" integer PATH 'CMCODE', "CARNUM" text PATH 'CARNUM', "BRAND" text PATH 'BRAND',
-        "CHARGERID" text PATH 'CHARGERID', "ISRETURN" text PATH 'ISRETURN', "ISCAR" text PATH 'ISCAR',
-        "ISJOB" text PATH 'ISJOB') x
-    ON CONFLICT ("CMCODE") DO UPDATE SET "CARNUM" = excluded."CARNUM", "BRAND" = excluded."BRAND",
-        "CHARGERID" = excluded."CHARGERID", "ISRETURN" = excluded."ISRETURN", "ISCAR" = excluded."ISCAR",
-        "ISJOB" = excluded."ISJOB", "USERID" = excluded."USERID";
+    WITH x AS (
+        SELECT * FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+            "CMCODE" integer PATH 'CMCODE', "CARNUM" text PATH 'CARNUM', "BRAND" text PATH 'BRAND',
+            "CHARGERID" text PATH 'CHARGERID', "ISRETURN" text PATH 'ISRETURN', "ISCAR" text PATH 'ISCAR',
+            "ISJOB" text PATH 'ISJOB')),
+    u AS (
+        UPDATE "CARINFO" c SET "CARNUM" = x."CARNUM", "BRAND" = x."BRAND", "CHARGERID" = x."CHARGERID",
+            "ISRETURN" = x."ISRETURN", "ISCAR" = x."ISCAR", "ISJOB" = x."ISJOB", "USERID" = $1
+        FROM x WHERE c."CMCODE" = x."CMCODE")
+    INSERT INTO "CARINFO" ("CARNUM", "BRAND", "CHARGERID", "ISRETURN", "ISCAR", "ISJOB", "USERID")
+    SELECT x."CARNUM", x."BRAND", x."CHARGERID", x."ISRETURN", x."ISCAR", x."ISJOB", $1
+    FROM x WHERE x."CMCODE" IS NULL;
     SELECT 0, ''::text;
 $$;

@@ -1,0 +1,119 @@
+using System.Data;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using MES.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.MesBase
+{
+    public class PermissionFormTests
+    {
+        // Staff 1 Kim and 2 Lee work on model 10, 3 Park on model 20; nodes are given as (member, parent).
+        static void Data(params (int, string)[] nodes)
+        {
+            Mes.Exec("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
+            Mes.Exec("INSERT INTO \"QC_STAFF\" VALUES ('T1', 1, 'Kim', 10), ('T1', 2, 'Lee', 10), ('T1', 3, 'Park', 20)");
+            Mes.Exec("INSERT INTO \"QC_MODEL\" VALUES ('T1', 10, 'M10', 'E10', 'Engine 10'), ('T1', 20, 'M20', 'E20', 'Engine 20')");
+            foreach (var n in nodes)
+                Mes.Exec($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, 'T1', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
+        }
+
+        static string[] Nodes() =>
+            Mes.Rows(Mes.Query("SELECT * FROM \"QC_SUBSIDIARY\" ORDER BY \"STF_IDX\""), r => r["STF_IDX"] + ">" + r["PARENTS_CD"] + ":" + r["DRTR_FLAG"]);
+
+        static string[] Staff(PermissionForm f) => Mes.Rows((DataTable)Mes.Field<GridControl>(f, "staffGridControl").DataSource, r => r["STF_NM"]);
+
+        static PermissionForm OpenWithLeader(int leader)
+        {
+            var f = Mes.Open<PermissionForm>(505);
+            Mes.Field<GridLookUpEdit>(f, "managerLookUp").EditValue = leader;
+            return f;
+        }
+
+        [Fact]
+        public void Opening_offers_the_leaders_and_models_and_lists_the_staff()
+        {
+            Data();
+            var f = Mes.Open<PermissionForm>(505, out var boxes);
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "Kim", "Lee", "Park" }, Mes.Rows((DataTable)Mes.Field<GridLookUpEdit>(f, "managerLookUp").Properties.DataSource, r => r["CD_NM"]));
+            Assert.Equal(new[] { "M10", "M20" }, Mes.Rows((DataTable)Mes.Field<GridLookUpEdit>(f, "modelLookUp").Properties.DataSource, r => r["CD_NM"]));
+            Assert.Equal(new[] { "Kim", "Lee", "Park" }, Staff(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void Picking_a_model_lists_its_staff()
+        {
+            Data();
+            var f = Mes.Open<PermissionForm>(505);
+
+            Mes.Field<GridLookUpEdit>(f, "modelLookUp").EditValue = 20;
+
+            Assert.Equal(new[] { "Park" }, Staff(f));
+            f.Close();
+        }
+
+        [Fact]
+        public void Picking_a_leader_without_a_circle_starts_it_with_the_leader_as_its_root()
+        {
+            Data();
+            var f = OpenWithLeader(1);
+
+            Assert.Equal(new[] { "1>T:T" }, Nodes());
+            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+            Assert.Equal("Kim", tree.Nodes.Single()["STF_NM"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Add_puts_the_marked_staff_under_the_focused_node()
+        {
+            Data((1, "T"));
+            var f = OpenWithLeader(1);
+            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+            var staff = Mes.Field<GridView>(f, "staffGridView");
+
+            staff.SetRowCellValue(1, "DRTR_FLAG", "A");
+            staff.SetRowCellValue(2, "DRTR_FLAG", "A");
+            tree.FocusedNode = tree.Nodes[0];
+            Assert.Empty(Mes.Click(f, "addButton"));
+
+            Assert.Equal(new[] { "1>T:T", "2>101:U", "3>101:U" }, Nodes());
+            Assert.Equal(new object[] { "Lee", "Park" }, tree.Nodes[0].Nodes.Select(n => n["STF_NM"]));
+            f.Close();
+        }
+
+        [Fact]
+        public void Delete_removes_the_focused_node_and_those_below_it()
+        {
+            Data((1, "T"), (2, "101"), (3, "102"));
+            var f = OpenWithLeader(1);
+            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+
+            tree.FocusedNode = tree.Nodes[0].Nodes[0];
+            Assert.Empty(Mes.Click(f, "deleteButton"));
+
+            Assert.Equal(new[] { "1>T:T" }, Nodes());
+            f.Close();
+        }
+
+        [Fact]
+        public void Save_stores_the_edited_nodes()
+        {
+            Data((1, "T"), (2, "101"));
+            var f = OpenWithLeader(1);
+            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+
+            tree.Nodes[0].Nodes[0]["DRTR_FLAG"] = "M";
+            Assert.Equal(new[] { "저장 할 수 없습니다.: 저장 하시겠습니까?" }, Mes.Click(f, "saveButton"));
+
+            Assert.Equal(new[] { "1>T:T", "2>101:M" }, Nodes());
+            f.Close();
+        }
+    }
+}

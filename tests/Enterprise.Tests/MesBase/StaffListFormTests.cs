@@ -1,0 +1,52 @@
+using System.Data;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using MES.BASE;
+using Xunit;
+
+namespace Enterprise.Tests.MesBase
+{
+    public class StaffListFormTests
+    {
+        static void Data()
+        {
+            Mes.Exec("DELETE FROM \"CARINFO\"; DELETE FROM \"CARINFO_CHARGER\"");
+            Mes.Exec("INSERT INTO \"CARINFO_CHARGER\" VALUES ('E1', 'Kim'), ('E2', 'Lee')");
+            Mes.Exec("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES ('12가3456', 'Sonata', 'E2', 'N', 'Y', 'Y')");
+        }
+
+        static string[] Cars() =>
+            Mes.Rows(Mes.Query("SELECT * FROM \"CARINFO\" ORDER BY \"CMCODE\""), r => string.Join("|", r["CARNUM"], r["BRAND"], r["CHARGERID"], r["ISRETURN"], r["ISCAR"], r["ISJOB"], r["USERID"]));
+
+        [Fact]
+        public void Opening_lists_the_vehicles_with_the_name_of_the_staff_in_charge()
+        {
+            Data();
+            var f = Mes.Open<StaffListForm>(506, out var boxes);
+            var view = Mes.Field<GridView>(f, "gvDetail");
+
+            Assert.Empty(boxes);
+            Assert.Equal(new[] { "12가3456" }, Mes.Rows((DataTable)Mes.Field<GridControl>(f, "myGridControl1").DataSource, r => r["CARNUM"]));
+            Assert.Equal("Lee", view.GetRowCellDisplayText(0, "CHARGERID"));
+            f.Close();
+        }
+
+        [Fact]
+        public void New_then_save_stores_the_vehicle()
+        {
+            Data();
+            CORE.FORM.Model.StaffDTO.Instance.Idx = 7;
+            var f = Mes.Open<StaffListForm>(506);
+            var view = Mes.Field<GridView>(f, "gvDetail");
+
+            Mes.Press(f, "NEW");
+            view.SetRowCellValue(view.FocusedRowHandle, "CARNUM", "34나5678");
+            view.SetRowCellValue(view.FocusedRowHandle, "BRAND", "Porter");
+            view.SetRowCellValue(view.FocusedRowHandle, "CHARGERID", "E1");
+            Assert.Equal(new[] { "완료: m001" }, Mes.Press(f, "SAVE"));
+
+            Assert.Equal(new[] { "12가3456|Sonata|E2|N|Y|Y|", "34나5678|Porter|E1|N|Y|Y|7" }, Cars());
+            f.Close();
+        }
+    }
+}
