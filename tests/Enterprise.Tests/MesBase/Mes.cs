@@ -37,9 +37,7 @@ namespace Enterprise.Tests.MesBase
         // Interim, until Screens.Open comes with the start.
         static Mes()
         {
-            string config = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
-            int port = int.Parse(System.Xml.Linq.XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value);
-            WCFHelper.Ins.SystemSettings = new ServiceSettings { ProtocolKind = ProtocolKind.Http, Host = "127.0.0.1", Port = port };
+            Enterprise.Tests.Service.Database.Connect();
             Globalvariable.SYS_CD = "T1";
         }
 
