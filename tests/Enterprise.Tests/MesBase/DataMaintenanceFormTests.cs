@@ -11,7 +11,7 @@ namespace Enterprise.Tests.MesBase
         public void Opening_lists_the_specs_of_the_system_and_shows_the_focused_one_in_the_editors()
         {
             Mes.Exec("DELETE FROM \"BASE_D001\"");
-            Mes.Exec("INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES ('T1', 'Spec A', '02', 'N'), ('T2', 'Other', '01', 'Y')");
+            Mes.Exec($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES ('{Mes.Sys}', 'Spec A', '02', 'N'), ('T2', 'Other', '01', 'Y')");
 
             var f = Mes.Open<DataMaintenanceForm>(502, out var boxes);
 
@@ -38,7 +38,7 @@ namespace Enterprise.Tests.MesBase
             Mes.Field<MemoEdit>(f, "monY").EditValue = "note";
             Assert.Equal(new[] { "저장확인: 저장하시겠습니까?" }, Mes.Press(f, "SAVE"));
 
-            Assert.Equal(new[] { "T1|Spec B|Target|02|P|N|Y|Y|Y|note" },
+            Assert.Equal(new[] { Mes.Sys + "|Spec B|Target|02|P|N|Y|Y|Y|note" },
                 Mes.Rows(Mes.Query("SELECT * FROM \"BASE_D001\""), r => string.Join("|", r["SYS_CD"], r["TITP"], r["TITN"], r["R_TITP"], r["R_ITEM"], r["R_TEST"], r["CMPF"], r["RHDD"], r["RSSD"], r["M_NOTE"])));
             f.Close();
         }

@@ -11,7 +11,7 @@ namespace Enterprise.Tests.MesBase
         {
             Mes.Exec("DELETE FROM \"GM_STAFF\"");
             Mes.Exec("INSERT INTO \"GM_STAFF\" (\"SYS_CD\", \"국번\", \"사번\", \"성명\", \"최근근무일\", \"성별\", \"채용사유\") VALUES " +
-                "('T1', 20, 'S-2', 'Lee', 20240102, 'F', 'b'), ('T1', 10, 'S-1', 'Kim', 20240101, 'M', 'a'), ('T2', 10, 'X-1', 'Other', 0, 'M', '')");
+                $"('{Mes.Sys}', 20, 'S-2', 'Lee', 20240102, 'F', 'b'), ('{Mes.Sys}', 10, 'S-1', 'Kim', 20240101, 'M', 'a'), ('T2', 10, 'X-1', 'Other', 0, 'M', '')");
         }
 
         [Fact]

@@ -25,7 +25,7 @@ namespace Enterprise.Tests.MesBase
             T form = null;
             boxes = Modal.Run(() =>
             {
-                form = (T)OpenInterim(menuSeq);
+                form = (T)Screens.Open(menuSeq);
                 Application.DoEvents();
             });
             Assert.Equal(menuSeq.ToString(), form.MENU_SEQ);
@@ -34,23 +34,11 @@ namespace Enterprise.Tests.MesBase
 
         public static T Open<T>(int menuSeq) where T : BaseForm => Open<T>(menuSeq, out _);
 
-        // Interim, until Screens.Open comes with the start.
-        static Mes()
-        {
-            Enterprise.Tests.Service.Database.Connect();
-            Globalvariable.SYS_CD = "T1";
-        }
+        /// <summary>The system code the start sets (Program.Setup), which the screens send.</summary>
+        public static string Sys => Globalvariable.SYS_CD;
 
-        static Form OpenInterim(int menuSeq)
-        {
-            Globalvariable.dtMenu = Query("SELECT * FROM \"SYS_MENU\"");
-            DataRow row = Globalvariable.dtMenu.Select("MENU_SEQ = " + menuSeq)[0];
-            var form = (BaseForm)Activator.CreateInstance(Assembly.Load(row["DLLNM"].ToString()).GetType(row["FORM_CD"].ToString(), true));
-            form.MENU_SEQ = row["MENU_SEQ"].ToString();
-            form.Text = row["MENU_NM"].ToString();
-            form.Show();
-            return form;
-        }
+        // The start's setup and main window come first: they point WCFHelper at the service.
+        static Mes() { _ = Screens.Main; }
 
         /// <summary>A statement of the tests' own, run by the service.</summary>
         public static void Exec(string sql)

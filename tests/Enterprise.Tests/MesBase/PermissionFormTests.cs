@@ -15,10 +15,10 @@ namespace Enterprise.Tests.MesBase
         static void Data(params (int, string)[] nodes)
         {
             Mes.Exec("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
-            Mes.Exec("INSERT INTO \"QC_STAFF\" VALUES ('T1', 1, 'Kim', 10), ('T1', 2, 'Lee', 10), ('T1', 3, 'Park', 20)");
-            Mes.Exec("INSERT INTO \"QC_MODEL\" VALUES ('T1', 10, 'M10', 'E10', 'Engine 10'), ('T1', 20, 'M20', 'E20', 'Engine 20')");
+            Mes.Exec($"INSERT INTO \"QC_STAFF\" VALUES ('{Mes.Sys}', 1, 'Kim', 10), ('{Mes.Sys}', 2, 'Lee', 10), ('{Mes.Sys}', 3, 'Park', 20)");
+            Mes.Exec($"INSERT INTO \"QC_MODEL\" VALUES ('{Mes.Sys}', 10, 'M10', 'E10', 'Engine 10'), ('{Mes.Sys}', 20, 'M20', 'E20', 'Engine 20')");
             foreach (var n in nodes)
-                Mes.Exec($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, 'T1', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
+                Mes.Exec($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, '{Mes.Sys}', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
         }
 
         static string[] Nodes() =>
