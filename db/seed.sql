@@ -21,7 +21,89 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
 -- Used only by tests/Enterprise.Tests/CoreScreens (UserRegister loads this user)
 -- ==========================================================================================
 INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
-    ('T1', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
+    ('ERP', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
+
+-- ==========================================================================================
+-- 003_ERPBASE
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (301, 'Partner maintenance', 'ERP.BASE', 'ERP.BASE.AddressMaintenanceForm', NULL, 'RW', '301', 'A'),
+    (302, 'Agency areas', 'ERP.BASE', 'ERP.BASE.AgencyAreaForm', NULL, 'RW', '302', 'A'),
+    (303, 'Customers (agencies and engineers)', 'ERP.BASE', 'ERP.BASE.AgencyEngineerForm', NULL, 'RW', '303', 'A'),
+    (304, '실태보고(중간)', 'ERP.BASE', 'ERP.BASE.LookupFilterForm', NULL, 'RW', '304', 'A'),
+    (305, 'Staff assignment', 'ERP.BASE', 'ERP.BASE.StaffAssignmentForm', NULL, 'RW', '305', 'A'),
+    (306, '재작업지시 조회', 'ERP.BASE', 'ERP.BASE.StaffSearchForm', NULL, 'RW', '306', 'A');
+
+-- The code groups the screens' lookups read: sales groups (2002), customer types (CUST_TYP),
+-- departments with their deal flag (DEPT), staff types (CD063, as Globalvariable.STAFF_TYPE).
+INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALUES
+    ('ERP', '2002', '01', '국내영업', NULL, 1),
+    ('ERP', '2002', '02', '해외영업', NULL, 2),
+    ('ERP', 'CUST_TYP', '01', '대리점', NULL, 1),
+    ('ERP', 'CUST_TYP', '02', '고객사', NULL, 2),
+    ('ERP', 'DEPT', 'D01', '영업부', '0004', 1),
+    ('ERP', 'DEPT', 'D02', '서비스부', '0004', 2),
+    ('ERP', 'CD063', '1', 'EML', NULL, 1),
+    ('ERP', 'CD063', '2', 'MASTER', NULL, 2),
+    ('ERP', 'CD063', '3', 'COMPANY', NULL, 3),
+    ('ERP', 'CD063', '4', 'CENTER', NULL, 4),
+    ('ERP', 'CD063', '5', 'ENGINEER', NULL, 5);
+
+-- ==========================================================================================
+-- 004_FORMBASE: menu rows (MENU_SEQ 400-449) and the code lists its lookups read
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (401, '확인서 관리', 'FORM.BASE', 'FORM.BASE.A003', NULL, 'RW', '401', 'A'),
+    (402, 'A004', 'FORM.BASE', 'FORM.BASE.A004', NULL, 'RW', '402', 'A'),
+    (403, '권한 등록', 'FORM.BASE', 'FORM.BASE.A005', NULL, 'RW', '403', 'A'),
+    (404, '기초정보관리', 'FORM.BASE', 'FORM.BASE.B001', NULL, 'RW', '404', 'A'),
+    (405, 'Data Access 관리', 'FORM.BASE', 'FORM.BASE.B003', NULL, 'RW', '405', 'A'),
+    (406, '사용자 관리', 'FORM.BASE', 'FORM.BASE.C003', NULL, 'RW', '406', 'A'),
+    (407, '업체 관리', 'FORM.BASE', 'FORM.BASE.C005', NULL, 'RW', '407', 'A');
+
+INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
+    ('ERP', 'STAFF_TYPE', '1', 'EML', 1),
+    ('ERP', 'STAFF_TYPE', '2', 'MASTER', 2),
+    ('ERP', 'STAFF_TYPE', '3', 'COMPANY', 3),
+    ('ERP', 'STAFF_TYPE', '4', 'CENTER', 4),
+    ('ERP', 'STAFF_TYPE', '5', 'ENGINEER', 5),
+    ('ERP', 'USE_YN', 'Y', '사용', 1),
+    ('ERP', 'USE_YN', 'N', '미사용', 2);
+
+-- ==========================================================================================
+-- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD ERP)
+-- ==========================================================================================
+INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VALUES
+    ('ERP', 'A1001', '홍길동', 'N', NULL),
+    ('ERP', 'A1002', '이순신', 'Y', NULL);
+INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
+    ('ERP', 'A1001', 'E1', 3, 'N', NULL);
+INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('ERP', 'C01', '본사');
+INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한") VALUES
+    ('ERP', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
+    ('ERP', '관리자', '전체', NULL, 'C01', 'Y', 'Y');
+INSERT INTO "WMS_ORDER_NO" ("SYS_CD", "PONO") VALUES ('ERP', 'PO-1');
+INSERT INTO "WMS_ORDER_BELONG" ("PONO", "BELONG_IDX", "BELONG_NM") VALUES ('PO-1', '11', '라인1');
+INSERT INTO "WMS_ORDER_CODE" ("PONO", "BaseName", "BaseType", "BasicValue", "USE_YN", "StaffType", "Belong_idx") VALUES
+    ('4', '1', 'B', '기준A', 'Y', '4', '7'),
+    ('4', '1', 'B', '기준C', 'Y', '4', '8'),
+    ('PO-1', '2', 'B', '기준Q', 'Y', '품질라인', '11');
+INSERT INTO "MENU_CATEGORY" ("MenuCategory", "CategoryName") VALUES ('01', '기본메뉴');
+INSERT INTO "MENU_CATEGORY_ITEM" ("CompSeq", "MenuCategory", "MenuSeq", "ParentMenu", "MenuLvl", "MenuName", "MenuText", "HomeItem") VALUES
+    ('ERP', '01', 0, NULL, 0, '전체', '전체', 'N'),
+    ('ERP', '01', 1, 0, 1, '주문', '주문', 'N'),
+    ('ERP', '01', 2, 0, 1, '재고', '재고', 'Y');
+INSERT INTO "BELONG" ("systemcode", "systemname", "StaffType") VALUES ('B01', '본부', '1');
+INSERT INTO "C003_USER" ("LocationCode", "areacode", "systemcode", "HospotName", "HospitalTel", "siteGb", "IsEML") VALUES
+    ('u100', '1', 'B01', '김영희', '0101234567', 'Y', 0),
+    ('u200', '2', NULL, '박영희', '0107654321', 'Y', 6);
+INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
+    ('ERP', '09', '01', '제조업', 1),
+    ('ERP', '09', '02', '도소매업', 2);
+INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE") VALUES
+    ('ERP', '가게1', '0', '1', '0212345678'),
+    ('ERP', '가게2', '0', '2', '0223456789'),
+    ('ERP', '상점3', '1', '2', '0234567890');
 
 -- ==========================================================================================
 -- 005_MESBASE: menu rows (MENU_SEQ 500-599)

@@ -1,0 +1,47 @@
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.FORM.COM;
+using DevExpress.XtraEditors;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.CoreScreens
+{
+    public class UserRegisterTests
+    {
+        static object Value(UserRegister f, string editor) => Core.Field<TextEdit>(f, editor).EditValue;
+
+        [Fact]
+        public void A_user_number_loads_the_user()
+        {
+            using (var f = (UserRegister)Screens.Open(101))
+            {
+                TextEdit user = Core.Field<TextEdit>(f, "txbUSER_ID");
+                user.EditValue = "U0001";
+                // The fifth value it reads, the stored password, comes from a column named by a hidden
+                // string, which no routine gives: the load stops there.
+                var e = Assert.Throws<TargetInvocationException>(() => Core.Key(user, Keys.Enter));
+                Assert.Contains("22168", e.InnerException.Message);
+                Assert.Equal("U0001", Value(f, "txbUSER_ID"));
+                Assert.Equal("D100", Value(f, "txbDEPT_NM"));
+                Assert.Equal("Kim Minsu", Value(f, "txbUSER_NM"));
+                Assert.Equal(new System.DateTime(2027, 6, 30), Value(f, "txbPASSWORD_EXPIRE_DT"));
+                Assert.Null(Value(f, "txbSYS_USER_PW"));
+            }
+        }
+
+        [Fact]
+        public void Save_marks_the_empty_required_editors()
+        {
+            using (var f = (UserRegister)Screens.Open(101))
+            {
+                Assert.Empty(Modal.Run(() => Core.Press(f, "SAVE")));
+                var invalid = f.baseValidationProvider.GetInvalidControls();
+                foreach (string n in new[] { "txbUSER_ID", "txbSYS_USER_PW", "txbPASS_WORD", "txbPASS_CHECK" })
+                    Assert.Contains(Core.Field<TextEdit>(f, n), invalid);
+                foreach (string n in new[] { "txbDEPT_NM", "txbUSER_NM", "txbEXIST_PASS_WORD" })
+                    Assert.DoesNotContain(Core.Field<TextEdit>(f, n), invalid);
+            }
+        }
+    }
+}
