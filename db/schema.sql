@@ -1093,6 +1093,8 @@ LANGUAGE sql AS $$
         "SHOP_SETID" = excluded."SHOP_SETID",
         "SHOP_PASSWORD" = CASE WHEN $4 = '1' THEN excluded."SHOP_PASSWORD" ELSE s."SHOP_PASSWORD" END,
         "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
 
 -- ==========================================================================================
 -- 005_MESBASE
