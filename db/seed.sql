@@ -104,3 +104,14 @@ INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE
     ('ERP', '가게1', '0', '1', '0212345678'),
     ('ERP', '가게2', '0', '2', '0223456789'),
     ('ERP', '상점3', '1', '2', '0234567890');
+
+-- ==========================================================================================
+-- 005_MESBASE: menu rows (MENU_SEQ 500-599)
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (501, '생산 현황', 'MES.BASE', 'MES.BASE.DashboardForm', NULL, 'RW', '501', 'A'),
+    (502, '제품 시험 사양', 'MES.BASE', 'MES.BASE.DataMaintenanceForm', NULL, 'RW', '502', 'A'),
+    (503, '직원 정보 관리', 'MES.BASE', 'MES.BASE.GridEditForm', NULL, 'RW', '503', 'A'),
+    (504, '코드 관리', 'MES.BASE', 'MES.BASE.RecordMaintenanceForm', NULL, 'RW', '504', 'A'),
+    (505, '분임조관리', 'MES.BASE', 'MES.BASE.PermissionForm', NULL, 'RW', '505', 'A'),
+    (506, '차량 관리', 'MES.BASE', 'MES.BASE.StaffListForm', NULL, 'RW', '506', 'A');

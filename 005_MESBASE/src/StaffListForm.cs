@@ -94,12 +94,12 @@ namespace MES.BASE
             gvDetail.CancelUpdateCurrentRow();
             // 메인 그리드  Bind
             Base_Comm.Bind_Grid(myGridControl1, "USP_D002_S01", 1, new string[] { }, new object[] { }, true,
-                string.Format(@"[CMEX]"),
+                "",
                 true, false, true, "", "", "", true);
 
             // Cells show NAME from the staff list while CHARGERID keeps the ID. A stored ID that
             // is missing from the list has no name to display.
-            Base_Comm.Bind_Lookup_In_GridView(gvDetail, dtEmpList, "CHARGERID", "CHARGERNAME", "ID", "NAME", "");
+            Base_Comm.Bind_Lookup_In_GridView(gvDetail, dtEmpList, "CHARGERID", "ID", "NAME", "");
 
             Base_Comm.Bind_Radio_In_GridView(gvDetail, "ISRETURN", "아니오", "N");
 
