@@ -1,36 +1,13 @@
 using CMethodDll.HelperModules.Encryption.Struct;
-using System;
 using System.Security.Cryptography;
-using System.Text;
 
-// SHA512 (Enc): hex text of the hash, as Md5Hasher does for MD5.
+// SHA512 (Enc): hex text of the hash.
 #region Sha512Module
 namespace mx8yEAKqYXmLMPxAUow
 {
-    class Sha512Hasher : iStruct
+    class Sha512Hasher : HexHasher
     {
-        public string GetEncoding(string _strData, string _strKey, string _strLv)
-        {
-            StringBuilder strBuilder = new StringBuilder();
-
-            try
-            {
-                byte[] resultBytes = SHA512.Create().ComputeHash(Encoding.Default.GetBytes(_strData));
-
-                for (int i = 0; i < resultBytes.Length; i++)
-                {
-                    strBuilder.Append(resultBytes[i].ToString("x2"));
-                }
-            }
-            catch { }
-
-            return strBuilder.ToString();
-        }
-
-        public string GetDecorder(string _strData, string _strKey, string _strLv)
-        {
-            throw new NotSupportedException();
-        }
+        protected override HashAlgorithm CreateAlgorithm() => SHA512.Create();
     }
 }
 #endregion
