@@ -6,6 +6,8 @@
 #          keeps its files in bin/FileServerFiles/), each under Mono on 127.0.0.1 at the Port setting
 #          of its bin/<name>.exe.config (8731 and 3000).
 #   stop:  stops what start started (a cluster that was already running is left running).
+#   run CMD…: one run at a time on a machine (the runs share the database and the ports): start, CMD
+#          under Mono's settings (MONO_IOMAP, the kernel32 stand-in in bin/), then stop.
 # Run as root, after scripts/build.sh. What start started is noted in tmp/services/.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -70,8 +72,18 @@ stop() {
   fi
 }
 
+run() {
+  exec 9>"/tmp/enterprise-services${ENTERPRISE_PG_CLUSTER:+-$ENTERPRISE_PG_CLUSTER}.lock"
+  flock 9
+  trap stop EXIT
+  start 9>&-
+  export MONO_IOMAP=all LD_LIBRARY_PATH="$PWD/bin${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+  "$@"
+}
+
 case "${1:-}" in
   start) start ;;
   stop) stop ;;
-  *) echo "usage: $0 start|stop" >&2; exit 2 ;;
+  run) shift; run "$@" ;;
+  *) echo "usage: $0 start|stop|run CMD…" >&2; exit 2 ;;
 esac
