@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Installs the Debian packages that are missing (as root; fonts-nanum shows the Korean captions), then builds every part into bin/, with the
-# kernel32 stand-in (stubs/kernel32) beside them.
+# Installs the Debian packages that are missing (as root; fonts-nanum shows the Korean captions), then
+# builds every part into bin/, with the kernel32 stand-in (stubs/kernel32) beside them.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 need=()
