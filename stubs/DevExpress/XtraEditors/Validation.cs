@@ -25,7 +25,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             else errors[control] = errorText;
             provider.SetError(control, errors.TryGetValue(control, out var t) ? t : "");
         }
-        public string GetError(Control control) => control != null && errors.TryGetValue(control, out var t) ? t : "";
         public bool HasErrors => errors.Count > 0;
         public void ClearErrors()
         {
@@ -90,6 +89,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void EndInit() { }
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         readonly DXErrorProvider errors = new DXErrorProvider();
+        readonly HashSet<Control> invalid = new HashSet<Control>();
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public ValidationMode ValidationMode { get; set; }
@@ -97,11 +97,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
             if (control == null) return;
-            if (rule == null) { rules.Remove(control); errors.SetError(control, ""); return; }
+            if (rule == null) { rules.Remove(control); invalid.Remove(control); errors.SetError(control, ""); return; }
             if (!rules.ContainsKey(control)) control.Validating += (s, e) => { if (ValidationMode == ValidationMode.Auto) Validate(control); };
             rules[control] = rule;
         }
-        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
 
         static object ValueOf(Control control) => control is BaseEdit edit ? edit.EditValue : control.Text;
 
@@ -109,9 +108,13 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (control == null || !rules.TryGetValue(control, out var rule)) return true;
             bool ok = rule.Validate(control, ValueOf(control));
-            errors.SetError(control, ok ? "" : rule.ErrorText, ok ? ErrorType.None : rule.ErrorType);
+            // A rule without ErrorText still marks the editor (its icon, titled by the error type).
+            errors.SetError(control, ok ? "" : rule.ErrorText == "" ? rule.ErrorType.ToString() : rule.ErrorText, ok ? ErrorType.None : rule.ErrorType);
+            if (ok) invalid.Remove(control); else invalid.Add(control);
             return ok;
         }
+
+        public IList<Control> GetInvalidControls() => new List<Control>(invalid);
 
         public bool Validate()
         {
@@ -119,14 +122,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
             return ok;
         }
-
-        public IList<Control> GetInvalidControls()
-        {
-            var list = new List<Control>();
-            foreach (var c in rules.Keys) if (errors.GetError(c).Length > 0) list.Add(c);
-            return list;
-        }
-
-        public void RemoveControlError(Control control) { errors.SetError(control, ""); }
     }
 }

@@ -40,6 +40,7 @@ namespace DevExpress.XtraGrid
         BaseView mainView;
         CurrencyManager manager;
         int updateLock;
+        bool changingRaised;
 
         public GridControl()
         {
@@ -61,9 +62,22 @@ namespace DevExpress.XtraGrid
             grid.CurrentCellDirtyStateChanged += (s, e) =>
             {
                 var c = grid.CurrentCell;
-                if (c != null && grid.IsCurrentCellDirty && View != null) View.RaiseCellValueChanging(c.RowIndex, ColumnOf(c.ColumnIndex), c.EditedFormattedValue);
+                if (c != null && grid.IsCurrentCellDirty && View != null) { changingRaised = true; View.RaiseCellValueChanging(c.RowIndex, ColumnOf(c.ColumnIndex), c.EditedFormattedValue); }
             };
-            grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value); };
+            // Mono's DataGridView never raises CurrentCellDirtyStateChanged: an edit then reports CellValueChanging on commit.
+            grid.CellValueChanged += (s, e) =>
+            {
+                if (e.RowIndex < 0 || View == null) return;
+                bool raise = !changingRaised;
+                changingRaised = false;
+                if (raise)
+                {
+                    changingRaised = true;   // a commit the handler makes (UpdateCurrentRow) reports no second change
+                    try { View.RaiseCellValueChanging(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value); }
+                    finally { changingRaised = false; }
+                }
+                View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
+            };
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };
             grid.ColumnDisplayIndexChanged += (s, e) => LayoutChangedByUser(e.Column, true);
             grid.ColumnWidthChanged += (s, e) => LayoutChangedByUser(e.Column, false);
@@ -95,7 +109,6 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public event EventHandler DataSourceChanged;
 
         public object DataSource
@@ -131,6 +144,7 @@ namespace DevExpress.XtraGrid
             SyncColumns();
             grid.DataMember = dataMember;
             grid.DataSource = src;
+            UseWaitCursor = false;
             mainView?.OnDataSourceChanged();
         }
 
@@ -169,7 +183,6 @@ namespace DevExpress.XtraGrid
             try
             {
                 grid.Columns.Clear();
-                grid.RowHeadersVisible = view.OptionsView.ShowIndicator;
                 if (view.IndicatorWidth > 0) grid.RowHeadersWidth = Math.Max(4, view.IndicatorWidth);
                 grid.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 grid.MultiSelect = view.OptionsSelection.MultiSelect;
@@ -384,6 +397,5 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { if (--updateLock <= 0) { updateLock = 0; SyncColumns(); } }
         public void BeginInit() { updateLock++; }
         public void EndInit() { EndUpdate(); }
-        public void RefreshDataSource() { Rebind(); }
     }
 }
