@@ -1,14 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
-using CORE.FORM.Global;
 using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraGrid;
@@ -22,42 +20,34 @@ namespace Enterprise.Tests.ErpBase
     /// a form a user reaches, the database.</summary>
     static class Erp
     {
-        /// <summary>Opens the screen of a SYS_MENU row as the main window does (interim, until
-        /// Support.Screens.Open lands): signed in as an EML staff member of system ERP.</summary>
-        public static BaseForm Open(int menuSeq, out System.Collections.Generic.List<string> boxes)
+        /// <summary>Opens the screen of a menu row through the main window, signed in as EML staff
+        /// member 1; the boxes it shows on the way are closed and returned, with an exception its Shown
+        /// handler throws.</summary>
+        public static BaseForm Open(int menuSeq, out List<string> boxes)
         {
             SignIn();
-
-            DataRow row = Query("SELECT * FROM \"SYS_MENU\" WHERE \"MENU_SEQ\" = " + menuSeq).Rows[0];
-            var form = (BaseForm)Activator.CreateInstance(Assembly.Load(row["DLLNM"].ToString()).GetType(row["FORM_CD"].ToString(), true));
-            form.MENU_SEQ = row["MENU_SEQ"].ToString();
-            form.Text = row["MENU_NM"].ToString();
             Exception shown = null;
-            boxes = Modal.Run(() => { try { form.Show(); Application.DoEvents(); } catch (Exception e) { shown = e; } });
-            if (shown != null) boxes.Add("EXCEPTION " + shown);
-            return form;
+            boxes = Modal.Run(() =>
+            {
+                try { Screens.Open(menuSeq); Application.DoEvents(); }
+                catch (Exception e) { shown = e; }
+            });
+            if (shown != null) boxes.Add("EXCEPTION " + shown.GetType().Name);
+            return Application.OpenForms.OfType<BaseForm>().Last(f => f.MENU_SEQ == menuSeq.ToString());
         }
 
-        /// <summary>Signed in as EML staff member 1 of system ERP, with the service connected.</summary>
+        /// <summary>The program's own setup (the service, SYS_CD), with EML staff member 1 signed in.</summary>
         public static void SignIn()
         {
-            Connect();
-            Globalvariable.SYS_CD = "ERP";
+            Service.Database.Connect();
             StaffDTO.Instance.Idx = 1;
             StaffDTO.Instance.StaffType = "1";
-        }
-
-        static void Connect()
-        {
-            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
-            int port = int.Parse(XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value);
-            WCFHelper.Ins.SystemSettings = new ServiceSettings { Host = "127.0.0.1", Port = port };
         }
 
         /// <summary>A query of the tests' own, run by the service.</summary>
         public static DataTable Query(string sql)
         {
-            Connect();
+            Service.Database.Connect();
             ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
             Assert.True(r.ReturnInt == 0, r.ReturnString);
             return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
