@@ -184,11 +184,14 @@ LANGUAGE sql AS $$
     ORDER BY c."SEQ", c."CODE";
 $$;
 
--- The partners (accounts) the screen keeps.
+-- The partners (accounts) the screen keeps. A new partner's code is given here (the screen hides
+-- its code editor and returns the code of the save).
+CREATE SEQUENCE "F001_COMPANY_CODE_SEQ";
+
 CREATE TABLE "F001_COMPANY" (
     "idx"                      serial PRIMARY KEY,
     "COMPANY_CODE"             text NOT NULL UNIQUE,
-    "COMPANY_NAME"             text NOT NULL,
+    "COMPANY_NAME"             text,
     "COMPANY_MANAGER"          text,
     "COMPANY_PHONE"            text,
     "COMPANY_DIVISION"         text,
@@ -230,8 +233,8 @@ LANGUAGE sql AS $$
     ORDER BY c."COMPANY_CODE";
 $$;
 
--- Save: the grid's added and changed rows; a row without idx is added. One row per saved partner,
--- the added first, gives its CompanyCode.
+-- Save: the grid's added and changed rows; a row without idx is added (with the next code when it
+-- has none). One row per saved partner, the added first, gives its CompanyCode.
 CREATE FUNCTION "USP_F001_D00"("STAFF_IDX" text, "XML" text)
 RETURNS TABLE ("CompanyCode" text)
 LANGUAGE sql AS $$
@@ -251,8 +254,8 @@ LANGUAGE sql AS $$
             "COMPANY_DIVISION", "BUSINESS_REGISTRATION_NO", "COMPANY_MAIL", "COMPANY_REMARKS",
             "COMPANY_PHONE_INPUT", "TEL_NO", "COMPANY_ZIP_CODE", "COMPANY_ADRESS1", "COMPANY_ADRESS2",
             "COMPANY_ADRESS", "COMPANY_SALESGROUP", "COMPANY_Type", "REG_STAFF_IDX")
-        SELECT x."COMPANY_CODE", x."COMPANY_NAME", x."COMPANY_MANAGER", x."COMPANY_PHONE",
-            x."COMPANY_DIVISION", x."BUSINESS_REGISTRATION_NO", x."COMPANY_MAIL", x."COMPANY_REMARKS",
+        SELECT coalesce(nullif(x."COMPANY_CODE", ''), 'C' || lpad(nextval('"F001_COMPANY_CODE_SEQ"')::text, 6, '0')),
+            x."COMPANY_NAME", x."COMPANY_MANAGER", x."COMPANY_PHONE", x."COMPANY_DIVISION", x."BUSINESS_REGISTRATION_NO", x."COMPANY_MAIL", x."COMPANY_REMARKS",
             x."COMPANY_PHONE_INPUT", x."TEL_NO", x."COMPANY_ZIP_CODE", x."COMPANY_ADRESS1", x."COMPANY_ADRESS2",
             x."COMPANY_ADRESS", x."COMPANY_SALESGROUP", x."COMPANY_Type", $1
         FROM x WHERE x."idx" IS NULL

@@ -34,10 +34,31 @@ namespace Enterprise.Tests.ErpBase
             f.Close();
         }
 
+        [Fact]
+        public void A_new_partner_is_saved_and_focused()
+        {
+            var f = Erp.Open(301, out _);
+
+            // The screen hides the toolbar's New and Save: their hooks are raised.
+            Modal.Run(f.BASE_NEW_Click);
+            Erp.Field<TextEdit>(f, "phoneEdit").EditValue = "New301 Kim";
+            Erp.Field<TextEdit>(f, "zipCodeEdit").EditValue = "06236";
+            Erp.Field<GridLookUpEdit>(f, "statusLookUpEdit").EditValue = "국내영업";   // the sales group the list shows
+            var boxes = Modal.Run(f.BASE_SAVE_Click, Erp.Yes);
+
+            // The code editor is hidden: the partner gets its code from the save, and is focused by it.
+            Assert.Single(boxes);
+            DataRow saved = Erp.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
+            Assert.Equal(new object[] { "06236", "1" }, new[] { saved[1], saved[2] });
+            Assert.Equal(saved[0], Erp.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
+            f.Close();
+        }
+
         [Theory]
-        [InlineData("CPNY", "companyEditButton", "zipSearchButton", "companyGrid")]
-        [InlineData("CENTER", "importButton", "exportButton", "centerGrid")]
-        public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid)
+        [InlineData("CPNY", "companyEditButton", "zipSearchButton", "companyGrid", false)]
+        [InlineData("CENTER", "importButton", "exportButton", "centerGrid", false)]
+        [InlineData("ENGNR", "zipOkButton", "zipCancelButton", "engineerGrid", true)]   // buttons the screen hides
+        public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid, bool hidden)
         {
             Partner("L301-" + kind, "Link301 " + kind, "국내영업");
             Erp.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES ('" + kind + "', 'Target301 " + kind + "', '0212345678')");
@@ -46,7 +67,7 @@ namespace Enterprise.Tests.ErpBase
             Modal.Run(() => Erp.Press(f, "SEARCH"));
 
             // The popup lists the targets not linked yet; a double click on one links it.
-            var boxes = Modal.Run(() => Erp.Click(f, edit), box =>
+            var boxes = Modal.Run(() => { if (hidden) Erp.Raise(f, edit); else Erp.Click(f, edit); }, box =>
             {
                 if (!(box is ERP.BASE.F000_LINK_POPUP)) return false;
                 var view = Erp.Field<GridView>(box, "gridView1");
@@ -59,7 +80,7 @@ namespace Enterprise.Tests.ErpBase
             // The edit button's check leaves no partner focused: the user picks it again, then the link.
             Erp.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
             Erp.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
-            Modal.Run(() => Erp.Click(f, delete), Erp.Yes);
+            Modal.Run(() => { if (hidden) Erp.Raise(f, delete); else Erp.Click(f, delete); }, Erp.Yes);
             Assert.Empty(Erp.Rows(f, grid).Rows);
             Assert.Empty(Erp.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = 'L301-" + kind + "'").Rows);
             f.Close();

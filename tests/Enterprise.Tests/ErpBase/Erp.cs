@@ -77,6 +77,14 @@ namespace Enterprise.Tests.ErpBase
         /// <summary>Clicks a button of the form.</summary>
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
 
+        /// <summary>Raises the Click handlers of a button the screen hides (a user cannot click it).</summary>
+        public static void Raise(object form, string button)
+        {
+            Button b = Field<Button>(form, button);
+            Assert.False(b.CanSelect);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>The rows a grid of the form shows.</summary>
         public static DataTable Rows(object form, string grid) => Field<GridControl>(form, grid).DataSource as DataTable;
 

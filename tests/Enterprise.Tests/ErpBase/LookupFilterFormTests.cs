@@ -27,6 +27,24 @@ namespace Enterprise.Tests.ErpBase
         }
 
         [Fact]
+        public void A_new_row_is_saved()
+        {
+            var f = Erp.Open(304, out _);
+
+            // The screen hides the toolbar's New and Save: their hooks are raised.
+            Modal.Run(f.BASE_NEW_Click);
+            Erp.Field<TextEdit>(f, "nameEdit").EditValue = "G304 New";
+            Erp.Field<CheckEdit>(f, "canApproveCheck").Checked = true;
+            var boxes = Modal.Run(f.BASE_SAVE_Click, Erp.Yes);
+
+            Assert.Single(boxes);
+            Assert.Contains("G304 New", Erp.Rows(f, "dataGrid").Rows.Cast<DataRow>().Select(r => r["empname"]));
+            Assert.Equal(new object[] { "N", "Y" },
+                Erp.Query("SELECT \"SEQULC\", \"basicManage\" FROM \"G002_REPORT\" WHERE \"empname\" = 'G304 New'").Rows[0].ItemArray);
+            f.Close();
+        }
+
+        [Fact]
         public void The_focused_row_lists_its_state_s_departments_and_users()
         {
             Erp.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"empid\", \"STATENO\") VALUES ('G304 Park', '4', 'S304-2')");
