@@ -15,3 +15,50 @@ INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
 -- ==========================================================================================
 INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
     ('T1', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
+
+-- ==========================================================================================
+-- 003_ERPBASE
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (301, 'Partner maintenance', 'ERP.BASE', 'ERP.BASE.AddressMaintenanceForm', NULL, 'RW', '301', 'A'),
+    (302, 'Agency areas', 'ERP.BASE', 'ERP.BASE.AgencyAreaForm', NULL, 'RW', '302', 'A'),
+    (303, 'Customers (agencies and engineers)', 'ERP.BASE', 'ERP.BASE.AgencyEngineerForm', NULL, 'RW', '303', 'A'),
+    (304, '실태보고(중간)', 'ERP.BASE', 'ERP.BASE.LookupFilterForm', NULL, 'RW', '304', 'A'),
+    (305, 'Staff assignment', 'ERP.BASE', 'ERP.BASE.StaffAssignmentForm', NULL, 'RW', '305', 'A'),
+    (306, '재작업지시 조회', 'ERP.BASE', 'ERP.BASE.StaffSearchForm', NULL, 'RW', '306', 'A');
+
+-- The code groups the screens' lookups read: sales groups (2002), customer types (CUST_TYP),
+-- departments with their deal flag (DEPT), staff types (CD063, as Globalvariable.STAFF_TYPE).
+INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALUES
+    ('ERP', '2002', '01', '국내영업', NULL, 1),
+    ('ERP', '2002', '02', '해외영업', NULL, 2),
+    ('ERP', 'CUST_TYP', '01', '대리점', NULL, 1),
+    ('ERP', 'CUST_TYP', '02', '고객사', NULL, 2),
+    ('ERP', 'DEPT', 'D01', '영업부', '0004', 1),
+    ('ERP', 'DEPT', 'D02', '서비스부', '0004', 2),
+    ('ERP', 'CD063', '1', 'EML', NULL, 1),
+    ('ERP', 'CD063', '2', 'MASTER', NULL, 2),
+    ('ERP', 'CD063', '3', 'COMPANY', NULL, 3),
+    ('ERP', 'CD063', '4', 'CENTER', NULL, 4),
+    ('ERP', 'CD063', '5', 'ENGINEER', NULL, 5);
+
+-- ==========================================================================================
+-- 004_FORMBASE: menu rows (MENU_SEQ 400-449) and the code lists its lookups read
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (401, '확인서 관리', 'FORM.BASE', 'FORM.BASE.A003', NULL, 'RW', '401', 'A'),
+    (402, 'A004', 'FORM.BASE', 'FORM.BASE.A004', NULL, 'RW', '402', 'A'),
+    (403, '권한 등록', 'FORM.BASE', 'FORM.BASE.A005', NULL, 'RW', '403', 'A'),
+    (404, '기초정보관리', 'FORM.BASE', 'FORM.BASE.B001', NULL, 'RW', '404', 'A'),
+    (405, 'Data Access 관리', 'FORM.BASE', 'FORM.BASE.B003', NULL, 'RW', '405', 'A'),
+    (406, '사용자 관리', 'FORM.BASE', 'FORM.BASE.C003', NULL, 'RW', '406', 'A'),
+    (407, '업체 관리', 'FORM.BASE', 'FORM.BASE.C005', NULL, 'RW', '407', 'A');
+
+INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
+    ('FB', 'STAFF_TYPE', '1', 'EML', 1),
+    ('FB', 'STAFF_TYPE', '2', 'MASTER', 2),
+    ('FB', 'STAFF_TYPE', '3', 'COMPANY', 3),
+    ('FB', 'STAFF_TYPE', '4', 'CENTER', 4),
+    ('FB', 'STAFF_TYPE', '5', 'ENGINEER', 5),
+    ('FB', 'USE_YN', 'Y', '사용', 1),
+    ('FB', 'USE_YN', 'N', '미사용', 2);
