@@ -18,11 +18,11 @@ namespace FORM.BASE
 			this.InitializeComponent();
 			// Hides the base toolbar's new, save, delete, print and close buttons; each grid level
 			// has its own Add and Save buttons, and the toolbar search still rebinds grid1.
-			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BT_NEW, false);
-			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BT_SAVE, false);
-			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BT_DELETE, false);
-			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BT_PRINT, false);
-			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.BT_CLOSE, false);
+			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.NEW, false);
+			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.SAVE, false);
+			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.DELETE, false);
+			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.PRINT, false);
+			base.BASE_ButtonVisible(BaseForm.BUTTON_NAME.CLOSE, false);
 		}
 	}
 }

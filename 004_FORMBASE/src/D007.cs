@@ -19,11 +19,11 @@ namespace FORM.BASE
             
             // Only Excel upload is shown from this group. Import, delete, print and report stay
             // hidden for this screen.
-            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.EXCEL_IMPORT, false);
-            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.EXCEL_UPLOAD, true);
+            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.EXCEL, false);
+            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.IMPORT, true);
             base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.DELETE, false);
             base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.PRINT, false);
-            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.REPORT, false);
+            base.BASE_ButtonVisible(CORE.FORM.COM.BaseForm.BUTTON_NAME.PRINT, false);
         }
 
         #region Event

@@ -680,7 +680,7 @@ namespace FORM.BASE
                              this,
                             "rctFile_Insert",
                              new string[] { "pGBN", "pRegType", "pFileConvert", "pFileNm", "pFileExt" },
-                             new object[] { ((int)CORE.FORM.Class.WCF_EML.Defines.Define_File.EMLImageType.FILE_ICON_MENU).ToString(), txtFile, newFileName, fileType, GBN }
+                             new object[] { ((int)CORE.FORM.Class.WCF_EML.Defines.Define_File.EMLImageType.FILE_ICON_MENU).ToString(), GBN, txtFile, newFileName, fileType }
                         );
                         // If the upload fails, the row is left unchanged and no message is shown.
                         if (AxReturn.ReturnInt != 0)

@@ -5,7 +5,6 @@ namespace FORM.BASE
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
-    using CORE.FORM.Facility;
     using CORE.FORM.Global;
     using DevExpress.Data;
     using DevExpress.Utils;
@@ -43,6 +42,8 @@ namespace FORM.BASE
         private DevExpress.XtraEditors.DateEdit dateNotice;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemDate;
         private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;
+        // True until H001_INIT has set the date and run the first search.
+        private bool IsInitializing = true;
 
         private void SetToolbarButtons()
         {
@@ -77,6 +78,7 @@ namespace FORM.BASE
 
             //조회
             BASE_SEARCH_Click();
+            IsInitializing = false;
         }
 
         //조회

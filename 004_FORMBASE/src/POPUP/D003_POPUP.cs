@@ -27,11 +27,11 @@ namespace FORM.BASE.POPUP
         private void Pop_Cust_Search_RecruitPlan_Load(object sender, EventArgs e)
         {
             //!  TButton 관련
-            BASE_ButtonVisible(BUTTON_NAME.BASE_SEARCH, false);
-            BASE_ButtonVisible(BUTTON_NAME.BASE_NEW, false);
-            BASE_ButtonVisible(BUTTON_NAME.BASE_SAVE, false);
-            BASE_ButtonVisible(BUTTON_NAME.BASE_DELETE, false);
-            BASE_ButtonVisible(BUTTON_NAME.BASE_PRINT, false);
+            BASE_ButtonVisible(BUTTON_NAME.SEARCH, false);
+            BASE_ButtonVisible(BUTTON_NAME.NEW, false);
+            BASE_ButtonVisible(BUTTON_NAME.SAVE, false);
+            BASE_ButtonVisible(BUTTON_NAME.DELETE, false);
+            BASE_ButtonVisible(BUTTON_NAME.PRINT, false);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace FORM.BASE.POPUP
                     dtReq.Rows.Add(
                         r["Code_Id"]?.ToString() ?? "",
                         orig["Code_Id"]?.ToString() ?? "",
-                        r["Clients_Cd"]?.ToString() ?? "",
+                        r["Seq_No"]?.ToString() ?? "",
                         r["Docu_Id"]?.ToString() ?? "",
                         r["Use_Yn"]?.ToString() ?? ""
                     );

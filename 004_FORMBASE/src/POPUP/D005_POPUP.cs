@@ -103,11 +103,11 @@ namespace FORM.BASE.POPUP
         /// </summary>
         private void D005_POPUP_Load(object o, EventArgs q)
         {
-            BASE_ButtonVisible(BUTTON_NAME.BTNFIND, false);
-            BASE_ButtonVisible(BUTTON_NAME.BTNADD,  false);
-            BASE_ButtonVisible(BUTTON_NAME.BTNEDIT, false);
-            BASE_ButtonVisible(BUTTON_NAME.BTNPRINT,false);
-            BASE_ButtonVisible(BUTTON_NAME.BTNDELETE,false);
+            BASE_ButtonVisible(BUTTON_NAME.SEARCH, false);
+            BASE_ButtonVisible(BUTTON_NAME.NEW,  false);
+            BASE_ButtonVisible(BUTTON_NAME.EDIT, false);
+            BASE_ButtonVisible(BUTTON_NAME.PRINT,false);
+            BASE_ButtonVisible(BUTTON_NAME.DELETE,false);
         }
 
         /// <summary>
