@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using CORE.FORM;
-using CORE.FORM.Common;
 using FORM.BASE.POPUP;
 using DevExpress.XtraGrid.Columns;
 using System.IO;
@@ -29,7 +28,7 @@ namespace FORM.BASE
 		{
 			// The group list is rebound on every popup, filtered by the current system code and
 			// the "GROUP" mode.
-			Base_Comm.Bind_GridLookUp(Magty8iiOB, "TMM05_SEARCH_SELECTBOX", 1, new string[] { "SEARCH_SYS_CD", "SEARCH_MODE" }, new object[] { Globalvariable.SYS_CD, "GROUP" }
+			Base_Comm.Bind_GridLookUp(TxtModelSearchText, "TMM05_SEARCH_SELECTBOX", 1, new string[] { "SEARCH_SYS_CD", "SEARCH_MODE" }, new object[] { Globalvariable.SYS_CD, "GROUP" }
 					, "CHECK_CD", "CHECK_NM", "CHECK_NM", true, ""
 				);
 		}
@@ -37,21 +36,21 @@ namespace FORM.BASE
 		private void group_gridLookUpEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			// Clearing the group leaves the member list bound to the previous group's data.
-			string sGROUP_CD = Magty8iiOB.EditValue?.ToString() ?? "";
+			string sGROUP_CD = TxtModelSearchText.EditValue?.ToString() ?? "";
 			if (sGROUP_CD == "")
 				return;
 
 			var ret = WCFHelper.Ins.ExecuteProc(this, "TMM08_SEARCH_SELECTBOX", new string[] { "SEARCH_GROUP_CD", "SEARCH_SUPP_CD", "SEARCH_DEPT_CD", "SEARCH_COMP_CD" }, new object[] { sGROUP_CD, "", "", "" }, 1, true);
-			BKPtxb4Is6.Properties.DataSource = ret.ReturnDataSet.Tables[0];
-			BKPtxb4Is6.Properties.DisplayMember = "USERNAME";
-			BKPtxb4Is6.Properties.ValueMember = "EMPLOYEECODE";
-			BKPtxb4Is6.Properties.NullText = "";
+			BaseSearchText.Properties.DataSource = ret.ReturnDataSet.Tables[0];
+			BaseSearchText.Properties.DisplayMember = "USERNAME";
+			BaseSearchText.Properties.ValueMember = "EMPLOYEECODE";
+			BaseSearchText.Properties.NullText = "";
 		}
 
 		private void member_gridLookUpEdit_Popup(object sender, CancelEventArgs e)
 		{
 			// Members are only listed once a group is chosen.
-			if ((Magty8iiOB.EditValue?.ToString() ?? "") == "")
+			if ((TxtModelSearchText.EditValue?.ToString() ?? "") == "")
 			{
 				return;
 			}
@@ -75,11 +74,11 @@ namespace FORM.BASE
 
 			// This rebinding replaces the unscoped list set in the group change handler with one
 			// limited to the staff member's own scope.
-			Base_Comm.Bind_GridLookUp(BKPtxb4Is6,
+			Base_Comm.Bind_GridLookUp(BaseSearchText,
 				"TMM08_SEARCH_SELECTBOX",
 				1,
 				new string[] { "SEARCH_GROUP_CD", "SEARCH_SUPP_CD", "SEARCH_DEPT_CD", "SEARCH_COMP_CD" },
-				new object[] {Magty8iiOB.EditValue?.ToString() ?? "", sUPP_CD, sDEPT_CD, sCOMP_CD
+				new object[] {TxtModelSearchText.EditValue?.ToString() ?? "", sUPP_CD, sDEPT_CD, sCOMP_CD
 						}
 				, "EMPLOYEECODE", "USERNAME", "USERID", true, ""
 				);
@@ -89,9 +88,9 @@ namespace FORM.BASE
 		{
 			// Clear the picture and disable delete first so a row without an image, or a null row,
 			// never keeps the previous row's picture.
-			uJyQt8ZnWS.Image = null;
-			YVyt7prYAB.Enabled = false;
-			DataRow row = vXNtbDHHCm.GetFocusedDataRow();
+			Md_PIC.Image = null;
+			BtnBasicSearch.Enabled = false;
+			DataRow row = GvInspection.GetFocusedDataRow();
 			string strSTATUS = "";
 
 			try
@@ -111,19 +110,19 @@ namespace FORM.BASE
 					string sFILENM = row["API_FILE_NM"]?.ToString() ?? "";
 
 					strSTATUS = Globalvariable.FILE_SERVER_DOMAIN + sPATH + "/" + sFILENM;
-					wDfQ15bcFV.Enabled = false;
-					YVyt7prYAB.Enabled = true;
+					BtnMdFileSearch.Enabled = false;
+					BtnBasicSearch.Enabled = true;
 				}
 				else if ((row["IMAGE_IFO"]?.ToString() ?? "") != "")
 				{
 					strSTATUS = row["OPEN_FILE_NM"]?.ToString() ?? "";
-					wDfQ15bcFV.Enabled = false;
-					YVyt7prYAB.Enabled = true;
+					BtnMdFileSearch.Enabled = false;
+					BtnBasicSearch.Enabled = true;
 				}
 				else
 				{
-					wDfQ15bcFV.Enabled = true;
-					YVyt7prYAB.Enabled = false;
+					BtnMdFileSearch.Enabled = true;
+					BtnBasicSearch.Enabled = false;
 				}
 
 				// When a row has both an API sequence and IMAGE_IFO, the locally uploaded
@@ -140,9 +139,9 @@ namespace FORM.BASE
 				// branch above stays as is.
 				if (strSTATUS != "")
 				{
-					uJyQt8ZnWS.Image = ConvertToImaFile.GetUrlImage(strSTATUS);
-					wDfQ15bcFV.Enabled = false;
-					YVyt7prYAB.Enabled = true;
+					Md_PIC.Image = ConvertToImaFile.GetUrlImage(strSTATUS);
+					BtnMdFileSearch.Enabled = false;
+					BtnBasicSearch.Enabled = true;
 				}
 
 			}
@@ -163,24 +162,24 @@ namespace FORM.BASE
 
 			string sMEMO = "";
 
-			var row = vXNtbDHHCm.GetFocusedDataRow();
+			var row = GvInspection.GetFocusedDataRow();
 
-			Rk6Q6QjYnQ.Filter = "jpg files (*.jpg)|*.jpg";
-			Rk6Q6QjYnQ.FilterIndex = 2;
-			Rk6Q6QjYnQ.RestoreDirectory = true;
+			saveFileDialog1.Filter = "jpg files (*.jpg)|*.jpg";
+			saveFileDialog1.FilterIndex = 2;
+			saveFileDialog1.RestoreDirectory = true;
 
-			if (Rk6Q6QjYnQ.ShowDialog() == DialogResult.OK)
+			if (saveFileDialog1.ShowDialog() == DialogResult.OK)
 			{
 				try
 				{
-					strPath = Rk6Q6QjYnQ.FileName;
+					strPath = saveFileDialog1.FileName;
 					sFolder = Path.GetDirectoryName(strPath);
 					sOnlyFileNM = Path.GetFileNameWithoutExtension(strPath);
 					sEXT = Path.GetExtension(strPath);
 
 					sAPI_FILE_PATH = CORE.FORM.Class.FileConvert.Convert_FilePathToBase64String(strPath);
 
-					if (Rk6Q6QjYnQ.OpenFile() != null)
+					if (saveFileDialog1.OpenFile() != null)
 					{
 						sAPI_FILE_PATH = CMethodDll.Helper.Helper_FileConvert.Convert_FilePathToBase64String(strPath);
 
@@ -209,9 +208,9 @@ namespace FORM.BASE
 						}
 						// This reads row without a null check; when no row is focused the
 						// exception is swallowed by the empty catch below.
-						uJyQt8ZnWS.Image = ConvertToImaFile.GetUrlImage(row["OPEN_FILE_NM"]?.ToString() ?? "");
-						wDfQ15bcFV.Enabled = false;
-						YVyt7prYAB.Enabled = true;
+						Md_PIC.Image = ConvertToImaFile.GetUrlImage(row["OPEN_FILE_NM"]?.ToString() ?? "");
+						BtnMdFileSearch.Enabled = false;
+						BtnBasicSearch.Enabled = true;
 					}
 				}
 				catch(Exception)
@@ -222,7 +221,7 @@ namespace FORM.BASE
 
 		private void btnDEL_Click(object sender, EventArgs e)
 		{
-			var selecRow = vXNtbDHHCm.GetFocusedDataRow();
+			var selecRow = GvInspection.GetFocusedDataRow();
 			if (selecRow == null)
 			{
 				return;
@@ -253,7 +252,7 @@ namespace FORM.BASE
 								new string[] { "IMAGE_DEL_CHK", "SEQ_NO" }
 								, new object[] { StaffDTO.Instance.Idx, selecRow["API_SEQ_NO"]?.ToString() ?? "" }, 1, true).ReturnInt == 0)
 							{
-								uJyQt8ZnWS.Image = null;
+								Md_PIC.Image = null;
 								BASE_ShowMessage("APP_MSG_583");
 								BASE_SEARCH_Click();
 								return;
@@ -278,15 +277,15 @@ namespace FORM.BASE
 				selecRow["FILE_PATH"] = "";
 				selecRow["ATT_FILES_NM"] = "";
 				selecRow["OPEN_FILE_PATH"] = "";
-				uJyQt8ZnWS.Image = null;
-				wDfQ15bcFV.Enabled = true;
-				YVyt7prYAB.Enabled = false;
+				Md_PIC.Image = null;
+				BtnMdFileSearch.Enabled = true;
+				BtnBasicSearch.Enabled = false;
 				BASE_ShowMessage("APP_MSG_583");
 				return;
 			}
 
-			wDfQ15bcFV.Enabled = false;
-			YVyt7prYAB.Enabled = true;
+			BtnMdFileSearch.Enabled = false;
+			BtnBasicSearch.Enabled = true;
 			BASE_ShowMessage("DEV_MSG_TRANSFER_FAIL");
 		}
 
@@ -294,12 +293,12 @@ namespace FORM.BASE
 		{
 			D004_POPUP popup01 = new POPUP.D004_POPUP();
 			popup01.MENU_SEQ = MENU_SEQ;
-			popup01.HTML_CONTENT = OjrtGaO9a2.Text;
+			popup01.HTML_CONTENT = TxtPackAgingNotc.Text;
 			// The memo text is replaced only when the popup returns OK; cancelling keeps the
 			// current HTML.
 			if (popup01.ShowDialog() == DialogResult.OK)
 			{
-				OjrtGaO9a2.Text = popup01.HTML_CONTENT;
+				TxtPackAgingNotc.Text = popup01.HTML_CONTENT;
 			}
 		}
 
@@ -311,11 +310,11 @@ namespace FORM.BASE
 		private void chk_authentication_CheckedChanged(object sender, EventArgs e)
 		{
 			// The master checkbox drives all five sub-options to its own state.
-			S4XQ2ipMnu.Checked = gshQfQE3ko.Checked;
-			AbTQathnMs.Checked = gshQfQE3ko.Checked;
-			JfKQZugrgD.Checked = gshQfQE3ko.Checked;
-			FnhQhnjT4n.Checked = gshQfQE3ko.Checked;
-			jVfQ9kgDHS.Checked = gshQfQE3ko.Checked;
+			CkORDER_NO_OTYL_REL.Checked = CkKWIP_MANAGER_OTYL_REL.Checked;
+			CkRESPONSIBLE_PRSN_NM_OTYL_REL.Checked = CkKWIP_MANAGER_OTYL_REL.Checked;
+			CkORDER_NO_OTYL_REL2.Checked = CkKWIP_MANAGER_OTYL_REL.Checked;
+			CkECTYPAL_MANAGER_OTYL_INFC_PEOPLE.Checked = CkKWIP_MANAGER_OTYL_REL.Checked;
+			CkQUALITY_CONTROL_OTYL_REL.Checked = CkKWIP_MANAGER_OTYL_REL.Checked;
 
 		}
 
@@ -357,24 +356,24 @@ namespace FORM.BASE
 		{
 			// This restores the filter defaults: the first item in each combo, no date value, and
 			// every checkbox ticked.
-			Xu4QYJQKCx.SelectedIndex = 0;
-			xV6tXU9W1Q.EditValue = null;
-			GV2QbBbgyw.SelectedIndex = 0;
-			yTyQSaTYWY.SelectedIndex = 0;
-			gshQfQE3ko.Checked = true;
-			S4XQ2ipMnu.Checked = true;
-			AbTQathnMs.Checked = true;
-			JfKQZugrgD.Checked = true;
-			FnhQhnjT4n.Checked = true;
-			jVfQ9kgDHS.Checked = true;
+			TxtSTND_PACK_CNT.SelectedIndex = 0;
+			TxtRemarks.EditValue = null;
+			TxtCLIENT_NM_SMRY.SelectedIndex = 0;
+			TxtQUALITY_MARK_SMRY_NM.SelectedIndex = 0;
+			CkKWIP_MANAGER_OTYL_REL.Checked = true;
+			CkORDER_NO_OTYL_REL.Checked = true;
+			CkRESPONSIBLE_PRSN_NM_OTYL_REL.Checked = true;
+			CkORDER_NO_OTYL_REL2.Checked = true;
+			CkECTYPAL_MANAGER_OTYL_INFC_PEOPLE.Checked = true;
+			CkQUALITY_CONTROL_OTYL_REL.Checked = true;
 		}
 
 		protected override void Dispose(bool disposing)
 		{
-			// p5dt8IqdDa is released before the base form disposes its own components.
-			if (disposing && p5dt8IqdDa != null)
+			// components is released before the base form disposes its own components.
+			if (disposing && components != null)
 			{
-				p5dt8IqdDa.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -279,7 +279,7 @@ namespace FORM.BASE
             this.BtnSign.StyleController = this.PnFormEdit;
             this.BtnSign.TabIndex = 33;
             this.BtnSign.Text = "부적합 조치보고서";
-            this.BtnSign.Click += new System.EventHandler(this.BtnSign_Click);
+            this.BtnSign.Click += new System.EventHandler(this.btnReset_Click);
             // 
             // TxtQUALITY_MARK_SMRY_NM
             // 
@@ -344,7 +344,7 @@ namespace FORM.BASE
             this.CkKWIP_MANAGER_OTYL_REL.Size = new System.Drawing.Size(61, 20);
             this.CkKWIP_MANAGER_OTYL_REL.StyleController = this.PnFormEdit;
             this.CkKWIP_MANAGER_OTYL_REL.TabIndex = 27;
-            this.CkKWIP_MANAGER_OTYL_REL.CheckedChanged += new System.EventHandler(this.CkKWIP_MANAGER_OTYL_REL_CheckedChanged);
+            this.CkKWIP_MANAGER_OTYL_REL.CheckedChanged += new System.EventHandler(this.chk_authentication_CheckedChanged);
             // 
             // CkORDER_NO_OTYL_REL
             // 
@@ -372,7 +372,7 @@ namespace FORM.BASE
             this.BtnMdFileSearch.TabIndex = 24;
             this.BtnMdFileSearch.Tag = "file";
             this.BtnMdFileSearch.Text = "사진 찾기";
-            this.BtnMdFileSearch.Click += new System.EventHandler(this.BtnMdFileSearch_Click);
+            this.BtnMdFileSearch.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // Md_PIC
             // 
@@ -396,7 +396,7 @@ namespace FORM.BASE
             this.simpleButton1.TabIndex = 22;
             this.simpleButton1.Tag = "search";
             this.simpleButton1.Text = "미리보기";
-            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.simpleButton1.Click += new System.EventHandler(this.Memo_popup_ButtonPressed);
             // 
             // TxtORDER_DFC_DT
             // 
@@ -454,7 +454,7 @@ namespace FORM.BASE
             this.MdFilter.Size = new System.Drawing.Size(77, 22);
             this.MdFilter.StyleController = this.PnFormEdit;
             this.MdFilter.TabIndex = 10;
-            this.MdFilter.CheckedChanged += new System.EventHandler(this.MdFilter_CheckedChanged);
+            this.MdFilter.CheckedChanged += new System.EventHandler(this.comm_condition_CheckedChanged);
             // 
             // BtnBasicSearch
             // 
@@ -468,7 +468,7 @@ namespace FORM.BASE
             this.BtnBasicSearch.TabIndex = 18;
             this.BtnBasicSearch.Tag = "search";
             this.BtnBasicSearch.Text = "검색";
-            this.BtnBasicSearch.Click += new System.EventHandler(this.BtnBasicSearch_Click);
+            this.BtnBasicSearch.Click += new System.EventHandler(this.btnDEL_Click);
             // 
             // TxtSampleProductName
             // 
@@ -489,7 +489,7 @@ namespace FORM.BASE
             this.BaseSearchText.Size = new System.Drawing.Size(190, 23);
             this.BaseSearchText.StyleController = this.PnFormEdit;
             this.BaseSearchText.TabIndex = 12;
-            this.BaseSearchText.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.BaseSearchText_QueryPopUp);
+            this.BaseSearchText.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.member_gridLookUpEdit_Popup);
             // 
             // gridView3
             // 
@@ -528,8 +528,8 @@ namespace FORM.BASE
             this.TxtModelSearchText.Size = new System.Drawing.Size(157, 23);
             this.TxtModelSearchText.StyleController = this.PnFormEdit;
             this.TxtModelSearchText.TabIndex = 10;
-            this.TxtModelSearchText.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.GvMdSearch_QueryPopUp);
-            this.TxtModelSearchText.EditValueChanged += new System.EventHandler(this.GvMdSearch_EditValueChanged);
+            this.TxtModelSearchText.QueryPopUp += new System.ComponentModel.CancelEventHandler(this.EMAILEMPLOYEE_TB1_Popup);
+            this.TxtModelSearchText.EditValueChanged += new System.EventHandler(this.group_gridLookUpEdit_EditValueChanged);
             // 
             // gridView5
             // 
@@ -545,7 +545,7 @@ namespace FORM.BASE
             this.TxtRemarks.Size = new System.Drawing.Size(385, 20);
             this.TxtRemarks.StyleController = this.PnFormEdit;
             this.TxtRemarks.TabIndex = 11;
-            this.TxtRemarks.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TxtRemarks_KeyPress);
+            this.TxtRemarks.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSearch_KeyPress);
             // 
             // GrInspection
             // 
@@ -565,8 +565,8 @@ namespace FORM.BASE
             this.GvInspection.GridControl = this.GrInspection;
             this.GvInspection.Name = "GvInspection";
             this.GvInspection.Tag = "EDIT|0";
-            this.GvInspection.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.GvRCV_CustomDrawCell);
-            this.GvInspection.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.GvSHIPMENT_FocusedRowChanged);
+            this.GvInspection.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.V_D004_RowCellStyle);
+            this.GvInspection.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.V_D004_FocusedRowChanged);
             // 
             // repositoryItemButtonEdit1
             // 
@@ -1212,8 +1212,8 @@ namespace FORM.BASE
             this.FORM_ROLE = "";
             this.Name = "D004";
             this.Text = "진행 공정 검사";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.Shown += new System.EventHandler(this.D004_Shown);
+            this.Load += new System.EventHandler(this.Layout_user_Loaded);
+            this.Shown += new System.EventHandler(this.Layout_user_Shown);
             this.Controls.SetChildIndex(this.layoutControl1, 0);
             this.Controls.SetChildIndex(this.PnFormEdit, 0);
             ((System.ComponentModel.ISupportInitialize)(this.baseValidationProvider)).EndInit();

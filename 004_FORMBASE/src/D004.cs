@@ -15,86 +15,6 @@ namespace FORM.BASE
     public partial class D004 : BaseForm
     {
         private System.ComponentModel.IContainer components;
-        private DevExpress.XtraLayout.LayoutControl layoutControl;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutRoot;
-        private DevExpress.XtraGrid.GridControl gridControl;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemGrid;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupList;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupSearch;
-        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit;
-        private DevExpress.XtraEditors.Repository.RepositoryItemMemoExEdit repositoryItemMemoExEdit;
-        private DevExpress.XtraEditors.TextEdit txtSearchPart;
-        private DevExpress.XtraLayout.LayoutControlItem layoutItemSearchPart;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraEditors.TextEdit txtMechCd;
-        private DevExpress.XtraEditors.GridLookUpEdit glueVendor;
-        private DevExpress.XtraGrid.Views.Grid.GridView glueVendorView;
-        private DevExpress.XtraEditors.GridLookUpEdit glueModel;
-        private DevExpress.XtraGrid.Views.Grid.GridView glueModelView;
-        private DevExpress.XtraEditors.GridLookUpEdit gluePart;
-        private DevExpress.XtraGrid.Views.Grid.GridView gluePartView;
-        private DevExpress.XtraEditors.MemoEdit memoRemark;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutGroupDetail;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraLayout.SplitterItem splitterItem1;
-        private DevExpress.XtraEditors.SimpleButton simpleButton1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraEditors.CheckEdit chkUseYn;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraEditors.ComboBoxEdit cboSearchModel;
-        private DevExpress.XtraEditors.SpinEdit spinUsedPanel;
-        private DevExpress.XtraEditors.RadioGroup rdoFlattenBbox;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraEditors.DateEdit dateEnd;
-        private DevExpress.XtraEditors.DateEdit dateStart;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraEditors.SimpleButton btnReset;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-        private DevExpress.XtraEditors.XtraOpenFileDialog openFileDialog;
-        private DevExpress.XtraEditors.PictureEdit pictureEdit;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private DevExpress.XtraEditors.SimpleButton simpleButton2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraEditors.TextEdit txtResolution;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraEditors.CheckEdit chkStep1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
-        private DevExpress.XtraEditors.CheckEdit chkStepAll;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-        private DevExpress.XtraEditors.CheckEdit chkStep2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraEditors.CheckEdit chkStep3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
-        private DevExpress.XtraEditors.CheckEdit chkStep4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
-        private DevExpress.XtraEditors.CheckEdit chkStep5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-        private DevExpress.XtraEditors.ComboBoxEdit cboSearchJgmch;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem5;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem6;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem7;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem8;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem9;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem10;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem11;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem12;
-        private DevExpress.XtraEditors.SimpleButton simpleButton3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem13;
-        private DevExpress.XtraEditors.ComboBoxEdit cboSearchUse;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
 
         public D004()
         {
@@ -120,39 +40,39 @@ namespace FORM.BASE
 
         private void Control_Setting()
         {
-            this.SetDetailGroupButtons(layoutGroupDetail, false); // 상세그룹안에 조절PANEL내부에 컨트롤 버튼 활성화
+            this.SetDetailGroupButtons(layoutControlGroup2, false); // 상세그룹안에 조절PANEL내부에 컨트롤 버튼 활성화
             //==============================================================================================================
             //Grid
-            Base_Comm.Bind_GridLookUp(this.gluePart, "COM088", 1, new string[] { "CDGROUP", "SCODE" }, new object[] { Globalvariable.SYS_CD, "14" }, "SCODE", "SNAME", "SCODE", true, "SNAME");
-            Base_Comm.Bind_GridLookUp(this.glueModel, "COM088", 1, new string[] { "CDGROUP", "SCODE" }, new object[] { Globalvariable.SYS_CD, "12" }, "SCODE", "SNAME", "SCODE", true, "SNAME");
+            Base_Comm.Bind_GridLookUp(this.TxtModelSearchText, "COM088", 1, new string[] { "CDGROUP", "SCODE" }, new object[] { Globalvariable.SYS_CD, "14" }, "SCODE", "SNAME", "SCODE", true, "SNAME");
+            Base_Comm.Bind_GridLookUp(this.BassModelSearchText, "COM088", 1, new string[] { "CDGROUP", "SCODE" }, new object[] { Globalvariable.SYS_CD, "12" }, "SCODE", "SNAME", "SCODE", true, "SNAME");
             //==============================================================================================================
             //ToDetailPanel
-            this.Base_Bind = new GridBindCollection(gridControl);
+            this.Base_Bind = new GridBindCollection(GrInspection);
             // Part and vendor are bound as key fields and model, mechanism and flatten flag as
             // required, which is what HasError checks on save.
-            this.Base_Bind.AddGridLookUp(this.gluePart, "PART_CD", ColunmType.Key, 100);
-            this.Base_Bind.AddGridLookUp(this.glueVendor, "VENDOR", ColunmType.Key, 100);
-            this.Base_Bind.AddGridLookUp(this.glueModel, "MODEL_CD", ColunmType.Required, 100);
-            this.Base_Bind.AddTextEdit(this.txtMechCd, "MECH_CD", ColunmType.Required, 0, null, 100);
-            this.Base_Bind.AddTextEdit(this.txtResolution, "RESOLUTION", ColunmType.String, 0, null, 100);
-            this.Base_Bind.AddMemoEdit(this.memoRemark, "REMARK", ColunmType.String, 0);
-            this.Base_Bind.AddDateEdit(dateStart, "STRTDT",     ColunmType.String, "nak14.1_00403"); //start date
-            this.Base_Bind.AddDateEdit(dateEnd, "ENDDT" ,     ColunmType.String, "scm14.2_00063"); //end date
-            this.Base_Bind.AddCheckEdit(this.chkUseYn, "USE_YN",     ColunmType.String, "Y", "N", null, 100);
-            this.Base_Bind.AddSpinEdit(this.spinUsedPanel, "USEDSK_PANEL", ColunmType.String, null, 100); // 정수
-            this.Base_Bind.AddRadioGroup(this.rdoFlattenBbox, "FLATTEN_BBOX", ColunmType.Required, null, 100);
+            this.Base_Bind.AddGridLookUp(this.TxtModelSearchText, "PART_CD", ColunmType.Key, 100);
+            this.Base_Bind.AddGridLookUp(this.BaseSearchText, "VENDOR", ColunmType.Key, 100);
+            this.Base_Bind.AddGridLookUp(this.BassModelSearchText, "MODEL_CD", ColunmType.Required, 100);
+            this.Base_Bind.AddTextEdit(this.TxtMODEL_ID_SMRY_NM, "MECH_CD", ColunmType.Required, 0, null, 100);
+            this.Base_Bind.AddTextEdit(this.TxtSampleProductName, "RESOLUTION", ColunmType.String, 0, null, 100);
+            this.Base_Bind.AddMemoEdit(this.TxtPackAgingNotc, "REMARK", ColunmType.String, 0);
+            this.Base_Bind.AddDateEdit(TxtRES_F_STRT_DT, "STRTDT",     ColunmType.String, "nak14.1_00403"); //start date
+            this.Base_Bind.AddDateEdit(TxtORDER_DFC_DT, "ENDDT" ,     ColunmType.String, "scm14.2_00063"); //end date
+            this.Base_Bind.AddCheckEdit(this.MdFilter, "USE_YN",     ColunmType.String, "Y", "N", null, 100);
+            this.Base_Bind.AddSpinEdit(this.TxtPRDT_DC, "USEDSK_PANEL", ColunmType.String, null, 100); // 정수
+            this.Base_Bind.AddRadioGroup(this.RdMode, "FLATTEN_BBOX", ColunmType.Required, null, 100);
             this.Base_Bind.SetBinding();
             //==============================================================================================================
             //라디오
-            Base_Comm.Bind_RadioGroup(this.rdoFlattenBbox, new string[] { "YES", "NO" }, new string[] { "Y", "N" }, 2);
+            Base_Comm.Bind_RadioGroup(this.RdMode, new string[] { "YES", "NO" }, new string[] { "Y", "N" }, 2);
 
             //==============================================================================================================
-            cboSearchModel.SelectedIndex = 0;
+            TxtSTND_PACK_CNT.SelectedIndex = 0;
             // Checking the all-steps box here runs before Data_Search in the Shown handler, so the
             // first search uses these initial filter values.
-            chkStepAll.Checked = true;
-            cboSearchJgmch.SelectedIndex = 0;
-            cboSearchUse.SelectedIndex = 0;
+            CkKWIP_MANAGER_OTYL_REL.Checked = true;
+            TxtCLIENT_NM_SMRY.SelectedIndex = 0;
+            TxtQUALITY_MARK_SMRY_NM.SelectedIndex = 0;
         }
 
         private void SetEmil_WebView()
@@ -161,20 +81,20 @@ namespace FORM.BASE
             // whatever checks are already set.
             if (StaffDTO.Instance.IsEML == true)
             {
-                chkStepAll.Enabled = true;
-                chkStep1.Enabled = true;
-                chkStep2.Enabled = true;
-                chkStep3.Enabled = true;
-                chkStep4.Enabled = true;
-                chkStep5.Enabled = true;
+                CkKWIP_MANAGER_OTYL_REL.Enabled = true;
+                CkORDER_NO_OTYL_REL.Enabled = true;
+                CkRESPONSIBLE_PRSN_NM_OTYL_REL.Enabled = true;
+                CkORDER_NO_OTYL_REL2.Enabled = true;
+                CkECTYPAL_MANAGER_OTYL_INFC_PEOPLE.Enabled = true;
+                CkQUALITY_CONTROL_OTYL_REL.Enabled = true;
             }
             else {
-                chkStepAll.Enabled = false;
-                chkStep1.Enabled = false;
-                chkStep2.Enabled = false;
-                chkStep3.Enabled = false;
-                chkStep4.Enabled = false;
-                chkStep5.Enabled = false;
+                CkKWIP_MANAGER_OTYL_REL.Enabled = false;
+                CkORDER_NO_OTYL_REL.Enabled = false;
+                CkRESPONSIBLE_PRSN_NM_OTYL_REL.Enabled = false;
+                CkORDER_NO_OTYL_REL2.Enabled = false;
+                CkECTYPAL_MANAGER_OTYL_INFC_PEOPLE.Enabled = false;
+                CkQUALITY_CONTROL_OTYL_REL.Enabled = false;
             }
         }
 
@@ -184,10 +104,10 @@ namespace FORM.BASE
             List<string>testStepList = new List<string>();
             for (int i = 1; i <= 5; i++)
             {
-                // The loop index runs 1..5 but the control looked up is named "iE" plus i+1, so
-                // names iE2..iE6 are searched, while the produced step column is
-                // STEP1_YN..STEP5_YN; both sides of this offset must change together.
-                string checkEditName = "iE" + (i+1).ToString();
+                // Step i is the i-th box after the all-steps box, left to right; the produced step
+                // column is STEP1_YN..STEP5_YN.
+                string checkEditName = new[] { CkORDER_NO_OTYL_REL.Name, CkRESPONSIBLE_PRSN_NM_OTYL_REL.Name, CkORDER_NO_OTYL_REL2.Name,
+                                               CkECTYPAL_MANAGER_OTYL_INFC_PEOPLE.Name, CkQUALITY_CONTROL_OTYL_REL.Name }[i - 1];
                 // Controls.Find returns an empty array when no control has that name, so indexing
                 // [0] throws before the null check on the next line can apply; the cast also
                 // assumes every match is a CheckEdit.
@@ -209,24 +129,24 @@ namespace FORM.BASE
             // The model and use filters pass the combo index as text, so index 0 sends "0"; the
             // vendor-type filter maps index 0 to "", index 1 to "05" and any other index to "06".
             // ToString never returns null here, so the ?? fallback does not take effect.
-            Base_Comm.Bind_Grid(this.gridControl, "D004_Search", 1, new string[] { "PART_CD", "MODEL_CD", "JGMCH_CD", "TEST_CHECKED_YN", "STAFF_DATA", "USE_YN"}, new object[] { txtSearchPart.Text.Trim(), cboSearchModel.SelectedIndex.ToString() ?? "", cboSearchJgmch.SelectedIndex == 0 ? "" : (cboSearchJgmch.SelectedIndex == 1 ? "05" : "06"),isTestCheckedYNs, xmlStaffDTO, cboSearchUse.SelectedIndex.ToString() ?? "" }
+            Base_Comm.Bind_Grid(this.GrInspection, "D004_Search", 1, new string[] { "PART_CD", "MODEL_CD", "JGMCH_CD", "TEST_CHECKED_YN", "STAFF_DATA", "USE_YN"}, new object[] { TxtRemarks.Text.Trim(), TxtSTND_PACK_CNT.SelectedIndex.ToString() ?? "", TxtCLIENT_NM_SMRY.SelectedIndex == 0 ? "" : (TxtCLIENT_NM_SMRY.SelectedIndex == 1 ? "05" : "06"),isTestCheckedYNs, xmlStaffDTO, TxtQUALITY_MARK_SMRY_NM.SelectedIndex.ToString() ?? "" }
                      , true, "NAK14_LIST", true, true, true, "", "", "", true
                              );
             //default값 정렬
-            this.gridView.Columns["USE_YN"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["USE_YN"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             // These column lookups index by name, so each column must exist in the result of the
             // search or the indexer yields null and the property access throws.
-            this.gridView.Columns["IS_DISPLAY"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridView.Columns["IS_WEBCAM"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridView.Columns["IS_SPEAKER"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridView.Columns["IS_MIC"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridView.Columns["IS_LAN"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridView.Columns["SCODE"].MaxWidth = 130;
-            this.gridView.Columns["SNAME"].MaxWidth = 100;
-            this.gridView.Columns["ROLE_CD"].MaxWidth = 130;
-            this.gridView.Columns["OFFICE_NM"].MaxWidth = 130;
-            this.gridView.Columns["DEPT_NAME"].MaxWidth = 100;
-            this.gridView.Columns["BIZ_TYPE_NM"].MaxWidth = 100;
+            this.GvInspection.Columns["IS_DISPLAY"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["IS_WEBCAM"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["IS_SPEAKER"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["IS_MIC"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["IS_LAN"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.GvInspection.Columns["SCODE"].MaxWidth = 130;
+            this.GvInspection.Columns["SNAME"].MaxWidth = 100;
+            this.GvInspection.Columns["ROLE_CD"].MaxWidth = 130;
+            this.GvInspection.Columns["OFFICE_NM"].MaxWidth = 130;
+            this.GvInspection.Columns["DEPT_NAME"].MaxWidth = 100;
+            this.GvInspection.Columns["BIZ_TYPE_NM"].MaxWidth = 100;
         }
 
         #region ========== TopButton 관련 ==========  
@@ -240,13 +160,13 @@ namespace FORM.BASE
         {
             // A new row starts with USE_YN "Y"; the detail editors below are then given matching
             // defaults, with both dates set to the current moment and the panel count to zero.
-            this.Base_Comm.GridView_AddNewRow(gridView, new string[] { "USE_YN" }, new object[] { "Y" }, true);
-            this.dateStart.DateTime = DateTime.Now;
-            this.dateEnd.DateTime = DateTime.Now;
-            this.rdoFlattenBbox.EditValue = "N";
-            this.chkUseYn.EditValue = "Y";
-            this.spinUsedPanel.EditValue = 0;
-            btnReset.Enabled = true;
+            this.Base_Comm.GridView_AddNewRow(GvInspection, new string[] { "USE_YN" }, new object[] { "Y" }, true);
+            this.TxtRES_F_STRT_DT.DateTime = DateTime.Now;
+            this.TxtORDER_DFC_DT.DateTime = DateTime.Now;
+            this.RdMode.EditValue = "N";
+            this.MdFilter.EditValue = "Y";
+            this.TxtPRDT_DC.EditValue = 0;
+            BtnSign.Enabled = true;
         }
 
         public override void BASE_SAVE_Click()
@@ -255,25 +175,25 @@ namespace FORM.BASE
             {
                 // Moving focus off the current row commits any pending edit from the detail panel
                 // into the bound table before errors and changes are read.
-                this.gridView.FocusedRowHandle = -1;
+                this.GvInspection.FocusedRowHandle = -1;
                 // The binding collection reports errors for key and required fields set in
                 // Control_Setting; saving stops silently here when any are present.
                 if (Base_Bind.HasError) { return; }
                 
                 // For this one model a resolution is mandatory even though the RESOLUTION binding
                 // itself is declared as an optional string.
-                if ((glueModel.EditValue?.ToString() ?? "") == "MODEL_1001140331000711")
+                if ((BassModelSearchText.EditValue?.ToString() ?? "") == "MODEL_1001140331000711")
                 {
-                    if ((txtResolution.EditValue?.ToString() ?? "") == "")
+                    if ((TxtSampleProductName.EditValue?.ToString() ?? "") == "")
                     {
                         this.BASE_ShowMessage("MESSAGE_00027");
-                        txtResolution.Focus();
+                        TxtSampleProductName.Focus();
                         return;
                     }
                 }    
 
 
-                DataTable dtTarget =  gridControl.DataSource as DataTable;
+                DataTable dtTarget =  GrInspection.DataSource as DataTable;
                 if (dtTarget == null || dtTarget.Rows.Count == 0)
                 {
                     this.BASE_ShowMessage("_scheck");
@@ -312,7 +232,7 @@ namespace FORM.BASE
                 
                 // A non-zero return ends the save without reloading, leaving the unsaved changes
                 // in the grid for another attempt.
-                if (WCFHelper.Ins.ExecuteProc(this, "N_P_NAK14_SETUP_REGIST", new string[] { "SAVE_DATA", "STAFF_DATA" }, new object[] { StaffDTO.Instance.Idx, xml }, 1).ReturnInt != 0)
+                if (WCFHelper.Ins.ExecuteProc(this, "N_P_NAK14_SETUP_REGIST", new string[] { "SAVE_DATA", "STAFF_DATA" }, new object[] { xml, StaffDTO.Instance.Idx }, 1).ReturnInt != 0)
                 { return; }
 
                 // Reloading after a successful save replaces the table, which also clears its
@@ -331,7 +251,7 @@ namespace FORM.BASE
         {
             // Spreadsheet rows are loaded into the same grid, so they are saved through the normal
             // change detection of the save button.
-            this.SetExcelImport(this.gridControl, new string[] { "_allexmexp" });
+            this.SetExcelImport(this.GrInspection, new string[] { "_allexmexp" });
         }
     }
 }

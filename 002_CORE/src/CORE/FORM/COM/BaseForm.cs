@@ -440,7 +440,9 @@ namespace CORE.FORM.COM
             // 003_ERPBASE: buttons no toolbar has (BASE_ButtonVisible finds none, as with any absent one)
             EXCEL, HELP, EDIT, CANCEL, COPY, COMMON,
             // 004_FORMBASE A003-C005: buttons no toolbar has, so BASE_ButtonVisible finds none
-            new1, CONDITION, EXPORT
+            new1, CONDITION, EXPORT,
+            // 004_FORMBASE D001-H001: a button no toolbar has (D004 shows NEW and hides ADD)
+            ADD
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)
