@@ -1058,3 +1058,482 @@ LANGUAGE sql AS $$
         "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
     SELECT 0, ''::text;
 $$;
+
+-- ==========================================================================================
+-- 004_FORMBASE (D004, D005, D008, D010, H001, POPUP/D003_POPUP, POPUP/D005_POPUP)
+-- D001's and D007's routines and columns are named by hidden strings, so they are not written.
+-- Combo filters arrive as the combo's index ('0' the first item, meaning all).
+-- ==========================================================================================
+
+-- Files the screens store through the service (D004's mail images, D010's menu icons): the file
+-- comes as base64 with its kind (GBN), name and extension.
+CREATE TABLE "FORM_FILE" (
+    "seq"          serial PRIMARY KEY,
+    "gbn"          text,
+    "reg_type"     text,
+    "content"      text,
+    "file_nm"      text,
+    "file_ext"     text,
+    "memo"         text,
+    "reg_datetime" timestamp NOT NULL DEFAULT now()
+);
+
+-- D004 (one screen from D004.cs, D004.2.cs and the designer): parts per vendor with their model,
+-- test steps and mail image; mail groups and their members.
+CREATE TABLE "NAK14_SETUP" (
+    "PART_CD"      text NOT NULL,
+    "VENDOR"       text NOT NULL,
+    "MODEL_CD"     text,
+    "MECH_CD"      text,
+    "RESOLUTION"   text,
+    "REMARK"       text,
+    "STRTDT"       text,
+    "ENDDT"        text,
+    "USE_YN"       text NOT NULL DEFAULT 'Y',
+    "USEDSK_PANEL" integer,
+    "FLATTEN_BBOX" text,
+    "JGMCH_CD"     text,
+    "STEP1_YN" text, "STEP2_YN" text, "STEP3_YN" text, "STEP4_YN" text, "STEP5_YN" text,
+    "IS_DISPLAY" text, "IS_WEBCAM" text, "IS_SPEAKER" text, "IS_MIC" text, "IS_LAN" text,
+    "ROLE_CD" text, "OFFICE_NM" text, "DEPT_NAME" text, "BIZ_TYPE_NM" text,
+    "OPEN_DT" text, "COMP_DT" text, "OFF_YN" text,
+    "GROUP_CD" text,
+    "API_SEQ_NO" text, "API_FILE_PATH" text, "API_FILE_NM" text, "IMAGE_DEL_CHK" text,
+    "IMAGE_IFO" text, "FILE_PATH" text, "ATT_FILES_NM" text, "OPEN_FILE_PATH" text, "OPEN_FILE_NM" text,
+    "UPD_USER"     text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY ("PART_CD", "VENDOR")
+);
+
+CREATE TABLE "MAIL_GROUP" (
+    "SYS_CD"   text NOT NULL,
+    "GROUP_CD" text NOT NULL,
+    "GROUP_NM" text,
+    PRIMARY KEY ("SYS_CD", "GROUP_CD")
+);
+
+CREATE TABLE "MAIL_GROUP_MEMBER" (
+    "GROUP_CD"     text NOT NULL,
+    "EMPLOYEECODE" text NOT NULL,
+    "USERNAME"     text,
+    "USERID"       text,
+    "SUPP_CD"      text,
+    "DEPT_CD"      text,
+    "COMP_CD"      text,
+    PRIMARY KEY ("GROUP_CD", "EMPLOYEECODE")
+);
+
+-- The part (14) and model (12) lists: CDGROUP carries SYS_CD, SCODE the code group.
+CREATE FUNCTION "COM088"("CDGROUP" text, "SCODE" text)
+RETURNS TABLE ("SCODE" text, "SNAME" text)
+LANGUAGE sql AS $$
+    SELECT c."CD", c."CD_NM" FROM "COMMON_CODE" c WHERE c."SYS_CD" = $1 AND c."CD_GRP" = $2
+    ORDER BY c."SORT_NO", c."CD";
+$$;
+
+-- PART_CD: part codes containing the text; MODEL_CD: the index of the model in its list (SORT_NO of
+-- code group 12; '0' all); JGMCH_CD: '' all; TEST_CHECKED_YN: rows with any of the named step
+-- columns Y ('' all); USE_YN: '0' all, '1' Y, '2' N. STAFF_DATA (the signed-in staff as XML) is
+-- not read.
+CREATE FUNCTION "D004_Search"("PART_CD" text, "MODEL_CD" text, "JGMCH_CD" text, "TEST_CHECKED_YN" text,
+    "STAFF_DATA" text, "USE_YN" text)
+RETURNS TABLE ("PART_CD" text, "SCODE" text, "SNAME" text, "VENDOR" text, "MODEL_CD" text, "MECH_CD" text,
+    "RESOLUTION" text, "REMARK" text, "STRTDT" text, "ENDDT" text, "USE_YN" text, "USEDSK_PANEL" integer,
+    "FLATTEN_BBOX" text, "JGMCH_CD" text, "IS_DISPLAY" text, "IS_WEBCAM" text, "IS_SPEAKER" text, "IS_MIC" text,
+    "IS_LAN" text, "ROLE_CD" text, "OFFICE_NM" text, "DEPT_NAME" text, "BIZ_TYPE_NM" text, "OPEN_DT" text,
+    "COMP_DT" text, "OFF_YN" text, "GROUP_CD" text, "GROUP_NM" text, "API_SEQ_NO" text, "API_FILE_PATH" text,
+    "API_FILE_NM" text, "IMAGE_IFO" text, "FILE_PATH" text, "ATT_FILES_NM" text, "OPEN_FILE_PATH" text,
+    "OPEN_FILE_NM" text)
+LANGUAGE sql AS $$
+    SELECT n."PART_CD", n."PART_CD", p."CD_NM", n."VENDOR", n."MODEL_CD", n."MECH_CD", n."RESOLUTION", n."REMARK",
+           n."STRTDT", n."ENDDT", n."USE_YN", n."USEDSK_PANEL", n."FLATTEN_BBOX", n."JGMCH_CD", n."IS_DISPLAY",
+           n."IS_WEBCAM", n."IS_SPEAKER", n."IS_MIC", n."IS_LAN", n."ROLE_CD", n."OFFICE_NM", n."DEPT_NAME",
+           n."BIZ_TYPE_NM", n."OPEN_DT", n."COMP_DT", n."OFF_YN", n."GROUP_CD", g."GROUP_NM", n."API_SEQ_NO",
+           n."API_FILE_PATH", n."API_FILE_NM", n."IMAGE_IFO", n."FILE_PATH", n."ATT_FILES_NM", n."OPEN_FILE_PATH",
+           n."OPEN_FILE_NM"
+    FROM "NAK14_SETUP" n
+    LEFT JOIN LATERAL (SELECT c."CD_NM" FROM "COMMON_CODE" c WHERE c."CD_GRP" = '14' AND c."CD" = n."PART_CD"
+                       ORDER BY c."SYS_CD" LIMIT 1) p ON true
+    LEFT JOIN LATERAL (SELECT c."SORT_NO" FROM "COMMON_CODE" c WHERE c."CD_GRP" = '12' AND c."CD" = n."MODEL_CD"
+                       ORDER BY c."SYS_CD" LIMIT 1) m ON true
+    LEFT JOIN LATERAL (SELECT g."GROUP_NM" FROM "MAIL_GROUP" g WHERE g."GROUP_CD" = n."GROUP_CD"
+                       ORDER BY g."SYS_CD" LIMIT 1) g ON true
+    WHERE n."PART_CD" LIKE '%' || coalesce($1, '') || '%'
+      AND (coalesce($2, '0') = '0' OR m."SORT_NO"::text = $2)
+      AND (coalesce($3, '') = '' OR n."JGMCH_CD" = $3)
+      AND (coalesce($4, '') = '' OR EXISTS (SELECT 1 FROM unnest(string_to_array($4, ',')) s
+               WHERE (to_jsonb(n) ->> s) = 'Y'))
+      AND (coalesce($6, '0') = '0' OR n."USE_YN" = CASE $6 WHEN '1' THEN 'Y' ELSE 'N' END)
+    ORDER BY n."PART_CD", n."VENDOR";
+$$;
+
+-- SAVE_DATA: the changed rows; STAFF_DATA: the staff number that saves them.
+CREATE FUNCTION "N_P_NAK14_SETUP_REGIST"("SAVE_DATA" text, "STAFF_DATA" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "NAK14_SETUP" ("PART_CD", "VENDOR", "MODEL_CD", "MECH_CD", "RESOLUTION", "REMARK", "STRTDT", "ENDDT",
+        "USE_YN", "USEDSK_PANEL", "FLATTEN_BBOX", "OPEN_DT", "COMP_DT", "IMAGE_IFO", "FILE_PATH", "ATT_FILES_NM",
+        "OPEN_FILE_PATH", "OPEN_FILE_NM", "UPD_USER")
+    SELECT x."PART_CD", x."VENDOR", x."MODEL_CD", x."MECH_CD", x."RESOLUTION", x."REMARK", x."STRTDT", x."ENDDT",
+           coalesce(nullif(x."USE_YN", ''), 'Y'), nullif(x."USEDSK_PANEL", '')::numeric::integer, x."FLATTEN_BBOX",
+           x."OPEN_DT", x."COMP_DT", x."IMAGE_IFO", x."FILE_PATH", x."ATT_FILES_NM", x."OPEN_FILE_PATH",
+           x."OPEN_FILE_NM", $2
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($1 AS xml) COLUMNS
+        "PART_CD" text PATH 'PART_CD', "VENDOR" text PATH 'VENDOR', "MODEL_CD" text PATH 'MODEL_CD',
+        "MECH_CD" text PATH 'MECH_CD', "RESOLUTION" text PATH 'RESOLUTION', "REMARK" text PATH 'REMARK',
+        "STRTDT" text PATH 'STRTDT', "ENDDT" text PATH 'ENDDT', "USE_YN" text PATH 'USE_YN',
+        "USEDSK_PANEL" text PATH 'USEDSK_PANEL', "FLATTEN_BBOX" text PATH 'FLATTEN_BBOX', "OPEN_DT" text PATH 'OPEN_DT',
+        "COMP_DT" text PATH 'COMP_DT', "IMAGE_IFO" text PATH 'IMAGE_IFO', "FILE_PATH" text PATH 'FILE_PATH',
+        "ATT_FILES_NM" text PATH 'ATT_FILES_NM', "OPEN_FILE_PATH" text PATH 'OPEN_FILE_PATH',
+        "OPEN_FILE_NM" text PATH 'OPEN_FILE_NM') x
+    ON CONFLICT ("PART_CD", "VENDOR") DO UPDATE SET "MODEL_CD" = excluded."MODEL_CD", "MECH_CD" = excluded."MECH_CD",
+        "RESOLUTION" = excluded."RESOLUTION", "REMARK" = excluded."REMARK", "STRTDT" = excluded."STRTDT",
+        "ENDDT" = excluded."ENDDT", "USE_YN" = excluded."USE_YN", "USEDSK_PANEL" = excluded."USEDSK_PANEL",
+        "FLATTEN_BBOX" = excluded."FLATTEN_BBOX", "OPEN_DT" = excluded."OPEN_DT", "COMP_DT" = excluded."COMP_DT",
+        "IMAGE_IFO" = excluded."IMAGE_IFO", "FILE_PATH" = excluded."FILE_PATH", "ATT_FILES_NM" = excluded."ATT_FILES_NM",
+        "OPEN_FILE_PATH" = excluded."OPEN_FILE_PATH", "OPEN_FILE_NM" = excluded."OPEN_FILE_NM",
+        "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+CREATE FUNCTION "TMM05_SEARCH_SELECTBOX"("SEARCH_SYS_CD" text, "SEARCH_MODE" text)
+RETURNS TABLE ("CHECK_CD" text, "CHECK_NM" text)
+LANGUAGE sql AS $$
+    SELECT g."GROUP_CD", g."GROUP_NM" FROM "MAIL_GROUP" g WHERE g."SYS_CD" = $1 AND $2 = 'GROUP'
+    ORDER BY g."GROUP_CD";
+$$;
+
+-- The members of a group, narrowed by each scope code given.
+CREATE FUNCTION "TMM08_SEARCH_SELECTBOX"("SEARCH_GROUP_CD" text, "SEARCH_SUPP_CD" text, "SEARCH_DEPT_CD" text,
+    "SEARCH_COMP_CD" text)
+RETURNS TABLE ("EMPLOYEECODE" text, "USERNAME" text, "USERID" text)
+LANGUAGE sql AS $$
+    SELECT m."EMPLOYEECODE", m."USERNAME", m."USERID" FROM "MAIL_GROUP_MEMBER" m
+    WHERE m."GROUP_CD" = $1
+      AND (coalesce($2, '') = '' OR m."SUPP_CD" = $2)
+      AND (coalesce($3, '') = '' OR m."DEPT_CD" = $3)
+      AND (coalesce($4, '') = '' OR m."COMP_CD" = $4)
+    ORDER BY m."EMPLOYEECODE";
+$$;
+
+-- A mail image: stored, then named by its kind and number (API_PATH /kind/number, API_NM its file name).
+CREATE FUNCTION "TQDA01_EMAILIMG_INS"("FILE_TYPE" text, "BASE64" text, "FILE_NM" text, "EXT" text, "MEMO" text)
+RETURNS TABLE ("API_PATH" text, "API_NM" text, "API_OPEN_PATH" text, "API_OPEN_FILE_NM" text)
+LANGUAGE sql AS $$
+    WITH f AS (
+        INSERT INTO "FORM_FILE" ("gbn", "content", "file_nm", "file_ext", "memo") VALUES ($1, $2, $3, $4, $5)
+        RETURNING "seq", "gbn", "file_nm", "file_ext")
+    SELECT '/' || f."gbn" || '/' || f."seq", f."file_nm" || f."file_ext", '/' || f."gbn" || '/' || f."seq",
+           '/' || f."gbn" || '/' || f."seq" || '/' || f."file_nm" || f."file_ext"
+    FROM f;
+$$;
+
+CREATE FUNCTION "TQDA01_EMAILAPIIMG_DEL"("FILE_TYPE" text, "ATT_PATH" text, "ATT_FILES" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    DELETE FROM "FORM_FILE" f WHERE '/' || f."gbn" || '/' || f."seq" = $2 AND f."file_nm" || f."file_ext" = $3;
+    SELECT 0, ''::text;
+$$;
+
+-- The API image of a row is taken off; IMAGE_DEL_CHK keeps who did it.
+CREATE FUNCTION "TQDA01_EMAILPAYIMG_UPD"("IMAGE_DEL_CHK" text, "SEQ_NO" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    UPDATE "NAK14_SETUP" SET "API_SEQ_NO" = NULL, "API_FILE_PATH" = NULL, "API_FILE_NM" = NULL,
+        "IMAGE_DEL_CHK" = $1, "UPD_DATETIME" = now()
+    WHERE "API_SEQ_NO" = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- ATT_FILES: the stored image's path (FILE_PATH, as TQDA01_EMAILIMG_INS gave it).
+CREATE FUNCTION "TQDA01_EMAILIMG_DEL"("FILE_TYPE" text, "ATT_FILES" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    DELETE FROM "FORM_FILE" f WHERE '/' || f."gbn" || '/' || f."seq" = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- D005 코드 목록: codes by in/out, on/off and code type (a Packing_Type code).
+CREATE TABLE "D005_CODE" (
+    "P2D_CODE"  text PRIMARY KEY,
+    "SYS_CD"    text NOT NULL,
+    "PLANT"     text,
+    "I_O"       text,
+    "ON_OFF"    text,
+    "CODE_TYPE" text,
+    "CODE"      text,
+    "CODE_NAME" text,
+    "CODE_MEMO" text,
+    "IS_DELETE" text NOT NULL DEFAULT 'N'
+);
+
+-- CODE carries SYS_CD, CODE_NAME the code group (Packing_Type).
+CREATE FUNCTION "USP_PACKING_TYPE"("CODE" text, "CODE_NAME" text)
+RETURNS TABLE ("CODE" text, "CODE_NAME" text)
+LANGUAGE sql AS $$
+    SELECT c."CD", c."CD_NM" FROM "COMMON_CODE" c WHERE c."SYS_CD" = $1 AND c."CD_GRP" = $2
+    ORDER BY c."SORT_NO", c."CD";
+$$;
+
+-- I_O: '0' all, '1' I, '2' O; ON_OFF: '0' all, '1' ON, '2' OFF; P2D_CODE: codes containing the text;
+-- CODE_TYPE: '' all.
+CREATE FUNCTION "USP_SHIFT_CODE"("I_O" text, "P2D_CODE" text, "CODE_TYPE" text, "ON_OFF" text)
+RETURNS TABLE ("PLANT" text, "P2D_CODE" text, "I_O" text, "ON_OFF" text, "CODE_TYPE" text, "CODE_TYPE_NAME" text,
+    "CODE" text, "CODE_NAME" text, "CODE_MEMO" text, "IS_DELETE" text)
+LANGUAGE sql AS $$
+    SELECT d."PLANT", d."P2D_CODE", d."I_O", d."ON_OFF", d."CODE_TYPE", t."CD_NM", d."CODE", d."CODE_NAME",
+           d."CODE_MEMO", d."IS_DELETE"
+    FROM "D005_CODE" d
+    LEFT JOIN "COMMON_CODE" t ON t."SYS_CD" = d."SYS_CD" AND t."CD_GRP" = 'Packing_Type' AND t."CD" = d."CODE_TYPE"
+    WHERE (coalesce($1, '0') = '0' OR d."I_O" = CASE $1 WHEN '1' THEN 'I' ELSE 'O' END)
+      AND d."P2D_CODE" LIKE '%' || coalesce($2, '') || '%'
+      AND (coalesce($3, '') = '' OR d."CODE_TYPE" = $3)
+      AND (coalesce($4, '0') = '0' OR d."ON_OFF" = CASE $4 WHEN '1' THEN 'ON' ELSE 'OFF' END)
+    ORDER BY d."P2D_CODE";
+$$;
+
+-- POPUP/D005_POPUP 팝업 공지사항: notices; a row without idx is new.
+CREATE TABLE "POPUP_NOTICE" (
+    "idx"            serial PRIMARY KEY,
+    "tm_target"      text,
+    "tm_cdtype"      text,
+    "tm_cd"          text,
+    "tm_title"       text,
+    "tm_contentmemo" text,
+    "tm_content"     text,
+    "use_yn"         text,
+    "reg_user"       text,
+    "upd_datetime"   timestamp NOT NULL DEFAULT now()
+);
+
+-- The department (TM) and target (TA) lists; CD_ALL_NM, the value the popup keeps, is code and name.
+CREATE FUNCTION "PC_NDP_TB_BO_COMM_F"("SYS_CD" text, "CD_DIV" text)
+RETURNS TABLE ("CD_ALL_NM" text, "CD_NM" text, "CD" text)
+LANGUAGE sql AS $$
+    SELECT c."CD" || ' ' || c."CD_NM", c."CD_NM", c."CD" FROM "COMMON_CODE" c
+    WHERE c."SYS_CD" = $1 AND c."CD_GRP" = $2 ORDER BY c."SORT_NO", c."CD";
+$$;
+
+CREATE FUNCTION "BASIC.USP_POPUP_NOTICE_A"("UserID" text, "xmlDoc" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "POPUP_NOTICE" AS p ("idx", "tm_target", "tm_cdtype", "tm_cd", "tm_title", "tm_contentmemo",
+        "tm_content", "use_yn", "reg_user")
+    SELECT coalesce(nullif(x."idx", '')::integer, nextval('"POPUP_NOTICE_idx_seq"')), x."tm_target", x."tm_cdtype",
+           x."tm_cd", x."tm_title", x."tm_contentmemo", x."tm_content", x."use_yn", $1
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+        "idx" text PATH 'idx', "tm_target" text PATH 'tm_target', "tm_cdtype" text PATH 'tm_cdtype',
+        "tm_cd" text PATH 'tm_cd', "tm_title" text PATH 'tm_title', "tm_contentmemo" text PATH 'tm_contentmemo',
+        "tm_content" text PATH 'tm_content', "use_yn" text PATH 'use_yn') x
+    ON CONFLICT ("idx") DO UPDATE SET "tm_target" = excluded."tm_target", "tm_cdtype" = excluded."tm_cdtype",
+        "tm_cd" = excluded."tm_cd", "tm_title" = excluded."tm_title", "tm_contentmemo" = excluded."tm_contentmemo",
+        "tm_content" = excluded."tm_content", "use_yn" = excluded."use_yn", "reg_user" = excluded."reg_user",
+        "upd_datetime" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- D008 Pallet Management: FACTORY '' (the screen's factory box is never filled) lists every pallet.
+CREATE TABLE "PALLET" (
+    "PALLET_NUM"    text PRIMARY KEY,
+    "FACTORY"       text,
+    "PALLET_DESC"   text,
+    "PALLET_STATUS" text,
+    "PALLET_TYPE"   text,
+    "BOX_CHK"       text
+);
+
+CREATE FUNCTION "USP_BAS_D008_LOAD"("FACTORY" text)
+RETURNS TABLE ("RN" bigint, "FACTORY" text, "PALLET_NUM" text, "PALLET_DESC" text, "PALLET_STATUS" text,
+    "PALLET_TYPE" text, "BOX_CHK" text)
+LANGUAGE sql AS $$
+    SELECT row_number() OVER (ORDER BY p."PALLET_NUM"), p."FACTORY", p."PALLET_NUM", p."PALLET_DESC",
+           p."PALLET_STATUS", p."PALLET_TYPE", p."BOX_CHK"
+    FROM "PALLET" p WHERE coalesce($1, '') = '' OR p."FACTORY" = $1
+    ORDER BY p."PALLET_NUM";
+$$;
+
+-- D010 직원별권한관리: roles (ROLE_SEQ empty) and the rules under each role (ROLE_SEQ the role's
+-- ROLE_IDX), with their menu icon. New rows come with ROLE_IDX -NEW-ROLE-RULE- and ROLE_CD -NEW-.
+CREATE TABLE "ROLE_RULE" (
+    "ROLE_IDX"      serial PRIMARY KEY,
+    "ROLE_SEQ"      integer,
+    "ROLE_CD"       text,
+    "PRG_ID"        text,
+    "CATG"          text,
+    "CATG_NM"       text,
+    "SEQ"           text,
+    "USE_YN"        text NOT NULL DEFAULT 'Y',
+    "ORDER_NO"      integer,
+    "PRG_ICON_PATH" text,
+    "ICON2_PATH"    text,
+    "PIC_SEQ"       text,
+    "PIC_GBN"       text,
+    "PIC_NM"        text,
+    "SRC_PATH"      text,
+    "REG_PATH"      text,
+    "UPD_USER"      text,
+    "UPD_DATETIME"  timestamp NOT NULL DEFAULT now()
+);
+
+-- Without pRoleSEQ the roles; with it the rules of that role.
+CREATE FUNCTION "11E81BCE-80D9-4C31-A84F-AD16540B9CBC"("pRoleSEQ" text)
+RETURNS TABLE ("ROLE_IDX" text, "ROLE_SEQ" text, "ROLE_CD" text, "PRG_ID" text, "CATG" text, "CATG_NM" text,
+    "SEQ" text, "USE_YN" text, "ORDER_NO" integer, "PRG_ICON_PATH" text, "ICON2_PATH" text, "PIC_SEQ" text,
+    "PIC_GBN" text, "PIC_NM" text, "SRC_PATH" text, "REG_PATH" text)
+LANGUAGE sql AS $$
+    SELECT r."ROLE_IDX"::text, r."ROLE_SEQ"::text, r."ROLE_CD", r."PRG_ID", r."CATG", r."CATG_NM", r."SEQ",
+           r."USE_YN", r."ORDER_NO", r."PRG_ICON_PATH", r."ICON2_PATH", r."PIC_SEQ", r."PIC_GBN", r."PIC_NM",
+           r."SRC_PATH", r."REG_PATH"
+    FROM "ROLE_RULE" r
+    WHERE ($1 IS NULL AND r."ROLE_SEQ" IS NULL) OR r."ROLE_SEQ"::text = $1
+    ORDER BY r."ORDER_NO", r."ROLE_IDX";
+$$;
+
+-- A new row's ROLE_CD -NEW- becomes its number; PIC_SEQ keeps the stored icon's number (PIC_NM).
+CREATE FUNCTION "userRule_Save"("pUserSEQ" text, "pXML" text, OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    WITH x AS (
+        SELECT CASE WHEN x."ROLE_IDX" ~ '^[0-9]+$' THEN x."ROLE_IDX"::integer END AS "IDX", x.*
+        FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+            "ROLE_IDX" text PATH 'ROLE_IDX', "ROLE_SEQ" text PATH 'ROLE_SEQ', "ROLE_CD" text PATH 'ROLE_CD',
+            "PRG_ID" text PATH 'PRG_ID', "CATG" text PATH 'CATG', "CATG_NM" text PATH 'CATG_NM', "SEQ" text PATH 'SEQ',
+            "USE_YN" text PATH 'USE_YN', "ORDER_NO" text PATH 'ORDER_NO', "PRG_ICON_PATH" text PATH 'PRG_ICON_PATH',
+            "ICON2_PATH" text PATH 'ICON2_PATH', "PIC_GBN" text PATH 'PIC_GBN', "PIC_NM" text PATH 'PIC_NM',
+            "SRC_PATH" text PATH 'SRC_PATH', "REG_PATH" text PATH 'REG_PATH') x
+    ), upd AS (
+        UPDATE "ROLE_RULE" r SET "ROLE_CD" = x."ROLE_CD", "PRG_ID" = x."PRG_ID", "CATG" = x."CATG",
+            "CATG_NM" = x."CATG_NM", "SEQ" = x."SEQ", "USE_YN" = x."USE_YN", "ORDER_NO" = nullif(x."ORDER_NO", '')::integer,
+            "PRG_ICON_PATH" = x."PRG_ICON_PATH", "ICON2_PATH" = x."ICON2_PATH", "PIC_SEQ" = nullif(x."PIC_NM", ''),
+            "PIC_GBN" = x."PIC_GBN", "PIC_NM" = x."PIC_NM", "SRC_PATH" = x."SRC_PATH", "REG_PATH" = x."REG_PATH",
+            "UPD_USER" = $1, "UPD_DATETIME" = now()
+        FROM x WHERE x."IDX" = r."ROLE_IDX"
+    )
+    INSERT INTO "ROLE_RULE" ("ROLE_IDX", "ROLE_SEQ", "ROLE_CD", "PRG_ID", "CATG", "CATG_NM", "SEQ", "USE_YN", "ORDER_NO",
+        "PRG_ICON_PATH", "ICON2_PATH", "PIC_SEQ", "PIC_GBN", "PIC_NM", "SRC_PATH", "REG_PATH", "UPD_USER")
+    SELECT n."NEW_IDX", nullif(n."ROLE_SEQ", '')::integer, coalesce(nullif(n."ROLE_CD", '-NEW-'), n."NEW_IDX"::text),
+           n."PRG_ID", n."CATG", n."CATG_NM", n."SEQ", coalesce(nullif(n."USE_YN", ''), 'Y'),
+           nullif(n."ORDER_NO", '')::integer, n."PRG_ICON_PATH", n."ICON2_PATH", nullif(n."PIC_NM", ''), n."PIC_GBN",
+           n."PIC_NM", n."SRC_PATH", n."REG_PATH", $1
+    FROM (SELECT nextval('"ROLE_RULE_ROLE_IDX_seq"')::integer AS "NEW_IDX", x.* FROM x WHERE x."IDX" IS NULL) n;
+    SELECT 0, ''::text;
+$$;
+
+-- A menu icon (pGBN its kind, pRegType the registering part): stored, then named by its number.
+CREATE FUNCTION "rctFile_Insert"("pGBN" text, "pRegType" text, "pFileConvert" text, "pFileNm" text, "pFileExt" text)
+RETURNS TABLE ("seq" text, "reg_path" text, "realpath" text, "key" text)
+LANGUAGE sql AS $$
+    WITH f AS (
+        INSERT INTO "FORM_FILE" ("gbn", "reg_type", "content", "file_nm", "file_ext") VALUES ($1, $2, $3, $4, $5)
+        RETURNING "seq", "gbn", "file_nm", "file_ext")
+    SELECT f."seq"::text, '/' || f."gbn" || '/' || f."seq" || f."file_ext", f."file_nm" || f."file_ext",
+           '/' || f."gbn" || '/' || f."seq" || f."file_ext"
+    FROM f;
+$$;
+
+CREATE FUNCTION "rctFile_Delete"("pGBN" text, "pStrFile" text, "pRemoteFile" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    DELETE FROM "FORM_FILE" f WHERE f."gbn" = $1 AND f."seq"::text = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- pPicSeq: the ROLE_IDX whose icon is taken off.
+CREATE FUNCTION "userMenuSetting_DELETE_IMAGE"("pUserSEQ" text, "pPicSeq" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    UPDATE "ROLE_RULE" SET "PRG_ICON_PATH" = NULL, "PIC_SEQ" = NULL, "PIC_GBN" = NULL, "PIC_NM" = NULL,
+        "SRC_PATH" = NULL, "REG_PATH" = NULL, "UPD_USER" = $1, "UPD_DATETIME" = now()
+    WHERE "ROLE_IDX"::text = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- pRemoteFile: the stored icon's number (PIC_NM) of a row not saved with it yet.
+CREATE FUNCTION "userMenuSetting_UPDATE_IMAGE"("pGBN" text, "pRemoteFile" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    DELETE FROM "FORM_FILE" f WHERE f."gbn" = $1 AND f."seq"::text = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- H001 Notice: the notices of one day (PI_NOTICE_DATE yyyyMMdd).
+CREATE TABLE "NOTICE" (
+    "NOTICE_SEQ"     serial PRIMARY KEY,
+    "SYS_CD"         text NOT NULL,
+    "NOTICE_DT"      date NOT NULL,
+    "NOTICE_TIME"    text,
+    "NOTICE_DIV"     text,
+    "NOTICE_TITLE"   text,
+    "NOTICE_CONTENT" text
+);
+
+CREATE FUNCTION "PROC_H001_LIST"("PI_SYS_CD" text, "PI_NOTICE_DATE" text)
+RETURNS TABLE ("NOTICE_DATE" text, "NOTICE_TIME" text, "NOTICE_DIV" text, "NOTICE_TITLE" text, "NOTICE_CONTENT" text)
+LANGUAGE sql AS $$
+    SELECT to_char(n."NOTICE_DT", 'YYYY-MM-DD'), n."NOTICE_TIME", n."NOTICE_DIV", n."NOTICE_TITLE", n."NOTICE_CONTENT"
+    FROM "NOTICE" n WHERE n."SYS_CD" = $1 AND n."NOTICE_DT" = to_date($2, 'YYYYMMDD')
+    ORDER BY n."NOTICE_TIME", n."NOTICE_SEQ";
+$$;
+
+-- POPUP/D003_POPUP Sales Plan Search: plans (Code_Id) and their documents.
+CREATE TABLE "SIGN_FORMS_PLAN" (
+    "Code_Id"      serial PRIMARY KEY,
+    "Seq_No"       integer,
+    "Code_Nm"      text,
+    "Use_Yn"       text NOT NULL DEFAULT 'Y',
+    "UPD_USER"     text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now()
+);
+
+CREATE TABLE "SIGN_FORMS_PLAN_DTL" (
+    "Code_Id"      integer NOT NULL REFERENCES "SIGN_FORMS_PLAN",
+    "Docu_Id"      text NOT NULL,
+    "Seq_No"       integer,
+    "Use_Yn"       text NOT NULL DEFAULT 'Y',
+    "UPD_USER"     text,
+    "UPD_DATETIME" timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY ("Code_Id", "Docu_Id")
+);
+
+CREATE FUNCTION "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN"()
+RETURNS TABLE ("Code_Id" text, "Seq_No" integer, "Code_Nm" text, "Use_Yn" text, "Add_Yn" text)
+LANGUAGE sql AS $$
+    SELECT p."Code_Id"::text, p."Seq_No", p."Code_Nm", p."Use_Yn", 'N'::text FROM "SIGN_FORMS_PLAN" p
+    ORDER BY p."Seq_No", p."Code_Id";
+$$;
+
+CREATE FUNCTION "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN_DTL"("Code_Id" text)
+RETURNS TABLE ("Code_Id" text, "Seq_No" integer, "Docu_Id" text, "Use_Yn" text, "Chk_Yn" text, "Add_Yn" text)
+LANGUAGE sql AS $$
+    SELECT d."Code_Id"::text, d."Seq_No", d."Docu_Id", d."Use_Yn", 'N'::text, 'N'::text FROM "SIGN_FORMS_PLAN_DTL" d
+    WHERE d."Code_Id"::text = $1 ORDER BY d."Seq_No", d."Docu_Id";
+$$;
+
+-- Change_msg: the changed plans; a plan without Code_Id is new.
+CREATE FUNCTION "DBA.PG_MEMBER.P_SAVE_SIGN_FORMS_PLAN"("Std_Empl_Idx" text, "Change_msg" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "SIGN_FORMS_PLAN" AS p ("Code_Id", "Seq_No", "Code_Nm", "Use_Yn", "UPD_USER")
+    SELECT coalesce(nullif(x."Code_Id", '')::integer, nextval('"SIGN_FORMS_PLAN_Code_Id_seq"')),
+           nullif(x."Seq_No", '')::integer, x."Code_Nm", coalesce(nullif(x."Use_Yn", ''), 'Y'), $1
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+        "Code_Id" text PATH 'Code_Id', "Seq_No" text PATH 'Seq_No', "Code_Nm" text PATH 'Code_Nm',
+        "Use_Yn" text PATH 'Use_Yn') x
+    ON CONFLICT ("Code_Id") DO UPDATE SET "Seq_No" = excluded."Seq_No", "Code_Nm" = excluded."Code_Nm",
+        "Use_Yn" = excluded."Use_Yn", "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;
+
+-- Change_msg: the changed documents of the plan Pivot_Field_Name (the detail grid's save).
+CREATE FUNCTION "DBA.PG_MEMBER.P_DELETE_SIGN_FORMS_PLAN"("Std_Empl_Idx" text, "Change_msg" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "SIGN_FORMS_PLAN_DTL" ("Code_Id", "Docu_Id", "Seq_No", "Use_Yn", "UPD_USER")
+    SELECT x."Pivot_Field_Name"::integer, x."Docu_Id", nullif(x."Seq_No", '')::integer,
+           coalesce(nullif(x."Use_Yn", ''), 'Y'), $1
+    FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
+        "Pivot_Field_Name" text PATH 'Pivot_Field_Name', "Docu_Id" text PATH 'Docu_Id', "Seq_No" text PATH 'Seq_No',
+        "Use_Yn" text PATH 'Use_Yn') x
+    ON CONFLICT ("Code_Id", "Docu_Id") DO UPDATE SET "Seq_No" = excluded."Seq_No", "Use_Yn" = excluded."Use_Yn",
+        "UPD_USER" = excluded."UPD_USER", "UPD_DATETIME" = now();
+    SELECT 0, ''::text;
+$$;

@@ -62,3 +62,29 @@ INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
     ('FB', 'STAFF_TYPE', '5', 'ENGINEER', 5),
     ('FB', 'USE_YN', 'Y', '사용', 1),
     ('FB', 'USE_YN', 'N', '미사용', 2);
+
+-- ==========================================================================================
+-- 004_FORMBASE (D001-H001): menu rows (MENU_SEQ 450-499) and the code lists its lookups read
+-- ==========================================================================================
+INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
+    (450, 'D001', 'FORM.BASE', 'FORM.BASE.D001', NULL, 'RW', '450', 'A'),
+    (451, '진행 공정 검사', 'FORM.BASE', 'FORM.BASE.D004', NULL, 'RW', '451', 'A'),
+    (452, 'D005', 'FORM.BASE', 'FORM.BASE.D005', NULL, 'RW', '452', 'A'),
+    (453, '현황 점검표', 'FORM.BASE', 'FORM.BASE.D007', NULL, 'RW', '453', 'A'),
+    (454, 'Pallet Management', 'FORM.BASE', 'FORM.BASE.D008', NULL, 'RW', '454', 'A'),
+    (455, '직원별권한관리', 'FORM.BASE', 'FORM.BASE.D010', NULL, 'RW', '455', 'A'),
+    (456, 'Notice', 'FORM.BASE', 'FORM.BASE.H001', NULL, 'RW', '456', 'A');
+
+-- Packing_Type: D005's code types; TM and TA: D005_POPUP's departments and targets; 12 and 14:
+-- D004's models and parts.
+INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
+    ('ERP', 'Packing_Type', 'BOX', '박스', 1),
+    ('ERP', 'Packing_Type', 'PLT', '팔레트', 2),
+    ('ERP', 'TM', 'T01', '영업부', 1),
+    ('ERP', 'TM', 'T02', '서비스부', 2),
+    ('ERP', 'TA', 'A01', '전체', 1),
+    ('ERP', 'TA', 'A02', '대리점', 2),
+    ('ERP', '12', 'M100', '모델 100', 1),
+    ('ERP', '12', 'M200', '모델 200', 2),
+    ('ERP', '14', 'P10', '패널', 1),
+    ('ERP', '14', 'P20', '보드', 2);
