@@ -1,0 +1,64 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using FORM.BASE;
+using FORM.BASE.POPUP;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.D_H
+{
+    /// <summary>D005 (menu 452): the code list by in/out, on/off, code type and text; a code opened in
+    /// the notice popup (D005_POPUP) and saved there.</summary>
+    public class D005Tests
+    {
+        static void Code(string p2d, string io, string onOff, string type) =>
+            Fh.Query("INSERT INTO \"D005_CODE\" (\"P2D_CODE\", \"SYS_CD\", \"PLANT\", \"I_O\", \"ON_OFF\", \"CODE_TYPE\", \"CODE\", \"CODE_NAME\", \"CODE_MEMO\") " +
+                     "VALUES ('" + p2d + "', 'ERP', 'P1', '" + io + "', '" + onOff + "', '" + type + "', 'C-" + p2d + "', 'Name " + p2d + "', 'Memo')");
+
+        [Fact]
+        public void Choosing_a_code_type_lists_its_codes_of_the_chosen_direction()
+        {
+            Code("D5A-1", "I", "ON", "BOX");
+            Code("D5A-2", "O", "ON", "BOX");
+            Code("D5A-3", "I", "OFF", "PLT");
+            var f = Fh.Open<D005>(452, out var opening);
+            Assert.Empty(opening);
+
+            Fh.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5A";
+            Fh.Field<ComboBoxEdit>(f, "CB_I_O").SelectedIndex = 1;
+            var boxes = Modal.Run(() => Fh.Field<GridLookUpEdit>(f, "_Edit_CODE_TYPE").EditValue = "BOX");
+
+            Assert.Empty(boxes);
+            var rows = Fh.Rows(Fh.Field<GridControl>(f, "_Table_Detail"));
+            Assert.Equal(new[] { "D5A-1:박스" }, rows.Select(r => r["P2D_CODE"] + ":" + r["CODE_TYPE_NAME"]));
+            f.Close();
+        }
+
+        [Fact]
+        public void A_code_double_clicked_opens_the_notice_popup_whose_save_stores_the_notice()
+        {
+            Code("D5B-1", "I", "ON", "BOX");
+            var f = Fh.Open<D005>(452, out _);
+            Fh.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5B";
+            Fh.Enter(Fh.Field<TextEdit>(f, "_Text_Class_Code"));
+            var view = Fh.Field<GridView>(f, "gridView_Detail");
+
+            var boxes = Modal.Run(() => Fh.DoubleClick(view, Fh.Row(view, "P2D_CODE", "D5B-1")), box =>
+            {
+                if (!(box is D005_POPUP popup)) return Fh.Yes(box);
+                Fh.Field<TextEdit>(popup, "txtTitle").Text = "D5B notice";
+                Fh.Field<RichTextBox>(popup, "rtbContent").Text = "<b>body</b>";
+                Fh.Press(popup, "SAVE", Fh.Yes);
+                return true;
+            });
+
+            Assert.Contains(boxes, b => b.StartsWith("팝업 공지사항"));
+            var saved = Fh.Query("SELECT \"tm_target\", \"tm_content\" FROM \"POPUP_NOTICE\" WHERE \"tm_title\" = 'D5B notice'").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { "SI079", "<b>body</b>" }, saved.ItemArray);
+            f.Close();
+        }
+    }
+}

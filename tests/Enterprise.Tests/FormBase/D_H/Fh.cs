@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.Class.WCF;
+using CORE.FORM.Class;
+using CORE.FORM.COM;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests.Support;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.D_H
+{
+    /// <summary>What the tests of FORM.BASE's D001-H001 and popups share: the screen as the menu opens
+    /// it, the parts of a form a user works, the database.</summary>
+    static class Fh
+    {
+        /// <summary>Opens the screen of a SYS_MENU row from the main window; the boxes its opening shows
+        /// are closed and kept in <paramref name="boxes"/>.</summary>
+        public static T Open<T>(int menuSeq, out List<string> boxes) where T : Form
+        {
+            Form form = null;
+            boxes = Modal.Run(() => { form = Screens.Open(menuSeq); Application.DoEvents(); });
+            return (T)form;
+        }
+
+        /// <summary>A query of the tests' own, run by the service.</summary>
+        public static DataTable Query(string sql)
+        {
+            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            Assert.True(r.ReturnInt == 0, r.ReturnString);
+            return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Raises a handler of the form as its control does.</summary>
+        public static void Raise(object o, string handler, object sender, EventArgs e) =>
+            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new[] { sender, e });
+
+        /// <summary>Presses a toolbar button (SEARCH, NEW, SAVE ...).</summary>
+        public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null) =>
+            Modal.Run(() => form.wnpToolBar.PerformClick(form.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (b.Tag?.ToString() ?? "") == name)), answer);
+
+        /// <summary>Clicks a button of the form.</summary>
+        public static List<string> Click(object form, string button, Func<Form, bool> answer = null) =>
+            Modal.Run(() => Field<Button>(form, button).PerformClick(), answer);
+
+        /// <summary>Presses Enter in an editor.</summary>
+        public static List<string> Enter(Control editor) =>
+            Modal.Run(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyPressEventArgs('\r') }));
+
+        /// <summary>The rows a grid shows.</summary>
+        public static DataRow[] Rows(GridControl grid)
+        {
+            var view = (GridView)grid.MainView;
+            return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Where(r => r != null).ToArray();
+        }
+
+        /// <summary>The handle of the first row of a grid view whose column holds the value.</summary>
+        public static int Row(GridView view, string column, object value) =>
+            Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)?[column]?.ToString(), value));
+
+        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
+        public static void DoubleClick(GridView view, int rowHandle)
+        {
+            view.FocusedRowHandle = rowHandle;
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+        }
+
+        /// <summary>Answers Yes to a confirmation box.</summary>
+        public static bool Yes(Form box)
+        {
+            box.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
+        /// <summary>Types the file name into an open dialog and presses its OK button.</summary>
+        public static bool ChooseFile(Form dialog, string path)
+        {
+            var all = Controls(dialog).ToList();
+            var box = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)all.OfType<TextBox>().FirstOrDefault();
+            if (box == null) return false;
+            box.Text = path;
+            (all.OfType<Button>().FirstOrDefault(b => dialog.AcceptButton == b) ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open")).PerformClick();
+            return true;
+        }
+
+        /// <summary>A small image file, as a user picks one.</summary>
+        public static string ImageFile(string name)
+        {
+            string path = Path.Combine(Path.GetTempPath(), name);
+            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(path);
+            return path;
+        }
+
+        static IEnumerable<Control> Controls(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
+    }
+}
