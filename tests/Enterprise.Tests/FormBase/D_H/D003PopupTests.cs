@@ -1,0 +1,85 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests.Support;
+using FORM.BASE.POPUP;
+using Xunit;
+
+namespace Enterprise.Tests.FormBase.D_H
+{
+    /// <summary>POPUP/D003_POPUP Sales Plan Search, as a caller opens it (nothing in the program does):
+    /// plans and their documents, kept with its own buttons; apply returns the documents in use.</summary>
+    public class D003PopupTests
+    {
+        static string Plan(string name) =>
+            Fh.Query("INSERT INTO \"SIGN_FORMS_PLAN\" (\"Seq_No\", \"Code_Nm\") VALUES (1, '" + name + "') RETURNING \"Code_Id\"::text").Rows[0][0].ToString();
+
+        static void Document(string plan, string docu, int seq, string use) =>
+            Fh.Query("INSERT INTO \"SIGN_FORMS_PLAN_DTL\" (\"Code_Id\", \"Docu_Id\", \"Seq_No\", \"Use_Yn\") VALUES (" + plan + ", '" + docu + "', " + seq + ", '" + use + "')");
+
+        /// <summary>Opens the popup in load mode, lets <paramref name="work"/> work it, and returns it closed.</summary>
+        static (DialogResult result, D003_POPUP popup) Show(System.Action<D003_POPUP> work)
+        {
+            Service.Database.Connect();
+            var popup = new D003_POPUP(true);
+            DialogResult result = DialogResult.None;
+            Modal.Run(() => result = popup.ShowDialog(), box =>
+            {
+                if (box != popup) return Fh.Yes(box);
+                work(popup);
+                if (popup.Visible) popup.Close();
+                return true;
+            });
+            return (result, popup);
+        }
+
+        static void FocusPlan(D003_POPUP popup, string plan)
+        {
+            var plans = Fh.Field<GridView>(popup, "grdView01");
+            plans.FocusedRowHandle = Fh.Row(plans, "Code_Id", plan);
+        }
+
+        [Fact]
+        public void Apply_returns_the_documents_in_use_of_the_chosen_plan()
+        {
+            string plan = Plan("D3A plan");
+            Document(plan, "DOC-A", 1, "Y");
+            Document(plan, "DOC-B", 2, "N");
+            Document(plan, "DOC-C", 3, "Y");
+
+            var (result, popup) = Show(p =>
+            {
+                FocusPlan(p, plan);
+                Fh.Click(p, "btnBASE_CLOSE");
+            });
+
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(new[] { "DOC-A:Y", "DOC-C:Y" }, popup.LoadDataTable.Rows.Cast<DataRow>().Select(r => r["Docu_Id"] + ":" + r["Chk_Yn"]));
+        }
+
+        [Fact]
+        public void A_plan_and_a_document_made_with_the_create_buttons_are_stored_by_the_save_buttons()
+        {
+            string plan = Plan("D3B plan");
+
+            Show(p =>
+            {
+                var plans = Fh.Field<GridView>(p, "grdView01");
+                Fh.Click(p, "btnBASE_NEW_Cust");
+                plans.SetRowCellValue(plans.FocusedRowHandle, "Code_Nm", "D3B new plan");
+                Fh.Click(p, "btnBASE_DELETE_Cust");
+
+                FocusPlan(p, plan);
+                var documents = Fh.Field<GridView>(p, "grdView02");
+                Fh.Click(p, "btnBASE_SAVE_Cust");
+                documents.SetRowCellValue(documents.FocusedRowHandle, "Docu_Id", "DOC-D3B");
+                documents.SetRowCellValue(documents.FocusedRowHandle, "Use_Yn", "Y");
+                Fh.Click(p, "btnBASE_NEW_Comm");
+            });
+
+            Assert.Single(Fh.Query("SELECT 1 FROM \"SIGN_FORMS_PLAN\" WHERE \"Code_Nm\" = 'D3B new plan'").Rows);
+            Assert.Equal(new object[] { 1 }, Fh.Query("SELECT \"Seq_No\" FROM \"SIGN_FORMS_PLAN_DTL\" WHERE \"Code_Id\"::text = '" + plan + "' AND \"Docu_Id\" = 'DOC-D3B'").Rows.Cast<DataRow>().Single().ItemArray);
+        }
+    }
+}
