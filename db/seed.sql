@@ -64,6 +64,15 @@ INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
     ('FB', 'USE_YN', 'N', '미사용', 2);
 
 -- ==========================================================================================
+-- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD FB)
+-- ==========================================================================================
+INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VALUES
+    ('FB', 'A1001', '홍길동', 'N', NULL),
+    ('FB', 'A1002', '이순신', 'Y', NULL);
+INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
+    ('FB', 'A1001', 'E1', 3, 'N', NULL);
+
+-- ==========================================================================================
 -- 004_FORMBASE (D001-H001): menu rows (MENU_SEQ 450-499) and the code lists its lookups read
 -- ==========================================================================================
 INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
