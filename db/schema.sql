@@ -1329,9 +1329,11 @@ LANGUAGE sql AS $$
     ORDER BY d."P2D_CODE";
 $$;
 
--- POPUP/D005_POPUP 팝업 공지사항: notices; a row without idx is new.
+-- POPUP/D005_POPUP 팝업 공지사항: notices; a row without idx is new (D005 hands the popup its
+-- PLANT as the idx).
+CREATE SEQUENCE "POPUP_NOTICE_idx_seq";
 CREATE TABLE "POPUP_NOTICE" (
-    "idx"            serial PRIMARY KEY,
+    "idx"            text PRIMARY KEY,
     "tm_target"      text,
     "tm_cdtype"      text,
     "tm_cd"          text,
@@ -1356,7 +1358,7 @@ CREATE FUNCTION "BASIC.USP_POPUP_NOTICE_A"("UserID" text, "xmlDoc" text,
 LANGUAGE sql AS $$
     INSERT INTO "POPUP_NOTICE" AS p ("idx", "tm_target", "tm_cdtype", "tm_cd", "tm_title", "tm_contentmemo",
         "tm_content", "use_yn", "reg_user")
-    SELECT coalesce(nullif(x."idx", '')::integer, nextval('"POPUP_NOTICE_idx_seq"')), x."tm_target", x."tm_cdtype",
+    SELECT coalesce(nullif(x."idx", ''), nextval('"POPUP_NOTICE_idx_seq"')::text), x."tm_target", x."tm_cdtype",
            x."tm_cd", x."tm_title", x."tm_contentmemo", x."tm_content", x."use_yn", $1
     FROM XMLTABLE('/*/*[local-name() != ''schema'']' PASSING CAST($2 AS xml) COLUMNS
         "idx" text PATH 'idx', "tm_target" text PATH 'tm_target', "tm_cdtype" text PATH 'tm_cdtype',
@@ -1369,7 +1371,8 @@ LANGUAGE sql AS $$
     SELECT 0, ''::text;
 $$;
 
--- D008 Pallet Management: FACTORY '' (the screen's factory box is never filled) lists every pallet.
+-- D008 Pallet Management: the pallets of FACTORY. The screen's factory box is never filled, so it
+-- sends the text its designer left in it ([EditValue is null]); that, like '', means every factory.
 CREATE TABLE "PALLET" (
     "PALLET_NUM"    text PRIMARY KEY,
     "FACTORY"       text,
@@ -1385,7 +1388,7 @@ RETURNS TABLE ("RN" bigint, "FACTORY" text, "PALLET_NUM" text, "PALLET_DESC" tex
 LANGUAGE sql AS $$
     SELECT row_number() OVER (ORDER BY p."PALLET_NUM"), p."FACTORY", p."PALLET_NUM", p."PALLET_DESC",
            p."PALLET_STATUS", p."PALLET_TYPE", p."BOX_CHK"
-    FROM "PALLET" p WHERE coalesce($1, '') = '' OR p."FACTORY" = $1
+    FROM "PALLET" p WHERE coalesce(nullif($1, '[EditValue is null]'), '') = '' OR p."FACTORY" = $1
     ORDER BY p."PALLET_NUM";
 $$;
 

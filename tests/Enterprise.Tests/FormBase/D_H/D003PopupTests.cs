@@ -24,20 +24,13 @@ namespace Enterprise.Tests.FormBase.D_H
             Service.Database.Connect();
             var popup = new D003_POPUP(true);
             DialogResult result = DialogResult.None;
-            Modal.Run(() => result = popup.ShowDialog(), box =>
-            {
-                if (box != popup) return Fh.Yes(box);
-                work(popup);
-                if (popup.Visible) popup.Close();
-                return true;
-            });
+            Fh.Dialog<D003_POPUP>(() => result = popup.ShowDialog(), work);
             return (result, popup);
         }
 
         static void FocusPlan(D003_POPUP popup, string plan)
         {
-            var plans = Fh.Field<GridView>(popup, "grdView01");
-            plans.FocusedRowHandle = Fh.Row(plans, "Code_Id", plan);
+            Fh.Focus(Fh.Field<GridView>(popup, "grdView01"), "Code_Id", plan);
         }
 
         [Fact]

@@ -46,13 +46,11 @@ namespace Enterprise.Tests.FormBase.D_H
             Fh.Enter(Fh.Field<TextEdit>(f, "_Text_Class_Code"));
             var view = Fh.Field<GridView>(f, "gridView_Detail");
 
-            var boxes = Modal.Run(() => Fh.DoubleClick(view, Fh.Row(view, "P2D_CODE", "D5B-1")), box =>
+            var boxes = Fh.Dialog<D005_POPUP>(() => Fh.DoubleClick(view, Fh.Row(view, "P2D_CODE", "D5B-1")), popup =>
             {
-                if (!(box is D005_POPUP popup)) return Fh.Yes(box);
                 Fh.Field<TextEdit>(popup, "txtTitle").Text = "D5B notice";
                 Fh.Field<RichTextBox>(popup, "rtbContent").Text = "<b>body</b>";
-                Fh.Press(popup, "SAVE", Fh.Yes);
-                return true;
+                Assert.Equal(new[] { "확인: 저장하시겠습니까?" }, Fh.Press(popup, "SAVE", Fh.Yes));
             });
 
             Assert.Contains(boxes, b => b.StartsWith("팝업 공지사항"));

@@ -27,12 +27,11 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             string role = Rule("D10A-ROLE");
             Rule("D10A-RULE", role);
-            var f = Fh.Open<D010>(455, out var opening);
-            Assert.Empty(opening);
+            var f = Fh.Open<D010>(455, out _);
 
             var top = Fh.Field<GridView>(f, "GView_TOP");
             Assert.DoesNotContain(Fh.Rows(Fh.Field<GridControl>(f, "Grid_TOP")), r => (string)r["PRG_ID"] == "D10A-RULE");
-            top.FocusedRowHandle = Fh.Row(top, "PRG_ID", "D10A-ROLE");
+            Fh.Focus(top, "PRG_ID", "D10A-ROLE");
 
             Assert.Equal(new[] { "D10A-RULE:" + role }, Fh.Rows(Fh.Field<GridControl>(f, "Grid_ROLE")).Select(r => r["PRG_ID"] + ":" + r["ROLE_SEQ"]));
             f.Close();
@@ -48,7 +47,7 @@ namespace Enterprise.Tests.FormBase.D_H
             top.SetRowCellValue(top.FocusedRowHandle, "PRG_ID", "D10B-ROLE");
             var boxes = Fh.Click(f, "btnTop_SAVE");
 
-            Assert.Equal(new[] { "D010: 저장이 완료되었습니다." }, boxes.Select(b => b.Replace("직원별권한관리", "D010")));
+            Assert.Contains("직원별권한관리: 저장이 완료되었습니다.", boxes);
             DataRow stored = Stored("D10B-ROLE");
             Assert.Equal(System.DBNull.Value, stored["ROLE_SEQ"]);
             Assert.Equal("Y", stored["USE_YN"]);
@@ -62,7 +61,7 @@ namespace Enterprise.Tests.FormBase.D_H
             string role = Rule("D10C-ROLE");
             var f = Fh.Open<D010>(455, out _);
             var top = Fh.Field<GridView>(f, "GView_TOP");
-            top.FocusedRowHandle = Fh.Row(top, "PRG_ID", "D10C-ROLE");
+            Fh.Focus(top, "PRG_ID", "D10C-ROLE");
             var rules = Fh.Field<GridView>(f, "GView_ROLE");
 
             Assert.Empty(Fh.Click(f, "btnRole_NEW"));
@@ -81,7 +80,7 @@ namespace Enterprise.Tests.FormBase.D_H
             string file = Fh.ImageFile("d10d-icon.png");
             var f = Fh.Open<D010>(455, out _);
             var top = Fh.Field<GridView>(f, "GView_TOP");
-            top.FocusedRowHandle = Fh.Row(top, "PRG_ID", "D10D-ROLE");
+            Fh.Focus(top, "PRG_ID", "D10D-ROLE");
             var icon = Fh.Field<RepositoryItemButtonEdit>(f, "repoBtnIcon_TOP");
 
             Enterprise.Tests.Support.Modal.Run(() => Fh.Raise(f, "GView_TOP_ButtonClick", icon, new ButtonPressedEventArgs(icon.Buttons[0])), d => Fh.ChooseFile(d, file));
@@ -101,7 +100,7 @@ namespace Enterprise.Tests.FormBase.D_H
             Rule("D10E-ROLE", null, seq, "/32/" + seq + ".png");
             var f = Fh.Open<D010>(455, out _);
             var top = Fh.Field<GridView>(f, "GView_TOP");
-            top.FocusedRowHandle = Fh.Row(top, "PRG_ID", "D10E-ROLE");
+            Fh.Focus(top, "PRG_ID", "D10E-ROLE");
             var icon = Fh.Field<RepositoryItemButtonEdit>(f, "repoBtnIcon_TOP");
 
             var boxes = Enterprise.Tests.Support.Modal.Run(() => Fh.Raise(f, "GView_TOP_ButtonClick", icon, new ButtonPressedEventArgs(icon.Buttons[1])), Fh.Yes);

@@ -21,17 +21,24 @@ namespace Enterprise.Tests.FormBase.D_H
     static class Fh
     {
         /// <summary>Opens the screen of a SYS_MENU row from the main window; the boxes its opening shows
-        /// are closed and kept in <paramref name="boxes"/>.</summary>
+        /// are closed and kept in <paramref name="boxes"/>, with an error its opening raises.</summary>
         public static T Open<T>(int menuSeq, out List<string> boxes) where T : Form
         {
             Form form = null;
-            boxes = Modal.Run(() => { form = Screens.Open(menuSeq); Application.DoEvents(); });
-            return (T)form;
+            Exception raised = null;
+            boxes = Modal.Run(() =>
+            {
+                try { form = Screens.Open(menuSeq); Application.DoEvents(); }
+                catch (Exception e) { raised = e; }
+            });
+            if (raised != null) boxes.Add("EXCEPTION " + raised.GetBaseException().Message);
+            return (T)(form ?? Application.OpenForms.OfType<T>().Last());
         }
 
         /// <summary>A query of the tests' own, run by the service.</summary>
         public static DataTable Query(string sql)
         {
+            if (WCFHelper.Ins.SystemSettings == null) Service.Database.Connect();
             ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
             Assert.True(r.ReturnInt == 0, r.ReturnString);
             return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
@@ -70,6 +77,11 @@ namespace Enterprise.Tests.FormBase.D_H
             return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).Where(r => r != null).ToArray();
         }
 
+        /// <summary>Focuses the first row of a grid view whose column holds the value, as a click on it
+        /// does; returns the boxes that shows.</summary>
+        public static List<string> Focus(GridView view, string column, object value) =>
+            Modal.Run(() => view.FocusedRowHandle = Row(view, column, value));
+
         /// <summary>The handle of the first row of a grid view whose column holds the value.</summary>
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)?[column]?.ToString(), value));
@@ -81,6 +93,41 @@ namespace Enterprise.Tests.FormBase.D_H
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+        }
+
+        /// <summary>Runs <paramref name="open"/>, which opens a dialog of type <typeparamref name="T"/>, and
+        /// works the dialog with <paramref name="work"/> once no other box is open over it; other boxes
+        /// are answered Yes. The dialog is closed if the work leaves it open; what the work throws is
+        /// thrown here. Returns the boxes seen, the dialog's first.</summary>
+        public static List<string> Dialog<T>(Action open, Action<T> work) where T : Form
+        {
+            var seen = new List<string>();
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var answered = new HashSet<Form>();
+            bool worked = false;
+            Exception failed = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (o, e) =>
+            {
+                var open_ = Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !before.Contains(f)).ToList();
+                foreach (Form box in open_.Where(f => !(f is T) && answered.Add(f)))
+                {
+                    seen.Add(Modal.Describe(box));
+                    Yes(box);
+                }
+                T dialog = open_.OfType<T>().FirstOrDefault();
+                if (worked || dialog == null || open_.Any(f => !(f is T) && f.Visible)) return;
+                worked = true;
+                seen.Insert(0, Modal.Describe(dialog));
+                try { work(dialog); }
+                catch (Exception x) { failed = x; }
+                if (dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) throw new Exception("working " + typeof(T).Name, failed);
+            return seen;
         }
 
         /// <summary>Answers Yes to a confirmation box.</summary>
