@@ -1,6 +1,4 @@
 using System;
-using System.IO;
-using System.Xml.Linq;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +6,6 @@ using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
-using CORE.FORM.Global;
 using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
 using Enterprise.Tests.Support;
@@ -20,38 +17,29 @@ namespace Enterprise.Tests.FormBase.A_C
     /// the menu opens it, and the parts of it a user clicks.</summary>
     static class Fb
     {
-        /// <summary>The SYS_CD of the rows db/seed.sql holds for these screens.</summary>
-        public const string SysCd = "FB";
-
-        /// <summary>Points WCFHelper at the service scripts/test.sh started and signs in staff 7.</summary>
+        /// <summary>The program's own setup (the service, SYS_CD, the images), with staff 7 signed in.</summary>
         public static void SignIn(string staffType = "1", int belong = 7)
         {
-            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DatabaseService.exe.config");
-            string port = XDocument.Load(config).Descendants("add").First(e => (string)e.Attribute("key") == "Port").Attribute("value").Value;
-            WCFHelper.Ins.SystemSettings = new ServiceSettings { ProtocolKind = ProtocolKind.Http, Host = "127.0.0.1", Port = int.Parse(port) };
-            Globalvariable.SYS_CD = SysCd;
+            Service.Database.Connect();
             StaffDTO.Instance.Idx = 7;
             StaffDTO.Instance.StaffType = staffType;
             StaffDTO.Instance.Belong_idx = belong;
         }
 
-        /// <summary>Opens the screen of a menu row as the main window does; the boxes it shows on
-        /// the way are closed and returned.</summary>
+        /// <summary>Opens the screen of a menu row through the main window.</summary>
+        public static T Show<T>(int menuSeq) where T : Form
+        {
+            var f = (T)Screens.Open(menuSeq);
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Opens the screen; the boxes it shows on the way are closed and returned.</summary>
         public static T Open<T>(int menuSeq, out System.Collections.Generic.List<string> boxes) where T : Form
         {
-            Form f = null;
-            boxes = Modal.Run(() =>
-            {
-                // INTERIM until the start lands: Screens.Open(menuSeq)
-                var names = new System.Collections.Generic.Dictionary<int, string> { { 401, "확인서 관리" }, { 402, "A004" }, { 403, "권한 등록" }, { 404, "기초정보관리" }, { 405, "Data Access 관리" }, { 406, "사용자 관리" }, { 407, "업체 관리" } };
-                var b = (BaseForm)Activator.CreateInstance(typeof(T));
-                b.MENU_SEQ = menuSeq.ToString();
-                b.Text = names[menuSeq];
-                b.Show();
-                f = b;
-                Application.DoEvents();
-            });
-            return (T)f;
+            T f = null;
+            boxes = Support.Modal.Run(() => f = Show<T>(menuSeq));
+            return f;
         }
 
         public static T Open<T>(int menuSeq) where T : Form => Open<T>(menuSeq, out _);
@@ -61,12 +49,20 @@ namespace Enterprise.Tests.FormBase.A_C
         public static System.Collections.Generic.List<string> Press(BaseForm f, string tag)
         {
             var button = f.wnpToolBar.Buttons.OfType<WindowsUIButton>().Single(b => (b.Tag?.ToString() ?? "") == tag);
-            return Modal.Run(() => f.wnpToolBar.PerformClick(button), Yes);
+            return Support.Modal.Run(() => f.wnpToolBar.PerformClick(button), Yes);
         }
 
         /// <summary>Clicks a button of the screen; the boxes it opens are answered with Yes.</summary>
         public static System.Collections.Generic.List<string> Click(Form f, string button) =>
-            Modal.Run(() => Field<Button>(f, button).PerformClick(), Yes);
+            Support.Modal.Run(() => Field<Button>(f, button).PerformClick(), Yes);
+
+        /// <summary>Raises a handler of the screen whose button the designer hides; the boxes it opens are
+        /// answered with Yes.</summary>
+        public static System.Collections.Generic.List<string> Raise(Form f, string handler) =>
+            Support.Modal.Run(() => f.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { f, EventArgs.Empty }), Yes);
+
+        /// <summary>Runs an action of the screen; the boxes it opens are answered with Yes.</summary>
+        public static System.Collections.Generic.List<string> Modal(Action action) => Support.Modal.Run(action, Yes);
 
         public static bool Yes(Form box)
         {
