@@ -442,7 +442,9 @@ namespace CORE.FORM.COM
             // 004_FORMBASE A003-C005: buttons no toolbar has, so BASE_ButtonVisible finds none
             new1, CONDITION, EXPORT,
             // 004_FORMBASE D001-H001: a button no toolbar has (D004 shows NEW and hides ADD)
-            ADD
+            ADD,
+            // 005_MESBASE: names no toolbar button has (BASE_ButtonVisible finds no button for them)
+            FILTER, DOWNLOAD, APPROVE
         }
 
         public void SetExcelImport(DevExpress.XtraGrid.GridControl gc, string[] PKField = null)

@@ -1,0 +1,95 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.Class.WCF;
+using CORE.FORM.Class;
+using CORE.FORM.COM;
+using Xunit;
+
+namespace Enterprise.Tests.CoreScreens
+{
+    /// <summary>What the CORE screen tests share: a query of their own, the user settings, and the
+    /// private parts of a form a user reaches by clicking.</summary>
+    static class Core
+    {
+        /// <summary>A query of the tests' own, run by the service.</summary>
+        public static DataTable Query(string sql)
+        {
+            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            Assert.True(r.ReturnInt == 0, r.ReturnString);
+            return r.ReturnDataSet.Tables[0];
+        }
+
+        /// <summary>CORE.FORM.Properties.Settings.Default (internal to CORE).</summary>
+        public static ApplicationSettingsBase Settings =>
+            (ApplicationSettingsBase)typeof(BaseForm).Assembly.GetType("CORE.FORM.Properties.Settings")
+                .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Clicks a button of a form, as the user does.</summary>
+        public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
+
+        /// <summary>Presses a toolbar button of a BaseForm (by its Tag: SEARCH, SAVE …) as the user does.</summary>
+        public static void Press(BaseForm form, string name)
+        {
+            Button b = All(form.wnpToolBar).OfType<Button>()
+                .Single(c => (c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() == name);
+            Assert.True(b.Enabled && b.Visible, name + " can't be pressed");
+            b.PerformClick();
+        }
+
+        /// <summary>The grid a GridControl shows.</summary>
+        public static DataGridView Inner(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
+
+        /// <summary>Ticks a check-box cell as the user does, and leaves it.</summary>
+        public static void Tick(DevExpress.XtraGrid.GridControl grid, int row, string field)
+        {
+            DataGridView shown = Inner(grid);
+            shown.CurrentCell = shown[field, row];
+            shown.BeginEdit(false);
+            ((IDataGridViewEditingCell)shown.CurrentCell).EditingCellFormattedValue = true;
+            shown.NotifyCurrentCellDirty(true);
+            shown.EndEdit();
+        }
+
+        /// <summary>Opens a grid's context menu over a data row, as a right click does.</summary>
+        public static ContextMenuStrip RightClick(DevExpress.XtraGrid.GridControl grid, int row)
+        {
+            DataGridView shown = Inner(grid);
+            var cell = shown.GetCellDisplayRectangle(0, row, false);
+            var point = new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Cursor.Position = shown.PointToScreen(point);
+            shown.ContextMenuStrip.Show(shown, point);
+            return shown.ContextMenuStrip;
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>
+        public static bool Key(Form form, Keys key)
+        {
+            var msg = new Message();
+            var m = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
+            return (bool)m.Invoke(form, new object[] { msg, key });
+        }
+
+        /// <summary>A key pressed in an editor.</summary>
+        public static void Key(Control editor, Keys key) =>
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(key) });
+
+        public static bool WaitFormOpen => Application.OpenForms.OfType<MainWaitForm>().Any(f => f.Visible);
+    }
+}
