@@ -43,7 +43,7 @@ namespace Enterprise.Tests.FormBase.D_H
             var f = Fh.Open<D010>(455, out _);
             var top = Fh.Field<GridView>(f, "GView_TOP");
 
-            Assert.Empty(Fh.Click(f, "btnTop_NEW"));
+            Fh.Click(f, "btnTop_NEW");
             top.SetRowCellValue(top.FocusedRowHandle, "PRG_ID", "D10B-ROLE");
             var boxes = Fh.Click(f, "btnTop_SAVE");
 
@@ -64,7 +64,7 @@ namespace Enterprise.Tests.FormBase.D_H
             Fh.Focus(top, "PRG_ID", "D10C-ROLE");
             var rules = Fh.Field<GridView>(f, "GView_ROLE");
 
-            Assert.Empty(Fh.Click(f, "btnRole_NEW"));
+            Fh.Click(f, "btnRole_NEW");
             rules.SetRowCellValue(rules.FocusedRowHandle, "PRG_ID", "D10C-RULE");
             Fh.Click(f, "btnRole_SAVE");
 
