@@ -441,6 +441,8 @@ namespace CORE.FORM.COM
             EXCEL, HELP, EDIT, CANCEL, COPY, COMMON,
             // 004_FORMBASE A003-C005: buttons no toolbar has, so BASE_ButtonVisible finds none
             new1, CONDITION, EXPORT,
+            // 004_FORMBASE D001-H001: a button no toolbar has (D004 shows NEW and hides ADD)
+            ADD,
             // 005_MESBASE: names no toolbar button has (BASE_ButtonVisible finds no button for them)
             FILTER, DOWNLOAD, APPROVE
         }
