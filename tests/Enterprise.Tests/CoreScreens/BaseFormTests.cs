@@ -57,7 +57,7 @@ namespace Enterprise.Tests.CoreScreens
             Assert.Equal(waitForm, f.WaitFormDuringHook);
             Assert.False(Core.WaitFormOpen);
 
-            DataRow log = Core.Query("SELECT \"STAFF_IDX\", \"SYS_CD\", \"PROGRAM_NAME\", \"BUTTON_NAME\" FROM \"STAFF_PROG_LOG\" ORDER BY \"LOG_IDX\" DESC LIMIT 1").Rows[0];
+            DataRow log = Ui.Query("SELECT \"STAFF_IDX\", \"SYS_CD\", \"PROGRAM_NAME\", \"BUTTON_NAME\" FROM \"STAFF_PROG_LOG\" ORDER BY \"LOG_IDX\" DESC LIMIT 1").Rows[0];
             Assert.Equal(new object[] { 7, Globalvariable.SYS_CD, "Toolbar " + name, name }, log.ItemArray);
             f.Dispose();
         }
@@ -68,7 +68,7 @@ namespace Enterprise.Tests.CoreScreens
             using (var f = new HookForm())
             {
                 f.Show();
-                Core.Key(f, Keys.F5);
+                Ui.Key(f, Keys.F5);
                 Assert.Equal(new[] { "SEARCH" }, f.Calls);
             }
         }

@@ -8,6 +8,7 @@ using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
 using Xunit;
+using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.CoreScreens
 {
@@ -15,28 +16,10 @@ namespace Enterprise.Tests.CoreScreens
     /// private parts of a form a user reaches by clicking.</summary>
     static class Core
     {
-        /// <summary>A query of the tests' own, run by the service.</summary>
-        public static DataTable Query(string sql)
-        {
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-            return r.ReturnDataSet.Tables[0];
-        }
-
         /// <summary>CORE.FORM.Properties.Settings.Default (internal to CORE).</summary>
         public static ApplicationSettingsBase Settings =>
             (ApplicationSettingsBase)typeof(BaseForm).Assembly.GetType("CORE.FORM.Properties.Settings")
                 .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
-
-        public static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
 
         /// <summary>Clicks a button of a form, as the user does.</summary>
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
@@ -77,14 +60,6 @@ namespace Enterprise.Tests.CoreScreens
 
         public static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
-        /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>
-        public static bool Key(Form form, Keys key)
-        {
-            var msg = new Message();
-            var m = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic);
-            return (bool)m.Invoke(form, new object[] { msg, key });
-        }
 
         /// <summary>A key pressed in an editor.</summary>
         public static void Key(Control editor, Keys key) =>

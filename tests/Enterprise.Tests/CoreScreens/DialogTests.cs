@@ -57,7 +57,7 @@ namespace Enterprise.Tests.CoreScreens
             Core.Settings["Printer"] = new StringCollection();
             MainHwSetting f = null;
             Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
-            GridControl ports = Core.Field<GridControl>(f, "grid_link1"), printers = Core.Field<GridControl>(f, "grid_link2");
+            GridControl ports = Ui.Field<GridControl>(f, "grid_link1"), printers = Ui.Field<GridControl>(f, "grid_link2");
             // The machine under test has no serial port or printer of its own: one of each is listed
             // as InitControlData and BindPortPrinter list what they find.
             ((DataTable)ports.DataSource).Rows.Add("False", "COM7", "19200", "8", "None", "One", "False");
@@ -99,7 +99,7 @@ namespace Enterprise.Tests.CoreScreens
                 menu.Close();
 
                 Assert.NotNull(preview);
-                var link = Core.Field<DevExpress.XtraPrinting.PrintingSystem>(preview, "pS").Links.Single();
+                var link = Ui.Field<DevExpress.XtraPrinting.PrintingSystem>(preview, "pS").Links.Single();
                 Assert.Same(f.Grid, link.Component);
                 Assert.Same(table, ((GridControl)link.Component).DataSource);
                 Assert.Equal("Items", preview.Text);

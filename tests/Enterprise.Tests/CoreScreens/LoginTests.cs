@@ -25,10 +25,10 @@ namespace Enterprise.Tests.CoreScreens
 
         static void Fill(Login f, string job, string user, string password, bool saveId)
         {
-            Core.Field<TextEdit>(f, "txtJobCode").EditValue = job;
-            Core.Field<TextEdit>(f, "txtUserId").EditValue = user;
-            Core.Field<TextEdit>(f, "txtPassword").EditValue = password;
-            Core.Field<CheckEdit>(f, "chkSaveId").Checked = saveId;
+            Ui.Field<TextEdit>(f, "txtJobCode").EditValue = job;
+            Ui.Field<TextEdit>(f, "txtUserId").EditValue = user;
+            Ui.Field<TextEdit>(f, "txtPassword").EditValue = password;
+            Ui.Field<CheckEdit>(f, "chkSaveId").Checked = saveId;
         }
 
         [Fact]
@@ -41,10 +41,10 @@ namespace Enterprise.Tests.CoreScreens
                 Assert.Empty(Modal.Run(() => Core.Click(f, "btnLogin")));
                 Assert.Equal(DialogResult.None, f.DialogResult);
                 Assert.Equal("", Core.Settings["LoginID"]);
-                var marked = Core.Field<DXValidationProvider>(f, "validationProvider").GetInvalidControls();
+                var marked = Ui.Field<DXValidationProvider>(f, "validationProvider").GetInvalidControls();
                 Assert.Equal(3, marked.Count);
                 foreach (string n in new[] { "txtJobCode", "txtUserId", "txtPassword" })
-                    Assert.Contains(Core.Field<TextEdit>(f, n), marked);
+                    Assert.Contains(Ui.Field<TextEdit>(f, n), marked);
             }
         }
 

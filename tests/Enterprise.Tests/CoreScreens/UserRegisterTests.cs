@@ -9,14 +9,14 @@ namespace Enterprise.Tests.CoreScreens
 {
     public class UserRegisterTests
     {
-        static object Value(UserRegister f, string editor) => Core.Field<TextEdit>(f, editor).EditValue;
+        static object Value(UserRegister f, string editor) => Ui.Field<TextEdit>(f, editor).EditValue;
 
         [Fact]
         public void A_user_number_loads_the_user()
         {
             using (var f = (UserRegister)Screens.Open(101))
             {
-                TextEdit user = Core.Field<TextEdit>(f, "txbUSER_ID");
+                TextEdit user = Ui.Field<TextEdit>(f, "txbUSER_ID");
                 user.EditValue = "U0001";
                 // The fifth value it reads, the stored password, comes from a column named by a hidden
                 // string, which no routine gives: the load stops there.
@@ -38,9 +38,9 @@ namespace Enterprise.Tests.CoreScreens
                 Assert.Empty(Modal.Run(() => Core.Press(f, "SAVE")));
                 var invalid = f.baseValidationProvider.GetInvalidControls();
                 foreach (string n in new[] { "txbUSER_ID", "txbSYS_USER_PW", "txbPASS_WORD", "txbPASS_CHECK" })
-                    Assert.Contains(Core.Field<TextEdit>(f, n), invalid);
+                    Assert.Contains(Ui.Field<TextEdit>(f, n), invalid);
                 foreach (string n in new[] { "txbDEPT_NM", "txbUSER_NM", "txbEXIST_PASS_WORD" })
-                    Assert.DoesNotContain(Core.Field<TextEdit>(f, n), invalid);
+                    Assert.DoesNotContain(Ui.Field<TextEdit>(f, n), invalid);
             }
         }
     }

@@ -13,7 +13,7 @@ namespace Enterprise.Tests.ErpBase
     public class AddressMaintenanceFormTests
     {
         static void Partner(string code, string name, string salesGroup) =>
-            Erp.Query("INSERT INTO \"F001_COMPANY\" (\"COMPANY_CODE\", \"COMPANY_NAME\", \"COMPANY_SALESGROUP\") VALUES ('" + code + "', '" + name + "', '" + salesGroup + "')");
+            Ui.Query("INSERT INTO \"F001_COMPANY\" (\"COMPANY_CODE\", \"COMPANY_NAME\", \"COMPANY_SALESGROUP\") VALUES ('" + code + "', '" + name + "', '" + salesGroup + "')");
 
         [Fact]
         public void Search_lists_the_partners_of_the_text_and_sales_group()
@@ -23,11 +23,11 @@ namespace Enterprise.Tests.ErpBase
             var f = Erp.Open(301, out var opened);
             Assert.Empty(opened);
             // The sales groups are group 2002 of the general codes; the lookup keeps their name.
-            var groups = (DataTable)Erp.Field<GridLookUpEdit>(f, "companyLookUp").Properties.DataSource;
+            var groups = (DataTable)Ui.Field<GridLookUpEdit>(f, "companyLookUp").Properties.DataSource;
             Assert.Equal(new[] { "국내영업", "해외영업" }, groups.Rows.Cast<DataRow>().Select(r => r["KORNAME"]));
 
-            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Search301";
-            Erp.Field<GridLookUpEdit>(f, "companyLookUp").EditValue = "국내영업";
+            Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Search301";
+            Ui.Field<GridLookUpEdit>(f, "companyLookUp").EditValue = "국내영업";
             Assert.Empty(Modal.Run(() => Erp.Press(f, "SEARCH")));
 
             Assert.Equal(new[] { "A301-1" }, Erp.Rows(f, "detailGrid").Rows.Cast<DataRow>().Select(r => r["COMPANY_CODE"]));
@@ -41,16 +41,16 @@ namespace Enterprise.Tests.ErpBase
 
             // The screen hides the toolbar's New and Save: their hooks are raised.
             Modal.Run(f.BASE_NEW_Click);
-            Erp.Field<TextEdit>(f, "phoneEdit").EditValue = "New301 Kim";
-            Erp.Field<TextEdit>(f, "zipCodeEdit").EditValue = "06236";
-            Erp.Field<GridLookUpEdit>(f, "statusLookUpEdit").EditValue = "국내영업";   // the sales group the list shows
-            var boxes = Modal.Run(f.BASE_SAVE_Click, Erp.Yes);
+            Ui.Field<TextEdit>(f, "phoneEdit").EditValue = "New301 Kim";
+            Ui.Field<TextEdit>(f, "zipCodeEdit").EditValue = "06236";
+            Ui.Field<GridLookUpEdit>(f, "statusLookUpEdit").EditValue = "국내영업";   // the sales group the list shows
+            var boxes = Modal.Run(f.BASE_SAVE_Click, Ui.Yes);
 
             // The code editor is hidden: the partner gets its code from the save, and is focused by it.
             Assert.Single(boxes);
-            DataRow saved = Erp.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
+            DataRow saved = Ui.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
             Assert.Equal(new object[] { "06236", "1" }, new[] { saved[1], saved[2] });
-            Assert.Equal(saved[0], Erp.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
+            Assert.Equal(saved[0], Ui.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
             f.Close();
         }
 
@@ -61,28 +61,28 @@ namespace Enterprise.Tests.ErpBase
         public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid, bool hidden)
         {
             Partner("L301-" + kind, "Link301 " + kind, "국내영업");
-            Erp.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES ('" + kind + "', 'Target301 " + kind + "', '0212345678')");
+            Ui.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES ('" + kind + "', 'Target301 " + kind + "', '0212345678')");
             var f = Erp.Open(301, out _);
-            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Link301 " + kind;
+            Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Link301 " + kind;
             Modal.Run(() => Erp.Press(f, "SEARCH"));
 
             // The popup lists the targets not linked yet; a double click on one links it.
             var boxes = Modal.Run(() => { if (hidden) Erp.Raise(f, edit); else Erp.Click(f, edit); }, box =>
             {
                 if (!(box is ERP.BASE.F000_LINK_POPUP)) return false;
-                var view = Erp.Field<GridView>(box, "gridView1");
-                Erp.DoubleClick(view, Erp.Row(view, "NAME", "Target301 " + kind));
+                var view = Ui.Field<GridView>(box, "gridView1");
+                Ui.DoubleClick(view, Erp.Row(view, "NAME", "Target301 " + kind));
                 return true;
             });
             Assert.Single(boxes);
             Assert.Equal(new[] { "Target301 " + kind }, Erp.Rows(f, grid).Rows.Cast<DataRow>().Select(r => r["NAME"]));
 
             // The edit button's check leaves no partner focused: the user picks it again, then the link.
-            Erp.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
-            Erp.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
-            Modal.Run(() => { if (hidden) Erp.Raise(f, delete); else Erp.Click(f, delete); }, Erp.Yes);
+            Ui.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
+            Ui.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
+            Modal.Run(() => { if (hidden) Erp.Raise(f, delete); else Erp.Click(f, delete); }, Ui.Yes);
             Assert.Empty(Erp.Rows(f, grid).Rows);
-            Assert.Empty(Erp.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = 'L301-" + kind + "'").Rows);
+            Assert.Empty(Ui.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = 'L301-" + kind + "'").Rows);
             f.Close();
         }
 
@@ -91,12 +91,12 @@ namespace Enterprise.Tests.ErpBase
         {
             Partner("G301", "Logis301", "국내영업");
             var f = Erp.Open(301, out _);
-            Erp.Field<TextEdit>(f, "searchTextEdit").Text = "Logis301";
+            Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Logis301";
             Modal.Run(() => Erp.Press(f, "SEARCH"));
 
-            Modal.Run(() => Erp.Click(f, "previewButton"), Erp.Yes);
+            Modal.Run(() => Erp.Click(f, "previewButton"), Ui.Yes);
 
-            DataRow queued = Erp.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = 'G301'").Rows.Cast<DataRow>().Single();
+            DataRow queued = Ui.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = 'G301'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "1", "1" }, queued.ItemArray);
             f.Close();
         }

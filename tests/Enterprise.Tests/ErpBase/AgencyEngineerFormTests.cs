@@ -15,14 +15,14 @@ namespace Enterprise.Tests.ErpBase
         {
             var f = Erp.Open(303, out var opened);
             Assert.Empty(opened);
-            var types = (DataTable)Erp.Field<GridLookUpEdit>(f, "searchLookUp").Properties.DataSource;
+            var types = (DataTable)Ui.Field<GridLookUpEdit>(f, "searchLookUp").Properties.DataSource;
             Assert.Equal(new[] { "01", "02" }, types.Rows.Cast<DataRow>().Select(r => r["중앙코드"]));
-            Erp.Query("INSERT INTO \"BASE_015_CUST\" (\"MSTCODE\", \"NAME\", \"USEYN\", \"CUSTTYPE\") VALUES " +
+            Ui.Query("INSERT INTO \"BASE_015_CUST\" (\"MSTCODE\", \"NAME\", \"USEYN\", \"CUSTTYPE\") VALUES " +
                 "('C303-1', 'Cust303 One', 'Y', '01'), ('C303-2', 'Cust303 Two', 'N', '01'), ('C303-3', 'Cust303 Three', 'Y', '02')");
 
-            Erp.Field<TextEdit>(f, "keywordEdit").Text = "Cust303";
-            Erp.Field<ComboBoxEdit>(f, "statusComboBox").SelectedIndex = 1;
-            Erp.Field<GridLookUpEdit>(f, "searchLookUp").EditValue = "01";
+            Ui.Field<TextEdit>(f, "keywordEdit").Text = "Cust303";
+            Ui.Field<ComboBoxEdit>(f, "statusComboBox").SelectedIndex = 1;
+            Ui.Field<GridLookUpEdit>(f, "searchLookUp").EditValue = "01";
             var boxes = Modal.Run(() => Erp.Press(f, "SEARCH"));
 
             Assert.Equal(new[] { "C303-1" }, Erp.Rows(f, "mainGrid").Rows.Cast<DataRow>().Select(r => r["MSTCODE"]));

@@ -13,6 +13,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests.Support;
 using Xunit;
+using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.ErpBase
 {
@@ -37,42 +38,11 @@ namespace Enterprise.Tests.ErpBase
         }
 
         /// <summary>The program's own setup (the service, SYS_CD), with EML staff member 1 signed in.</summary>
-        public static void SignIn()
-        {
-            Service.Database.Connect();
-            StaffDTO.Instance.Idx = 1;
-            StaffDTO.Instance.StaffType = "1";
-        }
-
-        /// <summary>A query of the tests' own, run by the service.</summary>
-        public static DataTable Query(string sql)
-        {
-            Service.Database.Connect();
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-            return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
-        }
-
-        public static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
+        public static void SignIn() => Ui.SignIn();
 
         /// <summary>Presses a toolbar button (SEARCH, NEW, SAVE ...).</summary>
         public static void Press(BaseForm form, string name) =>
             form.wnpToolBar.PerformClick(form.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (b.Tag?.ToString() ?? "") == name));
-
-        /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>
-        public static bool Key(Form form, Keys key)
-        {
-            var msg = new Message();
-            return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
-        }
 
         /// <summary>Clicks a button of the form.</summary>
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
@@ -92,20 +62,5 @@ namespace Enterprise.Tests.ErpBase
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)[column], value));
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
-        public static void DoubleClick(GridView view, int rowHandle)
-        {
-            view.FocusedRowHandle = rowHandle;
-            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
-        }
-
-        /// <summary>Answers Yes to a confirmation box.</summary>
-        public static bool Yes(Form box)
-        {
-            box.DialogResult = DialogResult.Yes;
-            return true;
-        }
     }
 }

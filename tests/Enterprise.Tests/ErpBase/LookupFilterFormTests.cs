@@ -17,10 +17,10 @@ namespace Enterprise.Tests.ErpBase
         {
             var f = Erp.Open(304, out var opened);
             Assert.Empty(opened);
-            Erp.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"staffType\", \"STATENO\") VALUES ('G304 Kim', '3', 'S304-1'), ('G304 Lee', '5', 'S304-1')");
+            Ui.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"staffType\", \"STATENO\") VALUES ('G304 Kim', '3', 'S304-1'), ('G304 Lee', '5', 'S304-1')");
 
-            Erp.Field<GridLookUpEdit>(f, "staffTypeLookUp").EditValue = "3";
-            Modal.Run(() => Erp.Key(f, Keys.F5));
+            Ui.Field<GridLookUpEdit>(f, "staffTypeLookUp").EditValue = "3";
+            Modal.Run(() => Ui.Key(f, Keys.F5));
 
             Assert.Equal(new[] { "G304 Kim" }, Erp.Rows(f, "dataGrid").Rows.Cast<DataRow>().Select(r => r["empname"]));
             f.Close();
@@ -33,25 +33,25 @@ namespace Enterprise.Tests.ErpBase
 
             // The screen hides the toolbar's New and Save: their hooks are raised.
             Modal.Run(f.BASE_NEW_Click);
-            Erp.Field<TextEdit>(f, "nameEdit").EditValue = "G304 New";
-            Erp.Field<CheckEdit>(f, "canApproveCheck").Checked = true;
-            var boxes = Modal.Run(f.BASE_SAVE_Click, Erp.Yes);
+            Ui.Field<TextEdit>(f, "nameEdit").EditValue = "G304 New";
+            Ui.Field<CheckEdit>(f, "canApproveCheck").Checked = true;
+            var boxes = Modal.Run(f.BASE_SAVE_Click, Ui.Yes);
 
             Assert.Single(boxes);
             Assert.Contains("G304 New", Erp.Rows(f, "dataGrid").Rows.Cast<DataRow>().Select(r => r["empname"]));
             Assert.Equal(new object[] { "N", "Y" },
-                Erp.Query("SELECT \"SEQULC\", \"basicManage\" FROM \"G002_REPORT\" WHERE \"empname\" = 'G304 New'").Rows[0].ItemArray);
+                Ui.Query("SELECT \"SEQULC\", \"basicManage\" FROM \"G002_REPORT\" WHERE \"empname\" = 'G304 New'").Rows[0].ItemArray);
             f.Close();
         }
 
         [Fact]
         public void The_focused_row_lists_its_state_s_departments_and_users()
         {
-            Erp.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"empid\", \"STATENO\") VALUES ('G304 Park', '4', 'S304-2')");
-            Erp.Query("INSERT INTO \"KEY0200_AUTO_STATE\" (\"STATENO\", \"DEPT\", \"USER_NM\") VALUES ('S304-2', 'Sales', NULL), ('S304-2', NULL, 'Choi')");
+            Ui.Query("INSERT INTO \"G002_REPORT\" (\"empname\", \"empid\", \"STATENO\") VALUES ('G304 Park', '4', 'S304-2')");
+            Ui.Query("INSERT INTO \"KEY0200_AUTO_STATE\" (\"STATENO\", \"DEPT\", \"USER_NM\") VALUES ('S304-2', 'Sales', NULL), ('S304-2', NULL, 'Choi')");
             var f = Erp.Open(304, out _);
 
-            var view = Erp.Field<GridView>(f, "dataGridMainView");
+            var view = Ui.Field<GridView>(f, "dataGridMainView");
             view.FocusedRowHandle = -1;
             Modal.Run(() => view.FocusedRowHandle = Erp.Row(view, "empname", "G304 Park"));
 

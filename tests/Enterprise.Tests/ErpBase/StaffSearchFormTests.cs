@@ -14,17 +14,17 @@ namespace Enterprise.Tests.ErpBase
         {
             var f = Erp.Open(306, out var opened);
             Assert.Empty(opened);
-            Erp.Query("INSERT INTO \"S500_REWORK\" (\"HANDLE\", \"DETAIL\", \"STEP\", \"STATE2\", \"STATE3\") VALUES " +
+            Ui.Query("INSERT INTO \"S500_REWORK\" (\"HANDLE\", \"DETAIL\", \"STEP\", \"STATE2\", \"STATE3\") VALUES " +
                 "('H306-1', 'Rework306 weld', '002', 1, 0), ('H306-2', 'Rework306 paint', 'L', 0, 1), ('H306-3', 'Other', '002', 1, 0)");
 
             // State2 is checked when the screen opens; the text is looked for in the detail (kind 2).
-            Erp.Field<TextEdit>(f, "txt_Search").Text = "Rework306";
-            Erp.Field<ComboBoxEdit>(f, "Search_Str").SelectedIndex = 2;
+            Ui.Field<TextEdit>(f, "txt_Search").Text = "Rework306";
+            Ui.Field<ComboBoxEdit>(f, "Search_Str").SelectedIndex = 2;
             Modal.Run(() => Erp.Press(f, "SEARCH"));
             Assert.Equal(new[] { "H306-1" }, Erp.Rows(f, "GridMain").Rows.Cast<DataRow>().Select(r => r["HANDLE"]));
 
-            Erp.Field<CheckEdit>(f, "rbClosed").Checked = false;
-            Erp.Field<CheckEdit>(f, "chkFunc2").Checked = true;
+            Ui.Field<CheckEdit>(f, "rbClosed").Checked = false;
+            Ui.Field<CheckEdit>(f, "chkFunc2").Checked = true;
             Modal.Run(() => Erp.Press(f, "SEARCH"));
             Assert.Equal(new[] { "H306-2" }, Erp.Rows(f, "GridMain").Rows.Cast<DataRow>().Select(r => r["HANDLE"]));
             f.Close();

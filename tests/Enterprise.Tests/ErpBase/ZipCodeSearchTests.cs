@@ -21,14 +21,14 @@ namespace Enterprise.Tests.ErpBase
 
             var boxes = Modal.Run(() => Erp.Click(f, button), box =>
             {
-                var page = (C003_POPUP)Erp.Field<WebBrowser>(box, "wbsubmit").ObjectForScripting;
+                var page = (C003_POPUP)Ui.Field<WebBrowser>(box, "wbsubmit").ObjectForScripting;
                 page.complete("06236", "Seoul Gangnam-gu Teheran-ro 1");
                 return true;
             });
 
             Assert.Single(boxes);
-            Assert.Equal("06236", Erp.Field<TextEdit>(f, zip).Text);
-            Assert.Equal("Seoul Gangnam-gu Teheran-ro 1", Erp.Field<TextEdit>(f, address).Text);
+            Assert.Equal("06236", Ui.Field<TextEdit>(f, zip).Text);
+            Assert.Equal("Seoul Gangnam-gu Teheran-ro 1", Ui.Field<TextEdit>(f, address).Text);
             f.Close();
         }
     }

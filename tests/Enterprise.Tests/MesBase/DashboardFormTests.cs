@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraScheduler;
 using MES.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.MesBase
@@ -17,14 +18,14 @@ namespace Enterprise.Tests.MesBase
         // each runs from its day to a day later.
         static void Orders()
         {
-            Mes.Exec("DELETE FROM \"MES_WORK_ORDER\"");
-            Mes.Exec("INSERT INTO \"MES_WORK_ORDER\" (\"ORDER_DATE\", \"STATE\", \"START_DATE\", \"END_DATE\", \"ITEM_NM\", \"PS_NAME\") VALUES " +
+            Ui.Query("DELETE FROM \"MES_WORK_ORDER\"");
+            Ui.Query("INSERT INTO \"MES_WORK_ORDER\" (\"ORDER_DATE\", \"STATE\", \"START_DATE\", \"END_DATE\", \"ITEM_NM\", \"PS_NAME\") VALUES " +
                 string.Join(", ", new[] { (-2, 2, "Gear", "Kim"), (0, 2, "Bolt", "Lee"), (0, 2, "Nut", "Park"), (0, 1, "Shaft", "Choi"), (-400, 2, "Old", "Han") }
                     .Select(o => $"({Day(o.Item1)}, {o.Item2}, {Day(o.Item1)}, {Day(o.Item1 + 1)}, '{o.Item3}', '{o.Item4}')")));
         }
 
         static string Card(DashboardForm f, string card) =>
-            string.Join("|", Mes.Field<ucDashInfo>(f, card).Controls.Cast<Control>().Select(c => c.Text));
+            string.Join("|", Ui.Field<ucDashInfo>(f, card).Controls.Cast<Control>().Select(c => c.Text));
 
         [Fact]
         public void Opening_shows_the_counts_of_S4010_on_the_cards_and_the_orders_of_S4011_on_the_calendar()
@@ -37,7 +38,7 @@ namespace Enterprise.Tests.MesBase
             Assert.Equal("4|건수|이번 달 주문", Card(f, "monthOrderCard"));
             Assert.Equal("2|건수|오늘 공정", Card(f, "todayProcCard"));
             Assert.Equal("3|건수|이번 달 공정", Card(f, "monthProcCard"));
-            var scheduler = Mes.Field<SchedulerControl>(f, "scheduler");
+            var scheduler = Ui.Field<SchedulerControl>(f, "scheduler");
             Assert.Equal(new[] { "등록자 : Kim", "등록자 : Lee", "등록자 : Park", "등록자 : Choi" },
                 scheduler.DataStorage.Appointments.Select(a => a.Subject));
             Assert.Equal(DateTime.Today.AddDays(-2), scheduler.DataStorage.Appointments[0].Start);
@@ -49,12 +50,12 @@ namespace Enterprise.Tests.MesBase
         {
             Orders();
             var f = Mes.Open<DashboardForm>(501);
-            var scheduler = Mes.Field<SchedulerControl>(f, "scheduler");
+            var scheduler = Ui.Field<SchedulerControl>(f, "scheduler");
 
             scheduler.Start = DateTime.Today.AddDays(-1);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scheduler, new object[] { EventArgs.Empty });
 
-            Assert.Equal(new[] { "Gear" }, Mes.Rows((System.Data.DataTable)Mes.Field<GridControl>(f, "gridControl").DataSource, r => r["ITEM_NM"]));
+            Assert.Equal(new[] { "Gear" }, Mes.Rows((System.Data.DataTable)Ui.Field<GridControl>(f, "gridControl").DataSource, r => r["ITEM_NM"]));
             f.Close();
         }
     }

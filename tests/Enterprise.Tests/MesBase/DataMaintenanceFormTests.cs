@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using MES.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.MesBase
@@ -10,36 +11,36 @@ namespace Enterprise.Tests.MesBase
         [Fact]
         public void Opening_lists_the_specs_of_the_system_and_shows_the_focused_one_in_the_editors()
         {
-            Mes.Exec("DELETE FROM \"BASE_D001\"");
-            Mes.Exec($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES ('{Mes.Sys}', 'Spec A', '02', 'N'), ('T2', 'Other', '01', 'Y')");
+            Ui.Query("DELETE FROM \"BASE_D001\"");
+            Ui.Query($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES ('{Mes.Sys}', 'Spec A', '02', 'N'), ('T2', 'Other', '01', 'Y')");
 
             var f = Mes.Open<DataMaintenanceForm>(502, out var boxes);
 
             Assert.Empty(boxes);
-            Assert.Equal(new[] { "Spec A" }, Mes.Rows((System.Data.DataTable)Mes.Field<GridControl>(f, "gridControl1").DataSource, r => r["TITP"]));
-            Assert.Equal("Spec A", Mes.Field<TextEdit>(f, "txtTITP").Text);
-            Assert.Equal("설계변경", Mes.Field<RadioGroup>(f, "rdoTITP").Text);
-            Assert.Equal("샘플검사", Mes.Field<RadioGroup>(f, "rdo시험").Text);
+            Assert.Equal(new[] { "Spec A" }, Mes.Rows((System.Data.DataTable)Ui.Field<GridControl>(f, "gridControl1").DataSource, r => r["TITP"]));
+            Assert.Equal("Spec A", Ui.Field<TextEdit>(f, "txtTITP").Text);
+            Assert.Equal("설계변경", Ui.Field<RadioGroup>(f, "rdoTITP").Text);
+            Assert.Equal("샘플검사", Ui.Field<RadioGroup>(f, "rdo시험").Text);
             f.Close();
         }
 
         [Fact]
         public void New_then_save_stores_the_spec_with_the_codes_of_the_picked_items()
         {
-            Mes.Exec("DELETE FROM \"BASE_D001\"");
+            Ui.Query("DELETE FROM \"BASE_D001\"");
             var f = Mes.Open<DataMaintenanceForm>(502);
 
             Mes.Press(f, "NEW");
-            Mes.Field<TextEdit>(f, "txtTITP").EditValue = "Spec B";
-            Mes.Field<TextEdit>(f, "txtTITN").EditValue = "Target";
-            Mes.Pick(Mes.Field<RadioGroup>(f, "rdoTITP"), "설계변경");
-            Mes.Pick(Mes.Field<RadioGroup>(f, "rdoR_ITEM"), "완제품");
-            Mes.Pick(Mes.Field<RadioGroup>(f, "rdo시험"), "샘플검사");
-            Mes.Field<MemoEdit>(f, "monY").EditValue = "note";
+            Ui.Field<TextEdit>(f, "txtTITP").EditValue = "Spec B";
+            Ui.Field<TextEdit>(f, "txtTITN").EditValue = "Target";
+            Mes.Pick(Ui.Field<RadioGroup>(f, "rdoTITP"), "설계변경");
+            Mes.Pick(Ui.Field<RadioGroup>(f, "rdoR_ITEM"), "완제품");
+            Mes.Pick(Ui.Field<RadioGroup>(f, "rdo시험"), "샘플검사");
+            Ui.Field<MemoEdit>(f, "monY").EditValue = "note";
             Assert.Equal(new[] { "저장확인: 저장하시겠습니까?" }, Mes.Press(f, "SAVE"));
 
             Assert.Equal(new[] { Mes.Sys + "|Spec B|Target|02|P|N|Y|Y|Y|note" },
-                Mes.Rows(Mes.Query("SELECT * FROM \"BASE_D001\""), r => string.Join("|", r["SYS_CD"], r["TITP"], r["TITN"], r["R_TITP"], r["R_ITEM"], r["R_TEST"], r["CMPF"], r["RHDD"], r["RSSD"], r["M_NOTE"])));
+                Mes.Rows(Ui.Query("SELECT * FROM \"BASE_D001\""), r => string.Join("|", r["SYS_CD"], r["TITP"], r["TITN"], r["R_TITP"], r["R_ITEM"], r["R_TEST"], r["CMPF"], r["RHDD"], r["RSSD"], r["M_NOTE"])));
             f.Close();
         }
     }

@@ -12,6 +12,7 @@ using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using Enterprise.Tests.Support;
 using Xunit;
+using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.MesBase
 {
@@ -40,25 +41,8 @@ namespace Enterprise.Tests.MesBase
         // The start's setup and main window come first: they point WCFHelper at the service.
         static Mes() { _ = Screens.Main; }
 
-        /// <summary>A statement of the tests' own, run by the service.</summary>
-        public static void Exec(string sql)
-        {
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQuery(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-        }
-
-        public static DataTable Query(string sql)
-        {
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-            return r.ReturnDataSet.Tables[0];
-        }
-
         public static string[] Rows(DataTable dt, Func<DataRow, object> row) =>
             dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(row(r))).ToArray();
-
-        public static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
 
         /// <summary>Runs a private handler of the screen, as its control raises it.</summary>
         public static void Raise(object o, string handler) =>

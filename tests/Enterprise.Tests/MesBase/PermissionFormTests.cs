@@ -5,6 +5,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using MES.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.MesBase
@@ -14,22 +15,22 @@ namespace Enterprise.Tests.MesBase
         // Staff 1 Kim and 2 Lee work on model 10, 3 Park on model 20; nodes are given as (member, parent).
         static void Data(params (int, string)[] nodes)
         {
-            Mes.Exec("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
-            Mes.Exec($"INSERT INTO \"QC_STAFF\" VALUES ('{Mes.Sys}', 1, 'Kim', 10), ('{Mes.Sys}', 2, 'Lee', 10), ('{Mes.Sys}', 3, 'Park', 20)");
-            Mes.Exec($"INSERT INTO \"QC_MODEL\" VALUES ('{Mes.Sys}', 10, 'M10', 'E10', 'Engine 10'), ('{Mes.Sys}', 20, 'M20', 'E20', 'Engine 20')");
+            Ui.Query("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
+            Ui.Query($"INSERT INTO \"QC_STAFF\" VALUES ('{Mes.Sys}', 1, 'Kim', 10), ('{Mes.Sys}', 2, 'Lee', 10), ('{Mes.Sys}', 3, 'Park', 20)");
+            Ui.Query($"INSERT INTO \"QC_MODEL\" VALUES ('{Mes.Sys}', 10, 'M10', 'E10', 'Engine 10'), ('{Mes.Sys}', 20, 'M20', 'E20', 'Engine 20')");
             foreach (var n in nodes)
-                Mes.Exec($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, '{Mes.Sys}', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
+                Ui.Query($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, '{Mes.Sys}', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
         }
 
         static string[] Nodes() =>
-            Mes.Rows(Mes.Query("SELECT * FROM \"QC_SUBSIDIARY\" ORDER BY \"STF_IDX\""), r => r["STF_IDX"] + ">" + r["PARENTS_CD"] + ":" + r["DRTR_FLAG"]);
+            Mes.Rows(Ui.Query("SELECT * FROM \"QC_SUBSIDIARY\" ORDER BY \"STF_IDX\""), r => r["STF_IDX"] + ">" + r["PARENTS_CD"] + ":" + r["DRTR_FLAG"]);
 
-        static string[] Staff(PermissionForm f) => Mes.Rows((DataTable)Mes.Field<GridControl>(f, "staffGridControl").DataSource, r => r["STF_NM"]);
+        static string[] Staff(PermissionForm f) => Mes.Rows((DataTable)Ui.Field<GridControl>(f, "staffGridControl").DataSource, r => r["STF_NM"]);
 
         static PermissionForm OpenWithLeader(int leader)
         {
             var f = Mes.Open<PermissionForm>(505);
-            Mes.Field<GridLookUpEdit>(f, "managerLookUp").EditValue = leader;
+            Ui.Field<GridLookUpEdit>(f, "managerLookUp").EditValue = leader;
             return f;
         }
 
@@ -40,8 +41,8 @@ namespace Enterprise.Tests.MesBase
             var f = Mes.Open<PermissionForm>(505, out var boxes);
 
             Assert.Empty(boxes);
-            Assert.Equal(new[] { "Kim", "Lee", "Park" }, Mes.Rows((DataTable)Mes.Field<GridLookUpEdit>(f, "managerLookUp").Properties.DataSource, r => r["CD_NM"]));
-            Assert.Equal(new[] { "M10", "M20" }, Mes.Rows((DataTable)Mes.Field<GridLookUpEdit>(f, "modelLookUp").Properties.DataSource, r => r["CD_NM"]));
+            Assert.Equal(new[] { "Kim", "Lee", "Park" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "managerLookUp").Properties.DataSource, r => r["CD_NM"]));
+            Assert.Equal(new[] { "M10", "M20" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "modelLookUp").Properties.DataSource, r => r["CD_NM"]));
             Assert.Equal(new[] { "Kim", "Lee", "Park" }, Staff(f));
             f.Close();
         }
@@ -52,7 +53,7 @@ namespace Enterprise.Tests.MesBase
             Data();
             var f = Mes.Open<PermissionForm>(505);
 
-            Mes.Field<GridLookUpEdit>(f, "modelLookUp").EditValue = 20;
+            Ui.Field<GridLookUpEdit>(f, "modelLookUp").EditValue = 20;
 
             Assert.Equal(new[] { "Park" }, Staff(f));
             f.Close();
@@ -65,7 +66,7 @@ namespace Enterprise.Tests.MesBase
             var f = OpenWithLeader(1);
 
             Assert.Equal(new[] { "1>T:T" }, Nodes());
-            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+            var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
             Assert.Equal("Kim", tree.Nodes.Single()["STF_NM"]);
             f.Close();
         }
@@ -75,8 +76,8 @@ namespace Enterprise.Tests.MesBase
         {
             Data((1, "T"));
             var f = OpenWithLeader(1);
-            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
-            var staff = Mes.Field<GridView>(f, "staffGridView");
+            var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
+            var staff = Ui.Field<GridView>(f, "staffGridView");
 
             staff.SetRowCellValue(1, "DRTR_FLAG", "A");
             staff.SetRowCellValue(2, "DRTR_FLAG", "A");
@@ -93,7 +94,7 @@ namespace Enterprise.Tests.MesBase
         {
             Data((1, "T"), (2, "101"), (3, "102"));
             var f = OpenWithLeader(1);
-            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+            var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
 
             tree.FocusedNode = tree.Nodes[0].Nodes[0];
             Assert.Empty(Mes.Click(f, "deleteButton"));
@@ -107,7 +108,7 @@ namespace Enterprise.Tests.MesBase
         {
             Data((1, "T"), (2, "101"));
             var f = OpenWithLeader(1);
-            var tree = Mes.Field<TreeList>(f, "subsidiaryTreeList");
+            var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
 
             tree.Nodes[0].Nodes[0]["DRTR_FLAG"] = "M";
             Assert.Equal(new[] { "저장 할 수 없습니다.: 저장 하시겠습니까?" }, Mes.Click(f, "saveButton"));

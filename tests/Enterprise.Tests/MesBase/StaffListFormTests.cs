@@ -2,6 +2,7 @@ using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using MES.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.MesBase
@@ -10,23 +11,23 @@ namespace Enterprise.Tests.MesBase
     {
         static void Data()
         {
-            Mes.Exec("DELETE FROM \"CARINFO\"; DELETE FROM \"CARINFO_CHARGER\"");
-            Mes.Exec("INSERT INTO \"CARINFO_CHARGER\" VALUES ('E1', 'Kim'), ('E2', 'Lee')");
-            Mes.Exec("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES ('12가3456', 'Sonata', 'E2', 'N', 'Y', 'Y')");
+            Ui.Query("DELETE FROM \"CARINFO\"; DELETE FROM \"CARINFO_CHARGER\"");
+            Ui.Query("INSERT INTO \"CARINFO_CHARGER\" VALUES ('E1', 'Kim'), ('E2', 'Lee')");
+            Ui.Query("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES ('12가3456', 'Sonata', 'E2', 'N', 'Y', 'Y')");
         }
 
         static string[] Cars() =>
-            Mes.Rows(Mes.Query("SELECT * FROM \"CARINFO\" ORDER BY \"CMCODE\""), r => string.Join("|", r["CARNUM"], r["BRAND"], r["CHARGERID"], r["ISRETURN"], r["ISCAR"], r["ISJOB"], r["USERID"]));
+            Mes.Rows(Ui.Query("SELECT * FROM \"CARINFO\" ORDER BY \"CMCODE\""), r => string.Join("|", r["CARNUM"], r["BRAND"], r["CHARGERID"], r["ISRETURN"], r["ISCAR"], r["ISJOB"], r["USERID"]));
 
         [Fact]
         public void Opening_lists_the_vehicles_with_the_name_of_the_staff_in_charge()
         {
             Data();
             var f = Mes.Open<StaffListForm>(506, out var boxes);
-            var view = Mes.Field<GridView>(f, "gvDetail");
+            var view = Ui.Field<GridView>(f, "gvDetail");
 
             Assert.Empty(boxes);
-            Assert.Equal(new[] { "12가3456" }, Mes.Rows((DataTable)Mes.Field<GridControl>(f, "myGridControl1").DataSource, r => r["CARNUM"]));
+            Assert.Equal(new[] { "12가3456" }, Mes.Rows((DataTable)Ui.Field<GridControl>(f, "myGridControl1").DataSource, r => r["CARNUM"]));
             Assert.Equal("Lee", view.GetRowCellDisplayText(0, "CHARGERID"));
             f.Close();
         }
@@ -37,7 +38,7 @@ namespace Enterprise.Tests.MesBase
             Data();
             CORE.FORM.Model.StaffDTO.Instance.Idx = 7;
             var f = Mes.Open<StaffListForm>(506);
-            var view = Mes.Field<GridView>(f, "gvDetail");
+            var view = Ui.Field<GridView>(f, "gvDetail");
 
             Mes.Press(f, "NEW");
             view.SetRowCellValue(view.FocusedRowHandle, "CARNUM", "34나5678");

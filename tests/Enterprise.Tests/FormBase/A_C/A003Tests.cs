@@ -3,6 +3,7 @@ using CORE.FORM.COM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.A_C
@@ -19,12 +20,12 @@ namespace Enterprise.Tests.FormBase.A_C
             {
                 Assert.Empty(Fb.Press(f, "SEARCH"));
 
-                var master = Fb.Field<GridControl>(f, "grid_Master");
+                var master = Ui.Field<GridControl>(f, "grid_Master");
                 Assert.Contains(Fb.Rows(master), r => (string)r["사번"] == "A1001" && (string)r["이름"] == "홍길동");
                 var view = (DevExpress.XtraGrid.Views.Grid.GridView)master.MainView;
                 view.FocusedRowHandle = Fb.Rows(master).ToList().FindIndex(r => (string)r["사번"] == "A1001");
 
-                var items = Fb.Rows(Fb.Field<GridControl>(f, "grid_GridSection"));
+                var items = Fb.Rows(Ui.Field<GridControl>(f, "grid_GridSection"));
                 Assert.Equal(new[] { "E1:3" }, items.Select(r => r["총설비 구분자"] + ":" + r["안전보건승인 필요건수"]));
             }
         }
@@ -35,16 +36,16 @@ namespace Enterprise.Tests.FormBase.A_C
             using (var f = Fb.Open<A003>(401))
             {
                 Assert.Empty(Fb.Click(f, "btn_GridAdd"));
-                Fb.Field<TextEdit>(f, "te_StaffCode").EditValue = "A2001";
-                Fb.Field<TextEdit>(f, "te_StaffName").EditValue = "김철수";
-                Fb.Field<MemoEdit>(f, "te_Remark").EditValue = "신규";
+                Ui.Field<TextEdit>(f, "te_StaffCode").EditValue = "A2001";
+                Ui.Field<TextEdit>(f, "te_StaffName").EditValue = "김철수";
+                Ui.Field<MemoEdit>(f, "te_Remark").EditValue = "신규";
 
                 // The list's second button is captioned 삭제 but saves (the designer wires it so).
                 Fb.Click(f, "btn_NotiDelete");
 
-                var row = Fb.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A2001'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Ui.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A2001'").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { "김철수", "N", "신규", "7" }, row.ItemArray);
-                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grid_Master")), r => (string)r["사번"] == "A2001");
+                Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grid_Master")), r => (string)r["사번"] == "A2001");
             }
         }
 
@@ -53,18 +54,18 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<A003>(401))
             {
-                var master = Fb.Field<GridControl>(f, "grid_Master");
+                var master = Ui.Field<GridControl>(f, "grid_Master");
                 ((DevExpress.XtraGrid.Views.Grid.GridView)master.MainView).FocusedRowHandle = Fb.Rows(master).ToList().FindIndex(r => (string)r["사번"] == "A1002");
 
                 Assert.Empty(Fb.Click(f, "btn_NotiAdd"));
-                Fb.Field<TextEdit>(f, "te_GridTotalDivide").EditValue = "E7";
-                Fb.Field<TextEdit>(f, "te_SafetyNoti").EditValue = "2";
-                Fb.Field<RadioGroup>(f, "rg_GridSectionDivide").EditValue = "Y";
+                Ui.Field<TextEdit>(f, "te_GridTotalDivide").EditValue = "E7";
+                Ui.Field<TextEdit>(f, "te_SafetyNoti").EditValue = "2";
+                Ui.Field<RadioGroup>(f, "rg_GridSectionDivide").EditValue = "Y";
                 Fb.Click(f, "btn_GridDelete");
 
-                var row = Fb.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A1002' AND \"총설비 구분자\" = 'E7'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Ui.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A1002' AND \"총설비 구분자\" = 'E7'").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { 2, "Y" }, row.ItemArray);
-                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grid_GridSection")), r => (string)r["총설비 구분자"] == "E7");
+                Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grid_GridSection")), r => (string)r["총설비 구분자"] == "E7");
             }
         }
     }

@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.A_C
@@ -19,7 +20,7 @@ namespace Enterprise.Tests.FormBase.A_C
             {
                 Assert.Empty(Fb.Press(f, "SEARCH"));
 
-                var values = Fb.Rows(Fb.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]).ToList();
+                var values = Fb.Rows(Ui.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]).ToList();
                 Assert.Contains("기준A", values);
                 Assert.DoesNotContain("기준C", values);
             }
@@ -32,14 +33,14 @@ namespace Enterprise.Tests.FormBase.A_C
             using (var f = Fb.Open<B001>(404))
             {
                 Assert.Empty(Fb.Press(f, "NEW"));
-                Fb.Field<TextEdit>(f, "tbBasicValue").EditValue = "기준B";
-                Fb.Field<MemoEdit>(f, "tbMemo").EditValue = "새 값";
+                Ui.Field<TextEdit>(f, "tbBasicValue").EditValue = "기준B";
+                Ui.Field<MemoEdit>(f, "tbMemo").EditValue = "새 값";
 
                 Fb.Press(f, "SAVE");
 
-                var row = Fb.Query("SELECT \"PONO\", \"BaseType\", \"USE_YN\", \"Remark\", \"StaffType\", \"Belong_idx\", \"REGI\" FROM \"WMS_ORDER_CODE\" WHERE \"BasicValue\" = '기준B'").Rows[0];
+                var row = Ui.Query("SELECT \"PONO\", \"BaseType\", \"USE_YN\", \"Remark\", \"StaffType\", \"Belong_idx\", \"REGI\" FROM \"WMS_ORDER_CODE\" WHERE \"BasicValue\" = '기준B'").Rows[0];
                 Assert.Equal(new object[] { "4", "B", "Y", "새 값", "4", "7", "7" }, row.ItemArray);
-                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grd1")), r => (string)r["BasicValue"] == "기준B");
+                Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grd1")), r => (string)r["BasicValue"] == "기준B");
             }
         }
 
@@ -49,14 +50,14 @@ namespace Enterprise.Tests.FormBase.A_C
             Fb.SignIn(staffType: "품질라인");
             using (var f = Fb.Open<B001>(404))
             {
-                var order = Fb.Field<GridLookUpEdit>(f, "searchLookUp3");
+                var order = Ui.Field<GridLookUpEdit>(f, "searchLookUp3");
                 Assert.Contains(((DataTable)order.Properties.DataSource).Rows.Cast<DataRow>(), r => (string)r["NAME"] == "PO-1");
 
                 Assert.Empty(Fb.Modal(() => order.EditValue = "PO-1"));
 
-                var belongs = (DataTable)Fb.Field<GridLookUpEdit>(f, "searchLookUp1").Properties.DataSource;
+                var belongs = (DataTable)Ui.Field<GridLookUpEdit>(f, "searchLookUp1").Properties.DataSource;
                 Assert.Equal(new[] { "11:라인1" }, belongs.Rows.Cast<DataRow>().Select(r => r["Name"] + ":" + r["Value"]));
-                Assert.Equal(new[] { "기준Q" }, Fb.Rows(Fb.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]));
+                Assert.Equal(new[] { "기준Q" }, Fb.Rows(Ui.Field<GridControl>(f, "grd1")).Select(r => (string)r["BasicValue"]));
             }
         }
     }

@@ -4,6 +4,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.A_C
@@ -22,9 +23,9 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<B003>(405))
             {
-                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "grdFunction")), r => (string)r["USP_GET_MENU_CATEGORY"] == "기본메뉴");
+                Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grdFunction")), r => (string)r["USP_GET_MENU_CATEGORY"] == "기본메뉴");
 
-                var tree = Fb.Field<TreeList>(f, "trlMenu");
+                var tree = Ui.Field<TreeList>(f, "trlMenu");
                 Assert.Equal("전체", tree.Nodes.Single()["MenuName"]);
                 Assert.Equal(new[] { "주문:N", "재고:Y" }, tree.Nodes.Single().Nodes.Select(n => n["MenuName"] + ":" + n["ckbhomeitem"]));
             }
@@ -35,14 +36,14 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<B003>(405))
             {
-                var tree = Fb.Field<TreeList>(f, "trlMenu");
+                var tree = Ui.Field<TreeList>(f, "trlMenu");
                 Node(tree, "주문")["ckbhomeitem"] = "Y";
                 Node(tree, "재고")["ckbhomeitem"] = "N";
 
                 // The toolbar's Save is hidden on this screen (B003_Load); its handler saves.
                 Fb.Modal(() => f.BASE_SAVE_Click());
 
-                var home = Fb.Query("SELECT \"MenuSeq\", \"HomeItem\" FROM \"MENU_CATEGORY_ITEM\" WHERE \"CompSeq\" = 'ERP' AND \"MenuCategory\" = '01' ORDER BY 1").Rows.Cast<DataRow>();
+                var home = Ui.Query("SELECT \"MenuSeq\", \"HomeItem\" FROM \"MENU_CATEGORY_ITEM\" WHERE \"CompSeq\" = 'ERP' AND \"MenuCategory\" = '01' ORDER BY 1").Rows.Cast<DataRow>();
                 Assert.Equal(new[] { "0:N", "1:Y", "2:N" }, home.Select(r => r["MenuSeq"] + ":" + r["HomeItem"]));
                 Assert.Equal("Y", Node(tree, "주문")["ckbhomeitem"]);
             }

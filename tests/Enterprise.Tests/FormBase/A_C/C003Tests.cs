@@ -4,6 +4,7 @@ using CORE.FORM.Class;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.A_C
@@ -18,11 +19,11 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<C003>(406))
             {
-                Fb.Field<ComboBoxEdit>(f, "cboSearchType").SelectedIndex = 2;
-                Fb.Field<TextEdit>(f, "txtSearchText").EditValue = "영희";
+                Ui.Field<ComboBoxEdit>(f, "cboSearchType").SelectedIndex = 2;
+                Ui.Field<TextEdit>(f, "txtSearchText").EditValue = "영희";
                 Assert.Empty(Fb.Press(f, "SEARCH"));
 
-                var rows = Fb.Rows(Fb.Field<GridControl>(f, "gdHos"));
+                var rows = Fb.Rows(Ui.Field<GridControl>(f, "gdHos"));
                 Assert.Equal(new[] { "u100:김영희:EML:본부:사용" }, rows.Select(r => string.Join(":", r["LocationCode"], r["HospotName"], r["StaffTypeNm"], r["BelongNm"], r["UseYnNm"])));
             }
         }
@@ -33,18 +34,18 @@ namespace Enterprise.Tests.FormBase.A_C
             using (var f = Fb.Open<C003>(406))
             {
                 Assert.Empty(Fb.Press(f, "NEW"));
-                Fb.Field<TextEdit>(f, "edtUserId").EditValue = "u300";
-                Fb.Field<TextEdit>(f, "edtPassword").EditValue = "Abcd1234!";
-                Fb.Field<GridLookUpEdit>(f, "glueStaffType").EditValue = "1";
-                Fb.Field<GridLookUpEdit>(f, "glueBelong").EditValue = "B01";
-                Fb.Field<TextEdit>(f, "edtName").EditValue = "최지우";
-                Fb.Field<TextEdit>(f, "edtTel").EditValue = "0109876543";
+                Ui.Field<TextEdit>(f, "edtUserId").EditValue = "u300";
+                Ui.Field<TextEdit>(f, "edtPassword").EditValue = "Abcd1234!";
+                Ui.Field<GridLookUpEdit>(f, "glueStaffType").EditValue = "1";
+                Ui.Field<GridLookUpEdit>(f, "glueBelong").EditValue = "B01";
+                Ui.Field<TextEdit>(f, "edtName").EditValue = "최지우";
+                Ui.Field<TextEdit>(f, "edtTel").EditValue = "0109876543";
 
                 Fb.Press(f, "SAVE");
 
-                var row = Fb.Query("SELECT \"PASSWORD\", \"areacode\", \"systemcode\", \"HospotName\", \"siteGb\", \"IsEML\", \"CREATOR\" FROM \"C003_USER\" WHERE \"LocationCode\" = 'u300'").Rows[0];
+                var row = Ui.Query("SELECT \"PASSWORD\", \"areacode\", \"systemcode\", \"HospotName\", \"siteGb\", \"IsEML\", \"CREATOR\" FROM \"C003_USER\" WHERE \"LocationCode\" = 'u300'").Rows[0];
                 Assert.Equal(new object[] { EncryptionHelper.GetEncryptSHA256("Abcd1234!"), "1", "B01", "최지우", "Y", 0, "7" }, row.ItemArray);
-                Assert.Contains(Fb.Rows(Fb.Field<GridControl>(f, "gdHos")), r => (string)r["LocationCode"] == "u300");
+                Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "gdHos")), r => (string)r["LocationCode"] == "u300");
             }
         }
 
@@ -55,13 +56,13 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<C003>(406))
             {
-                Fb.Field<TextEdit>(f, "edtName").EditValue = name;
+                Ui.Field<TextEdit>(f, "edtName").EditValue = name;
 
                 // The designer hides the name check's button (lciNameCheck); its handler is raised.
                 var boxes = Fb.Raise(f, "btnNameCheck_Click");
 
                 Assert.Equal(new[] { "USP_C003_NAME_CHECK: " + message }, boxes);
-                Assert.Equal(checkedOk, Fb.Field<bool>(f, "isNameChecked"));
+                Assert.Equal(checkedOk, Ui.Field<bool>(f, "isNameChecked"));
             }
         }
     }

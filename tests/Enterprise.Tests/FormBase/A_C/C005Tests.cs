@@ -3,6 +3,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.A_C
@@ -18,11 +19,11 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<C005>(407))
             {
-                Fb.Field<TextEdit>(f, "txtSearch").EditValue = "가게";
-                Fb.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
+                Ui.Field<TextEdit>(f, "txtSearch").EditValue = "가게";
+                Ui.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
                 Assert.Empty(Fb.Press(f, "SEARCH"));
 
-                Assert.Equal(new[] { "가게2" }, Fb.Rows(Fb.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
+                Assert.Equal(new[] { "가게2" }, Fb.Rows(Ui.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
             }
         }
 
@@ -31,7 +32,7 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             using (var f = Fb.Open<C005>(407))
             {
-                var lookup = Fb.Field<GridLookUpEdit>(f, "gleInvoiceDate");
+                var lookup = Ui.Field<GridLookUpEdit>(f, "gleInvoiceDate");
                 Assert.Empty(Fb.Modal(() => lookup.ShowPopup()));
 
                 var codes = (DataTable)lookup.Properties.DataSource;

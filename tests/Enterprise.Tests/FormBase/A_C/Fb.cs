@@ -10,6 +10,7 @@ using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
 using Enterprise.Tests.Support;
 using Xunit;
+using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.FormBase.A_C
 {
@@ -18,13 +19,7 @@ namespace Enterprise.Tests.FormBase.A_C
     static class Fb
     {
         /// <summary>The program's own setup (the service, SYS_CD, the images), with staff 7 signed in.</summary>
-        public static void SignIn(string staffType = "1", int belong = 7)
-        {
-            Service.Database.Connect();
-            StaffDTO.Instance.Idx = 7;
-            StaffDTO.Instance.StaffType = staffType;
-            StaffDTO.Instance.Belong_idx = belong;
-        }
+        public static void SignIn(string staffType = "1", int belong = 7) => Ui.SignIn(staffType, 7, belong);
 
         /// <summary>Opens the screen of a menu row through the main window.</summary>
         public static T Show<T>(int menuSeq) where T : Form
@@ -64,22 +59,6 @@ namespace Enterprise.Tests.FormBase.A_C
         /// <summary>Runs an action of the screen; the boxes it opens are answered with Yes.</summary>
         public static System.Collections.Generic.List<string> Modal(Action action) => Support.Modal.Run(action, Yes);
 
-        public static bool Yes(Form box)
-        {
-            box.DialogResult = DialogResult.Yes;
-            return true;
-        }
-
-        public static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
         /// <summary>The rows a grid shows, as DataRows.</summary>
         public static DataRow[] Rows(DevExpress.XtraGrid.GridControl grid)
         {
@@ -87,12 +66,5 @@ namespace Enterprise.Tests.FormBase.A_C
             return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToArray();
         }
 
-        /// <summary>A query of the tests' own, run by the service.</summary>
-        public static DataTable Query(string sql)
-        {
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-            return r.ReturnDataSet.Tables[0];
-        }
     }
 }

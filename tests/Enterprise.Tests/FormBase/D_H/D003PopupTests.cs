@@ -13,10 +13,10 @@ namespace Enterprise.Tests.FormBase.D_H
     public class D003PopupTests
     {
         static string Plan(string name) =>
-            Fh.Query("INSERT INTO \"SIGN_FORMS_PLAN\" (\"Seq_No\", \"Code_Nm\") VALUES (1, '" + name + "') RETURNING \"Code_Id\"::text").Rows[0][0].ToString();
+            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN\" (\"Seq_No\", \"Code_Nm\") VALUES (1, '" + name + "') RETURNING \"Code_Id\"::text").Rows[0][0].ToString();
 
         static void Document(string plan, string docu, int seq, string use) =>
-            Fh.Query("INSERT INTO \"SIGN_FORMS_PLAN_DTL\" (\"Code_Id\", \"Docu_Id\", \"Seq_No\", \"Use_Yn\") VALUES (" + plan + ", '" + docu + "', " + seq + ", '" + use + "')");
+            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN_DTL\" (\"Code_Id\", \"Docu_Id\", \"Seq_No\", \"Use_Yn\") VALUES (" + plan + ", '" + docu + "', " + seq + ", '" + use + "')");
 
         /// <summary>Opens the popup in load mode, lets <paramref name="work"/> work it, and returns it closed.</summary>
         static (DialogResult result, D003_POPUP popup) Show(System.Action<D003_POPUP> work)
@@ -30,7 +30,7 @@ namespace Enterprise.Tests.FormBase.D_H
 
         static void FocusPlan(D003_POPUP popup, string plan)
         {
-            Fh.Focus(Fh.Field<GridView>(popup, "grdView01"), "Code_Id", plan);
+            Fh.Focus(Ui.Field<GridView>(popup, "grdView01"), "Code_Id", plan);
         }
 
         [Fact]
@@ -58,21 +58,21 @@ namespace Enterprise.Tests.FormBase.D_H
 
             Show(p =>
             {
-                var plans = Fh.Field<GridView>(p, "grdView01");
+                var plans = Ui.Field<GridView>(p, "grdView01");
                 Fh.Click(p, "btnBASE_NEW_Cust");
                 plans.SetRowCellValue(plans.FocusedRowHandle, "Code_Nm", "D3B new plan");
                 Fh.Click(p, "btnBASE_DELETE_Cust");
 
                 FocusPlan(p, plan);
-                var documents = Fh.Field<GridView>(p, "grdView02");
+                var documents = Ui.Field<GridView>(p, "grdView02");
                 Fh.Click(p, "btnBASE_SAVE_Cust");
                 documents.SetRowCellValue(documents.FocusedRowHandle, "Docu_Id", "DOC-D3B");
                 documents.SetRowCellValue(documents.FocusedRowHandle, "Use_Yn", "Y");
                 Fh.Click(p, "btnBASE_NEW_Comm");
             });
 
-            Assert.Single(Fh.Query("SELECT 1 FROM \"SIGN_FORMS_PLAN\" WHERE \"Code_Nm\" = 'D3B new plan'").Rows);
-            Assert.Equal(new object[] { 1 }, Fh.Query("SELECT \"Seq_No\" FROM \"SIGN_FORMS_PLAN_DTL\" WHERE \"Code_Id\"::text = '" + plan + "' AND \"Docu_Id\" = 'DOC-D3B'").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Single(Ui.Query("SELECT 1 FROM \"SIGN_FORMS_PLAN\" WHERE \"Code_Nm\" = 'D3B new plan'").Rows);
+            Assert.Equal(new object[] { 1 }, Ui.Query("SELECT \"Seq_No\" FROM \"SIGN_FORMS_PLAN_DTL\" WHERE \"Code_Id\"::text = '" + plan + "' AND \"Docu_Id\" = 'DOC-D3B'").Rows.Cast<DataRow>().Single().ItemArray);
         }
     }
 }

@@ -13,17 +13,20 @@ namespace Enterprise.Tests.FormBase.D_H
     /// search, stops before the service: README.)</summary>
     public class D004Tests
     {
+        // An EML staff member: the member list is not narrowed to a company, centre or master.
+        public D004Tests() { Ui.SignIn(); }
+
         static string[] Values(GridLookUpEdit lookup, string column) =>
             ((DataTable)lookup.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
 
         [Fact]
         public void The_group_list_lists_the_mail_groups_and_a_chosen_group_fills_the_member_list()
         {
-            Fh.Query("INSERT INTO \"MAIL_GROUP\" VALUES ('ERP', 'D4G', 'Group D4G')");
-            Fh.Query("INSERT INTO \"MAIL_GROUP_MEMBER\" (\"GROUP_CD\", \"EMPLOYEECODE\", \"USERNAME\", \"USERID\") VALUES ('D4G', 'E1', 'Kim', 'kim'), ('D4G', 'E2', 'Lee', 'lee')");
+            Ui.Query("INSERT INTO \"MAIL_GROUP\" VALUES ('ERP', 'D4G', 'Group D4G')");
+            Ui.Query("INSERT INTO \"MAIL_GROUP_MEMBER\" (\"GROUP_CD\", \"EMPLOYEECODE\", \"USERNAME\", \"USERID\") VALUES ('D4G', 'E1', 'Kim', 'kim'), ('D4G', 'E2', 'Lee', 'lee')");
             var f = Fh.Open<D004>(451, out _);
-            var groups = Fh.Field<GridLookUpEdit>(f, "TxtModelSearchText");
-            var members = Fh.Field<GridLookUpEdit>(f, "BaseSearchText");
+            var groups = Ui.Field<GridLookUpEdit>(f, "TxtModelSearchText");
+            var members = Ui.Field<GridLookUpEdit>(f, "BaseSearchText");
 
             Assert.Empty(Modal.Run(() => groups.ShowPopup()));
             Assert.Contains("D4G", Values(groups, "CHECK_CD"));
@@ -40,19 +43,19 @@ namespace Enterprise.Tests.FormBase.D_H
         public void The_memo_edited_in_its_popup_comes_back_to_the_memo_box_on_save()
         {
             var f = Fh.Open<D004>(451, out _);
-            Fh.Field<MemoEdit>(f, "TxtPackAgingNotc").Text = "<p>old</p>";
+            Ui.Field<MemoEdit>(f, "TxtPackAgingNotc").Text = "<p>old</p>";
             string shown = null;
 
-            var boxes = Fh.Dialog<D004_POPUP>(() => Fh.Field<SimpleButton>(f, "simpleButton1").PerformClick(), popup =>
+            var boxes = Fh.Dialog<D004_POPUP>(() => Ui.Field<SimpleButton>(f, "simpleButton1").PerformClick(), popup =>
             {
                 shown = popup.HTML_CONTENT;
-                Fh.Field<System.Windows.Forms.RichTextBox>(popup, "rtbContent").Text = "<p>new</p>";
+                Ui.Field<System.Windows.Forms.RichTextBox>(popup, "rtbContent").Text = "<p>new</p>";
                 Fh.Press(popup, "SAVE");
             });
 
             Assert.Single(boxes);
             Assert.Equal("<p>old</p>", shown);
-            Assert.Equal("<p>new</p>", Fh.Field<MemoEdit>(f, "TxtPackAgingNotc").Text);
+            Assert.Equal("<p>new</p>", Ui.Field<MemoEdit>(f, "TxtPackAgingNotc").Text);
             f.Close();
         }
     }

@@ -15,7 +15,7 @@ namespace Enterprise.Tests.FormBase.D_H
     public class D005Tests
     {
         static void Code(string p2d, string io, string onOff, string type) =>
-            Fh.Query("INSERT INTO \"D005_CODE\" (\"P2D_CODE\", \"SYS_CD\", \"PLANT\", \"I_O\", \"ON_OFF\", \"CODE_TYPE\", \"CODE\", \"CODE_NAME\", \"CODE_MEMO\") " +
+            Ui.Query("INSERT INTO \"D005_CODE\" (\"P2D_CODE\", \"SYS_CD\", \"PLANT\", \"I_O\", \"ON_OFF\", \"CODE_TYPE\", \"CODE\", \"CODE_NAME\", \"CODE_MEMO\") " +
                      "VALUES ('" + p2d + "', 'ERP', 'P1', '" + io + "', '" + onOff + "', '" + type + "', 'C-" + p2d + "', 'Name " + p2d + "', 'Memo')");
 
         [Fact]
@@ -27,12 +27,12 @@ namespace Enterprise.Tests.FormBase.D_H
             var f = Fh.Open<D005>(452, out var opening);
             Assert.Empty(opening);
 
-            Fh.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5A";
-            Fh.Field<ComboBoxEdit>(f, "CB_I_O").SelectedIndex = 1;
-            var boxes = Modal.Run(() => Fh.Field<GridLookUpEdit>(f, "_Edit_CODE_TYPE").EditValue = "BOX");
+            Ui.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5A";
+            Ui.Field<ComboBoxEdit>(f, "CB_I_O").SelectedIndex = 1;
+            var boxes = Modal.Run(() => Ui.Field<GridLookUpEdit>(f, "_Edit_CODE_TYPE").EditValue = "BOX");
 
             Assert.Empty(boxes);
-            var rows = Fh.Rows(Fh.Field<GridControl>(f, "_Table_Detail"));
+            var rows = Fh.Rows(Ui.Field<GridControl>(f, "_Table_Detail"));
             Assert.Equal(new[] { "D5A-1:박스" }, rows.Select(r => r["P2D_CODE"] + ":" + r["CODE_TYPE_NAME"]));
             f.Close();
         }
@@ -42,19 +42,19 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             Code("D5B-1", "I", "ON", "BOX");
             var f = Fh.Open<D005>(452, out _);
-            Fh.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5B";
-            Fh.Enter(Fh.Field<TextEdit>(f, "_Text_Class_Code"));
-            var view = Fh.Field<GridView>(f, "gridView_Detail");
+            Ui.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5B";
+            Fh.Enter(Ui.Field<TextEdit>(f, "_Text_Class_Code"));
+            var view = Ui.Field<GridView>(f, "gridView_Detail");
 
-            var boxes = Fh.Dialog<D005_POPUP>(() => Fh.DoubleClick(view, Fh.Row(view, "P2D_CODE", "D5B-1")), popup =>
+            var boxes = Fh.Dialog<D005_POPUP>(() => Ui.DoubleClick(view, Fh.Row(view, "P2D_CODE", "D5B-1")), popup =>
             {
-                Fh.Field<TextEdit>(popup, "txtTitle").Text = "D5B notice";
-                Fh.Field<RichTextBox>(popup, "rtbContent").Text = "<b>body</b>";
-                Assert.Equal(new[] { "확인: 저장하시겠습니까?" }, Fh.Press(popup, "SAVE", Fh.Yes));
+                Ui.Field<TextEdit>(popup, "txtTitle").Text = "D5B notice";
+                Ui.Field<RichTextBox>(popup, "rtbContent").Text = "<b>body</b>";
+                Assert.Equal(new[] { "확인: 저장하시겠습니까?" }, Fh.Press(popup, "SAVE", Ui.Yes));
             });
 
             Assert.Contains(boxes, b => b.StartsWith("팝업 공지사항"));
-            var saved = Fh.Query("SELECT \"tm_target\", \"tm_content\" FROM \"POPUP_NOTICE\" WHERE \"tm_title\" = 'D5B notice'").Rows.Cast<System.Data.DataRow>().Single();
+            var saved = Ui.Query("SELECT \"tm_target\", \"tm_content\" FROM \"POPUP_NOTICE\" WHERE \"tm_title\" = 'D5B notice'").Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal(new object[] { "SI079", "<b>body</b>" }, saved.ItemArray);
             f.Close();
         }

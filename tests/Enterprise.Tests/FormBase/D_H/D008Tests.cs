@@ -1,6 +1,7 @@
 using System.Linq;
 using DevExpress.XtraGrid;
 using FORM.BASE;
+using Enterprise.Tests.Support;
 using Xunit;
 
 namespace Enterprise.Tests.FormBase.D_H
@@ -11,11 +12,11 @@ namespace Enterprise.Tests.FormBase.D_H
         [Fact]
         public void The_screen_opens_on_the_pallet_list()
         {
-            Fh.Query("INSERT INTO \"PALLET\" VALUES ('D8A-1', 'F1', 'first', 'A', 'A', 'Y'), ('D8A-2', 'F2', 'second', 'B', 'B', 'N')");
+            Ui.Query("INSERT INTO \"PALLET\" VALUES ('D8A-1', 'F1', 'first', 'A', 'A', 'Y'), ('D8A-2', 'F2', 'second', 'B', 'B', 'N')");
             var f = Fh.Open<D008>(454, out var opening);
 
             Assert.Empty(opening);
-            var rows = Fh.Rows(Fh.Field<GridControl>(f, "GRD_PALLET")).Where(r => r["PALLET_NUM"].ToString().StartsWith("D8A"));
+            var rows = Fh.Rows(Ui.Field<GridControl>(f, "GRD_PALLET")).Where(r => r["PALLET_NUM"].ToString().StartsWith("D8A"));
             Assert.Equal(new[] { "D8A-1:first:Y", "D8A-2:second:N" }, rows.Select(r => r["PALLET_NUM"] + ":" + r["PALLET_DESC"] + ":" + r["BOX_CHK"]));
             f.Close();
         }

@@ -13,6 +13,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests.Support;
 using Xunit;
+using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.FormBase.D_H
 {
@@ -33,25 +34,6 @@ namespace Enterprise.Tests.FormBase.D_H
             });
             if (raised != null) boxes.Add("EXCEPTION " + raised.GetBaseException().Message);
             return (T)(form ?? Application.OpenForms.OfType<T>().Last());
-        }
-
-        /// <summary>A query of the tests' own, run by the service.</summary>
-        public static DataTable Query(string sql)
-        {
-            if (WCFHelper.Ins.SystemSettings == null) Service.Database.Connect();
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
-            Assert.True(r.ReturnInt == 0, r.ReturnString);
-            return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
-        }
-
-        public static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
         }
 
         /// <summary>Raises a handler of the form as its control does.</summary>
@@ -86,15 +68,6 @@ namespace Enterprise.Tests.FormBase.D_H
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)?[column]?.ToString(), value));
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
-        public static void DoubleClick(GridView view, int rowHandle)
-        {
-            view.FocusedRowHandle = rowHandle;
-            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
-        }
-
         /// <summary>Runs <paramref name="open"/>, which opens a dialog of type <typeparamref name="T"/>, and
         /// works the dialog with <paramref name="work"/> once no other box is open over it; other boxes
         /// are answered Yes. The dialog is closed if the work leaves it open; what the work throws is
@@ -128,13 +101,6 @@ namespace Enterprise.Tests.FormBase.D_H
             finally { timer.Stop(); timer.Dispose(); }
             if (failed != null) throw new Exception("working " + typeof(T).Name, failed);
             return seen;
-        }
-
-        /// <summary>Answers Yes to a confirmation box.</summary>
-        public static bool Yes(Form box)
-        {
-            box.DialogResult = DialogResult.Yes;
-            return true;
         }
 
         /// <summary>Types the file name into an open dialog and presses its OK button.</summary>

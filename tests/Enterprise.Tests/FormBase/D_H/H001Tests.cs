@@ -15,14 +15,14 @@ namespace Enterprise.Tests.FormBase.D_H
         public void The_screen_lists_todays_notices_and_those_of_a_day_chosen()
         {
             DateTime day = new DateTime(2020, 5, 17);
-            Fh.Query("INSERT INTO \"NOTICE\" (\"SYS_CD\", \"NOTICE_DT\", \"NOTICE_TIME\", \"NOTICE_DIV\", \"NOTICE_TITLE\", \"NOTICE_CONTENT\") VALUES " +
+            Ui.Query("INSERT INTO \"NOTICE\" (\"SYS_CD\", \"NOTICE_DT\", \"NOTICE_TIME\", \"NOTICE_DIV\", \"NOTICE_TITLE\", \"NOTICE_CONTENT\") VALUES " +
                      "('ERP', current_date, '09:00', 'N', 'H1A today', 'a'), ('ERP', DATE '2020-05-17', '10:00', 'N', 'H1A then', 'b')");
             var f = Fh.Open<H001>(456, out var opening);
             Assert.Empty(opening);
-            var grid = Fh.Field<GridControl>(f, "gridNotice");
+            var grid = Ui.Field<GridControl>(f, "gridNotice");
             Assert.Contains(Fh.Rows(grid), r => (string)r["NOTICE_TITLE"] == "H1A today");
 
-            Assert.Empty(Modal.Run(() => Fh.Field<DateEdit>(f, "dateNotice").DateTime = day));
+            Assert.Empty(Modal.Run(() => Ui.Field<DateEdit>(f, "dateNotice").DateTime = day));
 
             Assert.Equal(new[] { "2020-05-17 H1A then" }, Fh.Rows(grid).Select(r => r["NOTICE_DATE"] + " " + r["NOTICE_TITLE"]));
             f.Close();

@@ -1,0 +1,70 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CORE.Class.WCF;
+using CORE.FORM.Class;
+using CORE.FORM.Model;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Enterprise.Tests.Support
+{
+    /// <summary>What the screen tests share: the program's setup with a staff member signed in, the
+    /// tests' own SQL, the parts of a form a user reaches, and the answer Yes to a box.</summary>
+    public static class Ui
+    {
+        /// <summary>The program's own setup (the service, SYS_CD), with a staff member signed in.</summary>
+        public static void SignIn(string staffType = "1", int idx = 1, int belong = 0)
+        {
+            Service.Database.Connect();
+            StaffDTO.Instance.Idx = idx;
+            StaffDTO.Instance.StaffType = staffType;
+            StaffDTO.Instance.Belong_idx = belong;
+        }
+
+        /// <summary>A statement or query of the tests' own, run by the service; its first table.</summary>
+        public static DataTable Query(string sql)
+        {
+            if (WCFHelper.Ins.SystemSettings == null) Service.Database.Connect();
+            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            Assert.True(r.ReturnInt == 0, r.ReturnString);
+            return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
+        }
+
+        /// <summary>A control (or other member) of a form by its field.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Answers Yes to a confirmation box.</summary>
+        public static bool Yes(Form box)
+        {
+            box.DialogResult = DialogResult.Yes;
+            return true;
+        }
+
+        /// <summary>A key the form sees first (KeyPreview), as pressed on the keyboard.</summary>
+        public static bool Key(Form form, Keys key)
+        {
+            var msg = new Message();
+            return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
+        }
+
+        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
+        public static void DoubleClick(GridView view, int rowHandle)
+        {
+            view.FocusedRowHandle = rowHandle;
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+        }
+    }
+}
