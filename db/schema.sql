@@ -317,27 +317,26 @@ LANGUAGE sql AS $$
     SELECT 0, ''::text;
 $$;
 
--- The links of a partner, one kind each: idx is the link's (what the deletes take).
-CREATE FUNCTION "S_F000_Q00_3"("ACC_NO" text)
+-- The links of a partner, one kind each (3 companies, 4 centres, 5 engineers): idx is the link's
+-- (what the deletes take).
+CREATE FUNCTION "F000_ACC_LINKS"("ACC_NO" text, "LINK_TYPE" text)
 RETURNS TABLE ("idx" integer, "NAME" text, "TEL" text)
 LANGUAGE sql AS $$
     SELECT l."idx", t."NAME", t."TEL" FROM "F000_ACC_LINK" l JOIN "F000_LINK_TARGET" t ON t."idx" = l."TARGET_IDX"
-    WHERE l."ACC_NO" = $1 AND l."LINK_TYPE" = 'CPNY' ORDER BY l."idx";
+    WHERE l."ACC_NO" = $1 AND l."LINK_TYPE" = $2 ORDER BY l."idx";
 $$;
+
+CREATE FUNCTION "S_F000_Q00_3"("ACC_NO" text)
+RETURNS TABLE ("idx" integer, "NAME" text, "TEL" text)
+LANGUAGE sql AS $$ SELECT * FROM "F000_ACC_LINKS"($1, 'CPNY'); $$;
 
 CREATE FUNCTION "S_F000_Q00_4"("ACC_NO" text)
 RETURNS TABLE ("idx" integer, "NAME" text, "TEL" text)
-LANGUAGE sql AS $$
-    SELECT l."idx", t."NAME", t."TEL" FROM "F000_ACC_LINK" l JOIN "F000_LINK_TARGET" t ON t."idx" = l."TARGET_IDX"
-    WHERE l."ACC_NO" = $1 AND l."LINK_TYPE" = 'CENTER' ORDER BY l."idx";
-$$;
+LANGUAGE sql AS $$ SELECT * FROM "F000_ACC_LINKS"($1, 'CENTER'); $$;
 
 CREATE FUNCTION "S_F000_Q00_5"("ACC_NO" text)
 RETURNS TABLE ("idx" integer, "NAME" text, "TEL" text)
-LANGUAGE sql AS $$
-    SELECT l."idx", t."NAME", t."TEL" FROM "F000_ACC_LINK" l JOIN "F000_LINK_TARGET" t ON t."idx" = l."TARGET_IDX"
-    WHERE l."ACC_NO" = $1 AND l."LINK_TYPE" = 'ENGNR' ORDER BY l."idx";
-$$;
+LANGUAGE sql AS $$ SELECT * FROM "F000_ACC_LINKS"($1, 'ENGNR'); $$;
 
 -- Removes one link of its kind.
 CREATE FUNCTION "SP_F000_C00_6"("STAFF_IDX" text, "CPNY_ACC_NO" text,
