@@ -79,6 +79,9 @@ namespace DevExpress.XtraGrid
                 View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
             };
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };
+            // Mono's DataGridView hands the second click of a double click only to CellMouseDoubleClick.
+            grid.CellMouseDoubleClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, 2, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };
+            grid.CurrentCellChanged += (s, e) => { if (grid.CurrentCell != null && View != null) View.FocusedColumn = ColumnOf(grid.CurrentCell.ColumnIndex); };
             grid.ColumnDisplayIndexChanged += (s, e) => LayoutChangedByUser(e.Column, true);
             grid.ColumnWidthChanged += (s, e) => LayoutChangedByUser(e.Column, false);
             grid.RowsAdded += (s, e) => ApplyRowHeights(e.RowIndex, e.RowCount);

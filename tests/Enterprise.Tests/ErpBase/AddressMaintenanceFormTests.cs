@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests.Support;
 using Xunit;
@@ -51,6 +52,25 @@ namespace Enterprise.Tests.ErpBase
             DataRow saved = Ui.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
             Assert.Equal(new object[] { "06236", "1" }, new[] { saved[1], saved[2] });
             Assert.Equal(saved[0], Ui.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
+            f.Close();
+        }
+
+        [Fact]
+        public void Copy_current_field_copies_the_cell_made_current()
+        {
+            Partner("K301", "Copy301 Gamma", "국내영업");
+            var f = Erp.Open(301, out _);
+            Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Copy301";
+            Modal.Run(() => Erp.Press(f, "SEARCH"));
+
+            var grid = Ui.Field<GridControl>(f, "detailGrid");
+            var shown = grid.Controls.OfType<DataGridView>().Single();
+            shown.CurrentCell = shown["COMPANY_NAME", 0];
+            ContextMenuStrip menu = CoreScreens.Core.RightClick(grid, 0);
+            menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "복사").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "현재필드복사").PerformClick();
+            menu.Close();
+
+            Assert.Equal("Copy301 Gamma", Clipboard.GetText());
             f.Close();
         }
 

@@ -58,12 +58,13 @@ namespace Enterprise.Tests.Support
             return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
         }
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
+        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does: the first
+        /// click focuses the row, the second reaches the grid as its double click.</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {
             view.FocusedRowHandle = rowHandle;
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+            typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
         }
     }
