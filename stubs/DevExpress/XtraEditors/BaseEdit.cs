@@ -52,7 +52,26 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             properties.RaiseEditValueChanged(this);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            RaiseChanged(EditValueChanged);
+        }
+
+        /// <summary>Raises a change event of the value. Mono's Binding, unlike the framework's, takes back
+        /// at once the value it has just shown, which marks its row changed: a binding hears of the change
+        /// only when the editor holds another value than its row.</summary>
+        protected void RaiseChanged(EventHandler handlers)
+        {
+            if (handlers == null) return;
+            foreach (EventHandler h in handlers.GetInvocationList())
+                if (!(h.Target is Binding b) || !HoldsRowValue(b)) h(this, EventArgs.Empty);
+        }
+
+        bool HoldsRowValue(Binding b)
+        {
+            var m = b.BindingManagerBase;
+            if (m == null || m.Position < 0 || m.Position >= m.Count) return false;
+            var row = m.Current;
+            var field = TypeDescriptor.GetProperties(row).Find(b.BindingMemberInfo.BindingField, true);
+            return field != null && Convert.ToString(field.GetValue(row)) == Convert.ToString(EditValue);
         }
 
         public event EventHandler EditValueChanged;
@@ -425,6 +444,14 @@ namespace DevExpress.XtraEditors
         {
             picker = Host(new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd", ShowCheckBox = true, Checked = false });
             picker.ValueChanged += (s, e) => { if (!Updating) SetValueFromInner(picker.Checked ? (object)picker.Value : null); };
+            // Mono's Binding turns a row's DBNull into the DateTime it binds and throws: DBNull comes to
+            // DateTime as no date (MinValue), and no date goes back as DBNull.
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b) || b.PropertyName != nameof(DateTime)) return;
+                b.Format += (o, c) => { if (c.Value == DBNull.Value) c.Value = System.DateTime.MinValue; };
+                b.Parse += (o, c) => { if (Equals(c.Value, System.DateTime.MinValue)) c.Value = DBNull.Value; };
+            };
         }
         protected override TextBox CreateTextBox() => null;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
@@ -438,7 +465,7 @@ namespace DevExpress.XtraEditors
                 if (EditValue != null && EditValue != DBNull.Value && System.DateTime.TryParse(EditValue.ToString(), out var p)) return p;
                 return System.DateTime.MinValue;
             }
-            set => EditValue = value;
+            set => EditValue = value == System.DateTime.MinValue ? null : (object)value;
         }
 
         public override object EditValue
@@ -453,7 +480,7 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler DateTimeChanged;
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); RaiseChanged(DateTimeChanged); }
         public override string Text { get => EditValue is DateTime d ? d.ToString(Format()) : ""; set => EditValue = value; }
 
         string Format()

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
@@ -28,6 +29,23 @@ namespace Enterprise.Tests.ErpBase
             Assert.Equal(new[] { "C303-1" }, Erp.Rows(f, "mainGrid").Rows.Cast<DataRow>().Select(r => r["MSTCODE"]));
             // Focusing the found row reads its key by a hidden column name (the stand-in's "0").
             Assert.All(boxes, b => Assert.Contains("Column '0'", b));
+            f.Close();
+        }
+
+        [Fact]
+        public void A_new_customer_comes_up_with_its_date_empty()
+        {
+            Ui.Query("DELETE FROM \"BASE_015_CUST\"");
+            var f = Erp.Open(303, out _);
+            var date = Ui.Field<DateEdit>(f, "dateEdit");
+            date.EditValue = new DateTime(2024, 5, 6);
+
+            // The screen hides the toolbar's New: its hook is raised.
+            Exception thrown = null;
+            Modal.Run(() => thrown = Record.Exception(f.BASE_NEW_Click));
+            Assert.Null(thrown);
+            Assert.Equal(1, Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView").RowCount);
+            Assert.Null(date.EditValue);
             f.Close();
         }
     }

@@ -1,3 +1,4 @@
+using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using MES.BASE;
@@ -21,6 +22,21 @@ namespace Enterprise.Tests.MesBase
             Assert.Equal("Spec A", Ui.Field<TextEdit>(f, "txtTITP").Text);
             Assert.Equal("설계변경", Ui.Field<RadioGroup>(f, "rdoTITP").Text);
             Assert.Equal("샘플검사", Ui.Field<RadioGroup>(f, "rdo시험").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void Specs_only_clicked_in_the_list_leave_nothing_to_save()
+        {
+            Ui.Query("DELETE FROM \"BASE_D001\"");
+            Ui.Query($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\") VALUES ('{Mes.Sys}', 'Spec D'), ('{Mes.Sys}', 'Spec E')");
+            var f = Mes.Open<DataMaintenanceForm>(502);
+
+            var shown = Ui.Field<GridControl>(f, "gridControl1").Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            shown.CurrentCell = shown[0, 1];
+            shown.CurrentCell = shown[0, 0];
+
+            Assert.Equal(new[] { "제품 시험 사양: 변경 사항이 없습니다." }, Mes.Press(f, "SAVE"));
             f.Close();
         }
 
