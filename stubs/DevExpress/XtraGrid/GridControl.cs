@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid
 
         public GridControl()
         {
-            grid = new DataGridView
+            grid = new RowGrid(this)
             {
                 Dock = DockStyle.Fill,
                 AutoGenerateColumns = false,
@@ -90,6 +90,21 @@ namespace DevExpress.XtraGrid
             grid.ContextMenuStrip.Opening += OnMenuOpening;
             Controls.Add(grid);
             Size = new Size(400, 200);
+        }
+
+        /// <summary>The DataGridView of the control: a click on another row asks the view first, which checks and
+        /// ends the focused row's edit (BeforeLeaveRow, ValidateRow) before the move commits it.</summary>
+        class RowGrid : DataGridView
+        {
+            readonly GridControl owner;
+            public RowGrid(GridControl owner) { this.owner = owner; }
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+            {
+                var view = owner.View;
+                if (view != null && throughMouseClick && rowIndex != view.FocusedRowHandle && view.IsValidRowHandle(rowIndex) && !view.ChangeFocus(rowIndex)) return false;
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
         }
 
         internal DataGridView Grid => grid;

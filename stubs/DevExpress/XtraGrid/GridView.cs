@@ -186,10 +186,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!(List is IBindingList list) || !list.AllowNew) return;
             if (!LeaveRow()) return;
+            // The row stays the list's new row until UpdateCurrentRow has validated and ended it. The
+            // currency manager takes it as current without telling its bindings: a reset shows it in
+            // the editors bound beside the grid.
             var item = list.AddNew();
-            (item as IEditableObject)?.EndEdit();
-            // Mono's DataGridView counts the added row twice (AddNew, then EndEdit): a reset lets it
-            // show the list's rows again, so no row is painted that the view does not hold.
             GridControl.Manager?.Refresh();
             int index = List.IndexOf(item);
             int prev = focused;
@@ -214,9 +214,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             set => ChangeFocus(value);
         }
 
-        bool ChangeFocus(int handle)
+        internal bool ChangeFocus(int handle)
         {
-            if (!IsValidRowHandle(handle)) handle = GridControl.InvalidRowHandle;
+            // A handle that names no row (the screens' -1) keeps the focused row, its edit checked and ended.
+            if (!IsValidRowHandle(handle) && handle != GridControl.InvalidRowHandle) return UpdateCurrentRow();
             if (handle == focused) return true;
             if (!LeaveRow()) return false;
             SetFocus(handle, focused);
@@ -235,6 +236,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 syncing = true;
                 try { cm.Position = handle; } finally { syncing = false; }
             }
+            // The focused row's values wait in its edit until UpdateCurrentRow has validated them.
+            (GetRow(handle) as IEditableObject)?.BeginEdit();
             GridControl?.ShowFocused(handle);
             if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
         }
@@ -254,8 +257,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!IsValidRowHandle(focused)) return true;
             GridControl?.EndGridEdit();
-            if (!rowModified) return true;
             var row = GetRow(focused);
+            // A new row, or a value typed into an editor bound beside the grid, is a pending edit of the row;
+            // one that changes no value (Mono's DataGridView writes back a cell left unchanged) is dropped.
+            if (row is DataRowView drv && (drv.IsNew || drv.Row.HasVersion(DataRowVersion.Proposed)))
+            {
+                rowModified = drv.IsNew || drv.Row.Table.Columns.Cast<DataColumn>().Any(c => !Equals(drv.Row[c, DataRowVersion.Proposed], drv.Row[c, DataRowVersion.Current]));
+                if (!rowModified) { drv.CancelEdit(); drv.BeginEdit(); }
+            }
+            if (!rowModified) return true;
             var e = new ValidateRowEventArgs(focused, row);
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
@@ -270,8 +280,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                     default: return false;
                 }
             }
+            bool added = (row as DataRowView)?.IsNew == true;
             (row as IEditableObject)?.EndEdit();
             rowModified = false;
+            // Mono's DataGridView counts a new row twice (AddNew, then EndEdit): a reset lets it show
+            // the list's rows again, so no row is painted that the view does not hold.
+            if (added) GridControl?.Manager?.Refresh();
+            (GetRow(focused) as IEditableObject)?.BeginEdit();
             return true;
         }
 

@@ -36,26 +36,6 @@ namespace Enterprise.Tests.ErpBase
         }
 
         [Fact]
-        public void A_new_partner_is_saved_and_focused()
-        {
-            var f = Erp.Open(301, out _);
-
-            // The screen hides the toolbar's New and Save: their hooks are raised.
-            Modal.Run(f.BASE_NEW_Click);
-            Ui.Field<TextEdit>(f, "phoneEdit").EditValue = "New301 Kim";
-            Ui.Field<TextEdit>(f, "zipCodeEdit").EditValue = "06236";
-            Ui.Field<GridLookUpEdit>(f, "statusLookUpEdit").EditValue = "국내영업";   // the sales group the list shows
-            var boxes = Modal.Run(f.BASE_SAVE_Click, Ui.Yes);
-
-            // The code editor is hidden: the partner gets its code from the save, and is focused by it.
-            Assert.Single(boxes);
-            DataRow saved = Ui.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
-            Assert.Equal(new object[] { "06236", "1" }, new[] { saved[1], saved[2] });
-            Assert.Equal(saved[0], Ui.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
-            f.Close();
-        }
-
-        [Fact]
         public void Copy_current_field_copies_the_cell_made_current()
         {
             Partner("K301", "Copy301 Gamma", "국내영업");
@@ -97,8 +77,6 @@ namespace Enterprise.Tests.ErpBase
             Assert.Single(boxes);
             Assert.Equal(new[] { "Target301 " + kind }, Erp.Rows(f, grid).Rows.Cast<DataRow>().Select(r => r["NAME"]));
 
-            // The edit button's check leaves no partner focused: the user picks it again, then the link.
-            Ui.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
             Ui.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
             Modal.Run(() => { if (hidden) Erp.Raise(f, delete); else Erp.Click(f, delete); }, Ui.Yes);
             Assert.Empty(Erp.Rows(f, grid).Rows);

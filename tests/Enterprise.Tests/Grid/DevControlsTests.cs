@@ -54,6 +54,8 @@ namespace Enterprise.Tests.Grid
 
                 Assert.Equal(4, view.RowCount);
                 Assert.Equal("S04", view.GetFocusedDataRow()["STAFF_CD"]);
+                // The new row joins the table when its edit ends, as the screens' FocusedRowHandle = -1 does.
+                view.FocusedRowHandle = -1;
                 Assert.Equal(DataRowState.Added, view.GetFocusedDataRow().RowState);
 
                 var boxes = Modal.Run(() => dev.GridView_AddNewRow(view));

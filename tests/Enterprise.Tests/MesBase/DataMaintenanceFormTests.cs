@@ -26,6 +26,20 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
+        public void A_value_typed_into_the_editor_of_the_focused_spec_is_saved()
+        {
+            Ui.Query("DELETE FROM \"BASE_D001\"");
+            Ui.Query($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\") VALUES ('{Mes.Sys}', 'Spec C')");
+            var f = Mes.Open<DataMaintenanceForm>(502);
+
+            Ui.Field<TextEdit>(f, "txtTITP").Controls.OfType<System.Windows.Forms.TextBox>().Single().Text = "Spec C2";
+            Assert.Equal(new[] { "저장확인: 저장하시겠습니까?" }, Mes.Press(f, "SAVE"));
+
+            Assert.Equal(new[] { "Spec C2" }, Mes.Rows(Ui.Query("SELECT \"TITP\" FROM \"BASE_D001\""), r => r["TITP"]));
+            f.Close();
+        }
+
+        [Fact]
         public void Specs_only_clicked_in_the_list_leave_nothing_to_save()
         {
             Ui.Query("DELETE FROM \"BASE_D001\"");

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using MES.BASE;
@@ -47,6 +49,24 @@ namespace Enterprise.Tests.MesBase
             Assert.Equal(new[] { "완료: m001" }, Mes.Press(f, "SAVE"));
 
             Assert.Equal(new[] { "12가3456|Sonata|E2|N|Y|Y|", "34나5678|Porter|E1|N|Y|Y|7" }, Cars());
+            f.Close();
+        }
+
+        [Fact]
+        public void A_vehicle_whose_number_is_cleared_is_not_saved()
+        {
+            Data();
+            Ui.Query("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES ('56다7890', 'Bongo', 'E1', 'N', 'Y', 'Y')");
+            var f = Mes.Open<StaffListForm>(506);
+            var shown = Ui.Field<GridControl>(f, "myGridControl1").Controls.OfType<DataGridView>().Single();
+
+            shown.CurrentCell = shown["CARNUM", 1];
+            shown.BeginEdit(true);
+            shown.EditingControl.Text = "";
+            // The screen's ValidateRow refuses the row, so its edit stays out of the table and nothing is sent.
+            Assert.Equal(new[] { "차량 관리: cm009" }, Mes.Press(f, "SAVE"));
+
+            Assert.Equal(new[] { "12가3456|Sonata|E2|N|Y|Y|", "56다7890|Bongo|E1|N|Y|Y|" }, Cars());
             f.Close();
         }
     }
