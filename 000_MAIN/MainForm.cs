@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using CORE.FORM.COM;
@@ -78,6 +79,12 @@ namespace MAIN
                 baseForm.FORM_PARAM = row["PARAM"] == DBNull.Value ? null : row["PARAM"].ToString();
             }
             form.Text = row["MENU_NM"].ToString();
+            // Mono centres a CenterParent screen over this narrow window, partly off the screen: each
+            // screen opens centred on the screen instead, no larger than it.
+            Rectangle area = Screen.FromControl(this).WorkingArea;
+            form.StartPosition = FormStartPosition.Manual;
+            form.Size = new Size(Math.Min(form.Width, area.Width), Math.Min(form.Height, area.Height));
+            form.Location = new Point(area.Left + (area.Width - form.Width) / 2, area.Top + (area.Height - form.Height) / 2);
             form.Show(this);
             return form;
         }

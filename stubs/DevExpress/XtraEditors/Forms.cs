@@ -1,4 +1,5 @@
 // Stand-in for DevExpress XtraForm, XtraUserControl, XtraMessageBox and XtraOpenFileDialog on their WinForms counterparts.
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -17,6 +18,14 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        // Under Mono an error raised by a Shown handler is not handed to Application.ThreadException
+        // when the form is shown outside a window message; it is handed there, as other handlers' are.
+        protected override void OnShown(EventArgs e)
+        {
+            try { base.OnShown(e); }
+            catch (Exception ex) { Application.OnThreadException(ex); }
+        }
     }
 
     public class XtraUserControl : UserControl

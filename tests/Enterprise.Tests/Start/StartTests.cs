@@ -73,5 +73,19 @@ namespace Enterprise.Tests.Start
                 Screens.Main.LoadMenu();
             }
         }
+
+        [Fact]
+        public void A_screen_opened_from_the_menu_lies_on_the_screen()
+        {
+            // UserRegister is centred on its parent, the narrow main window; DataMaintenanceForm is taller
+            // than the screen.
+            foreach (int menuSeq in new[] { 101, 502 })
+            {
+                Form screen = null;
+                Modal.Run(() => screen = Screens.Open(menuSeq));
+                Assert.True(Screen.FromControl(screen).WorkingArea.Contains(screen.Bounds), screen.Text + " at " + screen.Bounds);
+                screen.Dispose();
+            }
+        }
     }
 }

@@ -13,11 +13,15 @@ namespace Enterprise.Tests.FormBase.A_C
         public A004Tests() { Fb.SignIn(); }
 
         [Fact]
-        public void Opening_binds_the_editors_and_its_search_reaches_the_service()
+        public void Opening_shows_the_error_its_search_leaves_and_the_main_window_goes_on()
         {
-            var boxes = Modal.Run(() => Record.Exception(() => Fb.Show<A004>(402)));
+            MAIN.MainForm main = Screens.Main;
+
+            var boxes = Modal.Run(() => Fb.Show<A004>(402));
 
             Assert.Contains(boxes, b => b.StartsWith("proc00010:"));
+            Assert.Contains(boxes, b => b.StartsWith("NullReferenceException:"));
+            Assert.True(main.Visible && !main.IsDisposed);
             foreach (var f in Application.OpenForms.OfType<A004>().ToList()) f.Dispose();
         }
     }

@@ -20,6 +20,19 @@ namespace Enterprise.Tests.FormBase.D_H
             ((DataTable)lookup.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
 
         [Fact]
+        public void Opening_shows_the_error_its_search_raises_and_the_main_window_goes_on()
+        {
+            MAIN.MainForm main = Screens.Main;
+
+            var boxes = Modal.Run(() => Screens.Open(451));
+
+            // StaffDTO.CreateDataTable's leave-out list is hidden: a Dictionary is written to XML (README).
+            Assert.StartsWith("InvalidOperationException: There was an error reflecting type", Assert.Single(boxes));
+            Assert.True(main.Visible && !main.IsDisposed);
+            foreach (var f in System.Windows.Forms.Application.OpenForms.OfType<D004>().ToList()) f.Dispose();
+        }
+
+        [Fact]
         public void The_group_list_lists_the_mail_groups_and_a_chosen_group_fills_the_member_list()
         {
             Ui.Query("INSERT INTO \"MAIL_GROUP\" VALUES ('ERP', 'D4G', 'Group D4G')");
