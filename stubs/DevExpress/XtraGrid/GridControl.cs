@@ -7,6 +7,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -79,6 +80,8 @@ namespace DevExpress.XtraGrid
                 View.RaiseCellValueChanged(e.RowIndex, ColumnOf(e.ColumnIndex), grid[e.ColumnIndex, e.RowIndex].Value);
             };
             grid.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && View != null) View.RaiseClick(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta), e.RowIndex, ColumnOf(e.ColumnIndex)); };
+            grid.CellMouseClick += OnButtonCellClick;
+            grid.CellBeginEdit += (s, e) => { if (ButtonEditOf(e.RowIndex, ColumnOf(e.ColumnIndex))?.TextEditStyle > TextEditStyles.Standard) e.Cancel = true; };
             grid.ColumnDisplayIndexChanged += (s, e) => LayoutChangedByUser(e.Column, true);
             grid.ColumnWidthChanged += (s, e) => LayoutChangedByUser(e.Column, false);
             grid.RowsAdded += (s, e) => ApplyRowHeights(e.RowIndex, e.RowCount);
@@ -347,6 +350,78 @@ namespace DevExpress.XtraGrid
             view.RaiseCustomDrawCell(args);
             Apply(a, e.CellStyle);
             if (args.Handled) e.Handled = true;
+            else PaintButtons(e, ButtonEditOf(e.RowIndex, col));
+        }
+
+        // ---- button-edit cells ----
+
+        /// <summary>The button editor of a cell (CustomRowCellEdit's for its row, else its column's), null for any other.</summary>
+        RepositoryItemButtonEdit ButtonEditOf(int rowHandle, GridColumn col)
+        {
+            if (col == null || View?.GetRow(rowHandle) == null) return null;
+            var edit = View.RaiseCustomRowCellEdit(rowHandle, col) as RepositoryItemButtonEdit;
+            return edit?.GetType() == typeof(RepositoryItemButtonEdit) ? edit : null;
+        }
+
+        /// <summary>Where the visible buttons stand in a cell: IsLeft ones from its left edge, the others at its right
+        /// edge, each side in the order of the collection.</summary>
+        static List<KeyValuePair<EditorButton, Rectangle>> ButtonBounds(RepositoryItemButtonEdit edit, Rectangle cell)
+        {
+            var bounds = new List<KeyValuePair<EditorButton, Rectangle>>();
+            int left = cell.Left, right = cell.Right;
+            foreach (var b in edit.Buttons)
+            {
+                if (!b.Visible || !b.IsLeft) continue;
+                int w = Math.Min(b.Width > 0 ? b.Width : cell.Height, right - left);
+                bounds.Add(new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(left, cell.Top, w, cell.Height)));
+                left += w;
+            }
+            for (int i = edit.Buttons.Count - 1; i >= 0; i--)
+            {
+                var b = edit.Buttons[i];
+                if (!b.Visible || b.IsLeft) continue;
+                int w = Math.Min(b.Width > 0 ? b.Width : cell.Height, right - left);
+                right -= w;
+                bounds.Add(new KeyValuePair<EditorButton, Rectangle>(b, new Rectangle(right, cell.Top, w, cell.Height)));
+            }
+            return bounds;
+        }
+
+        /// <summary>Paints a button-edit cell: its text (unless the text editor is hidden) with its buttons over it.</summary>
+        void PaintButtons(DataGridViewCellPaintingEventArgs e, RepositoryItemButtonEdit edit)
+        {
+            if (edit == null) return;
+            var parts = DataGridViewPaintParts.All;
+            if (edit.TextEditStyle == TextEditStyles.HideTextEditor) parts &= ~DataGridViewPaintParts.ContentForeground;
+            e.Paint(e.ClipBounds, parts);
+            foreach (var p in ButtonBounds(edit, e.CellBounds))
+            {
+                var b = p.Key;
+                ControlPaint.DrawButton(e.Graphics, p.Value, b.Enabled ? ButtonState.Normal : ButtonState.Inactive);
+                if (b.ImageOptions.Image != null)
+                    e.Graphics.DrawImage(b.ImageOptions.Image, p.Value.Left + (p.Value.Width - b.ImageOptions.Image.Width) / 2, p.Value.Top + (p.Value.Height - b.ImageOptions.Image.Height) / 2);
+                else
+                    TextRenderer.DrawText(e.Graphics, string.IsNullOrEmpty(b.Caption) ? "…" : b.Caption, e.CellStyle.Font ?? Font, p.Value,
+                        b.Enabled ? SystemColors.ControlText : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+            e.Handled = true;
+        }
+
+        /// <summary>A click on an enabled button of a button-edit cell of the focused row raises the item's ButtonClick with
+        /// that button; the sender is an editor whose Tag is the cell's item (DevControls' reorder buttons read it there).</summary>
+        void OnButtonCellClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Left || View == null || e.RowIndex != View.FocusedRowHandle) return;
+            var edit = ButtonEditOf(e.RowIndex, ColumnOf(e.ColumnIndex));
+            if (edit == null) return;
+            var cell = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            foreach (var p in ButtonBounds(edit, new Rectangle(Point.Empty, cell.Size)))
+            {
+                if (!p.Value.Contains(e.X, e.Y)) continue;
+                if (p.Key.Enabled)
+                    using (var editor = new XtraEditors.ButtonEdit { Tag = edit }) edit.RaiseButtonClick(editor, p.Key);
+                return;
+            }
         }
 
         void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
