@@ -1437,7 +1437,10 @@ LANGUAGE sql AS $$
     ORDER BY r."ORDER_NO", r."ROLE_IDX";
 $$;
 
--- A new row's ROLE_CD -NEW- becomes its number; PIC_SEQ keeps the stored icon's number (PIC_NM).
+-- A new row's ROLE_CD -NEW- becomes its number, and a new row sent without CATG takes its kind: a role
+-- (no ROLE_SEQ) ROLE 권한그룹, a rule RULE 권한 (the screen saves rules only under a role with a CATG).
+-- PIC_SEQ keeps the stored icon's number (PIC_NM), ICON2_PATH its path on the file server (SRC_PATH),
+-- from which the screen draws it.
 CREATE FUNCTION "userRule_Save"("pUserSEQ" text, "pXML" text, OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     WITH x AS (
@@ -1451,7 +1454,7 @@ LANGUAGE sql AS $$
     ), upd AS (
         UPDATE "ROLE_RULE" r SET "ROLE_CD" = x."ROLE_CD", "PRG_ID" = x."PRG_ID", "CATG" = x."CATG",
             "CATG_NM" = x."CATG_NM", "SEQ" = x."SEQ", "USE_YN" = x."USE_YN", "ORDER_NO" = nullif(x."ORDER_NO", '')::integer,
-            "PRG_ICON_PATH" = x."PRG_ICON_PATH", "ICON2_PATH" = x."ICON2_PATH", "PIC_SEQ" = nullif(x."PIC_NM", ''),
+            "PRG_ICON_PATH" = x."PRG_ICON_PATH", "ICON2_PATH" = nullif(x."SRC_PATH", ''), "PIC_SEQ" = nullif(x."PIC_NM", ''),
             "PIC_GBN" = x."PIC_GBN", "PIC_NM" = x."PIC_NM", "SRC_PATH" = x."SRC_PATH", "REG_PATH" = x."REG_PATH",
             "UPD_USER" = $1, "UPD_DATETIME" = now()
         FROM x WHERE x."IDX" = r."ROLE_IDX"
@@ -1459,8 +1462,10 @@ LANGUAGE sql AS $$
     INSERT INTO "ROLE_RULE" ("ROLE_IDX", "ROLE_SEQ", "ROLE_CD", "PRG_ID", "CATG", "CATG_NM", "SEQ", "USE_YN", "ORDER_NO",
         "PRG_ICON_PATH", "ICON2_PATH", "PIC_SEQ", "PIC_GBN", "PIC_NM", "SRC_PATH", "REG_PATH", "UPD_USER")
     SELECT n."NEW_IDX", nullif(n."ROLE_SEQ", '')::integer, coalesce(nullif(n."ROLE_CD", '-NEW-'), n."NEW_IDX"::text),
-           n."PRG_ID", n."CATG", n."CATG_NM", n."SEQ", coalesce(nullif(n."USE_YN", ''), 'Y'),
-           nullif(n."ORDER_NO", '')::integer, n."PRG_ICON_PATH", n."ICON2_PATH", nullif(n."PIC_NM", ''), n."PIC_GBN",
+           n."PRG_ID", coalesce(nullif(n."CATG", ''), CASE WHEN nullif(n."ROLE_SEQ", '') IS NULL THEN 'ROLE' ELSE 'RULE' END),
+           CASE WHEN nullif(n."CATG", '') IS NOT NULL THEN n."CATG_NM" WHEN nullif(n."ROLE_SEQ", '') IS NULL THEN '권한그룹' ELSE '권한' END,
+           n."SEQ", coalesce(nullif(n."USE_YN", ''), 'Y'),
+           nullif(n."ORDER_NO", '')::integer, n."PRG_ICON_PATH", nullif(n."SRC_PATH", ''), nullif(n."PIC_NM", ''), n."PIC_GBN",
            n."PIC_NM", n."SRC_PATH", n."REG_PATH", $1
     FROM (SELECT nextval('"ROLE_RULE_ROLE_IDX_seq"')::integer AS "NEW_IDX", x.* FROM x WHERE x."IDX" IS NULL) n;
     SELECT 0, ''::text;
@@ -1489,7 +1494,7 @@ $$;
 CREATE FUNCTION "userMenuSetting_DELETE_IMAGE"("pUserSEQ" text, "pPicSeq" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
-    UPDATE "ROLE_RULE" SET "PRG_ICON_PATH" = NULL, "PIC_SEQ" = NULL, "PIC_GBN" = NULL, "PIC_NM" = NULL,
+    UPDATE "ROLE_RULE" SET "PRG_ICON_PATH" = NULL, "ICON2_PATH" = NULL, "PIC_SEQ" = NULL, "PIC_GBN" = NULL, "PIC_NM" = NULL,
         "SRC_PATH" = NULL, "REG_PATH" = NULL, "UPD_USER" = $1, "UPD_DATETIME" = now()
     WHERE "ROLE_IDX"::text = $2;
     SELECT 0, ''::text;
