@@ -2,7 +2,9 @@
 // CORE.FORM.Class.WCF_EML.Helper_FileSaveToUpdata, at its Finder handlers; the real server is not to be
 // had. An HttpListener on 127.0.0.1:<Port> keeps the files in <Folder> (beside this program):
 //   GET  /<path>                               the file <Folder>/<path> (ConvertToImaFile.GetUrlImage,
-//                                              UrlToFileDownload), 404 when there is none;
+//                                              UrlToFileDownload), else the file a screen stored in the
+//                                              database (FORM_FILE, base64) at the path its routine gave
+//                                              (rctFile_Insert: /<gbn>/<seq><ext>), 404 when there is none;
 //   POST /Finder/LocalFileUpLoad.ashx          form auth, atctype, imgfile (the file): keeps it as the
 //                                              temporary upload _tmp/<atctype>/<file name>, answers
 //                                              {"ReRuselt":"OK","ReUrl":<its address>,"ReFileName":<name>};
@@ -23,6 +25,7 @@ using System.Text;
 using System.Threading;
 using System.Web;
 using System.Web.Script.Serialization;
+using Npgsql;
 
 namespace FileServer
 {
@@ -56,14 +59,14 @@ namespace FileServer
                 if (context.Request.HttpMethod == "GET")
                 {
                     string file = InFolder(path);
-                    if (file == null || !File.Exists(file))
+                    byte[] bytes = file != null && File.Exists(file) ? File.ReadAllBytes(file) : Stored("/" + path);
+                    if (bytes == null)
                     {
                         response.StatusCode = 404;
                     }
                     else
                     {
-                        byte[] bytes = File.ReadAllBytes(file);
-                        response.ContentType = MimeMapping.GetMimeMapping(file);
+                        response.ContentType = MimeMapping.GetMimeMapping(path);
                         response.OutputStream.Write(bytes, 0, bytes.Length);
                     }
                 }
@@ -144,6 +147,19 @@ namespace FileServer
                 return "FAIL";
             File.Delete(file);
             return "OK";
+        }
+
+        /// <summary>The file stored in FORM_FILE under the path rctFile_Insert gave it, or null.</summary>
+        static byte[] Stored(string path)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.AppSettings["ConnectionString"]))
+            using (NpgsqlCommand command = new NpgsqlCommand("SELECT \"content\" FROM \"FORM_FILE\" WHERE '/' || \"gbn\" || '/' || \"seq\" || \"file_ext\" = @path", connection))
+            {
+                connection.Open();
+                command.Parameters.AddWithValue("path", path);
+                string content = command.ExecuteScalar() as string;
+                return content == null ? null : Convert.FromBase64String(content);
+            }
         }
 
         /// <summary>The full path of a name under the folder, or null when the name leads outside it.</summary>
