@@ -1,7 +1,6 @@
 using System.Data;
 using System.Linq;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
+using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using FORM.BASE;
@@ -16,9 +15,9 @@ namespace Enterprise.Tests.FormBase.D_H
     {
         /// <summary>A role, or a rule under <paramref name="role"/>; its ROLE_IDX.</summary>
         static string Rule(string prg, string role = null, string picSeq = null, string srcPath = null) =>
-            Ui.Query("INSERT INTO \"ROLE_RULE\" (\"ROLE_SEQ\", \"ROLE_CD\", \"PRG_ID\", \"CATG\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"SRC_PATH\", \"PIC_NM\") VALUES (" +
+            Ui.Query("INSERT INTO \"ROLE_RULE\" (\"ROLE_SEQ\", \"ROLE_CD\", \"PRG_ID\", \"CATG\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"SRC_PATH\", \"ICON2_PATH\", \"PIC_NM\") VALUES (" +
                      (role ?? "NULL") + ", 'R', '" + prg + "', 'C', 'Y', 1, " + (picSeq == null ? "NULL" : "'" + picSeq + "'") + ", " +
-                     (srcPath == null ? "NULL" : "'" + srcPath + "'") + ", " + (picSeq == null ? "NULL" : "'" + picSeq + "'") + ") RETURNING \"ROLE_IDX\"::text").Rows[0][0].ToString();
+                     (srcPath == null ? "NULL, NULL" : "'" + srcPath + "', '" + srcPath + "'") + ", " + (picSeq == null ? "NULL" : "'" + picSeq + "'") + ") RETURNING \"ROLE_IDX\"::text").Rows[0][0].ToString();
 
         static DataRow Stored(string prg) =>
             Ui.Query("SELECT \"ROLE_SEQ\"::text AS \"ROLE_SEQ\", \"ROLE_CD\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"PIC_NM\", \"SRC_PATH\", \"PRG_ICON_PATH\" FROM \"ROLE_RULE\" WHERE \"PRG_ID\" = '" + prg + "'").Rows.Cast<DataRow>().Single();
@@ -39,72 +38,67 @@ namespace Enterprise.Tests.FormBase.D_H
         }
 
         [Fact]
-        public void A_role_added_with_the_top_new_button_is_stored_by_the_top_save_button()
+        public void A_role_added_on_the_screen_is_stored_and_takes_a_rule_under_it()
         {
             var f = Fh.Open<D010>(455, out _);
             var top = Ui.Field<GridView>(f, "GView_TOP");
+            var rules = Ui.Field<GridView>(f, "GView_ROLE");
 
             Fh.Click(f, "btnTop_NEW");
             top.SetRowCellValue(top.FocusedRowHandle, "PRG_ID", "D10B-ROLE");
             var boxes = Fh.Click(f, "btnTop_SAVE");
-
-            Assert.Contains("직원별권한관리: 저장이 완료되었습니다.", boxes);
-            DataRow stored = Stored("D10B-ROLE");
-            Assert.Equal(System.DBNull.Value, stored["ROLE_SEQ"]);
-            Assert.Equal("Y", stored["USE_YN"]);
-            Assert.Contains(Fh.Rows(Ui.Field<GridControl>(f, "Grid_TOP")), r => (string)r["PRG_ID"] == "D10B-ROLE");
-            f.Close();
-        }
-
-        [Fact]
-        public void A_rule_added_under_the_focused_role_is_stored_by_the_rule_save_button()
-        {
-            string role = Rule("D10C-ROLE");
-            var f = Fh.Open<D010>(455, out _);
-            var top = Ui.Field<GridView>(f, "GView_TOP");
-            Fh.Focus(top, "PRG_ID", "D10C-ROLE");
-            var rules = Ui.Field<GridView>(f, "GView_ROLE");
-
+            Fh.Focus(top, "PRG_ID", "D10B-ROLE");
             Fh.Click(f, "btnRole_NEW");
-            rules.SetRowCellValue(rules.FocusedRowHandle, "PRG_ID", "D10C-RULE");
+            rules.SetRowCellValue(rules.FocusedRowHandle, "PRG_ID", "D10B-RULE");
             Fh.Click(f, "btnRole_SAVE");
 
-            Assert.Equal(role, Stored("D10C-RULE")["ROLE_SEQ"]);
-            Assert.Equal(new[] { "D10C-RULE" }, Fh.Rows(Ui.Field<GridControl>(f, "Grid_ROLE")).Select(r => r["PRG_ID"]));
+            Assert.Contains("직원별권한관리: 저장이 완료되었습니다.", boxes);
+            DataRow role = Stored("D10B-ROLE");
+            Assert.Equal(System.DBNull.Value, role["ROLE_SEQ"]);
+            Assert.Equal("Y", role["USE_YN"]);
+            Assert.Equal(top.GetFocusedDataRow()["ROLE_IDX"], Stored("D10B-RULE")["ROLE_SEQ"]);
+            Assert.Equal(new[] { "D10B-RULE" }, Fh.Rows(Ui.Field<GridControl>(f, "Grid_ROLE")).Select(r => r["PRG_ID"]));
             f.Close();
         }
 
         [Fact]
-        public void An_icon_chosen_for_a_role_is_stored_as_a_menu_icon_of_the_program_part()
+        public void An_icon_set_with_the_cells_first_button_is_stored_and_once_saved_drawn_from_the_file_server()
         {
             Rule("D10D-ROLE");
             string file = Fh.ImageFile("d10d-icon.png");
             var f = Fh.Open<D010>(455, out _);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10D-ROLE");
-            var icon = Ui.Field<RepositoryItemButtonEdit>(f, "repoBtnIcon_TOP");
 
-            Enterprise.Tests.Support.Modal.Run(() => Fh.Raise(f, "GView_TOP_ButtonClick", icon, new ButtonPressedEventArgs(icon.Buttons[0])), d => Fh.ChooseFile(d, file));
+            Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.25, d => Fh.ChooseFile(d, file));
 
             DataRow stored = Ui.Query("SELECT \"seq\"::text AS \"seq\", \"gbn\", \"reg_type\", \"file_nm\", \"file_ext\", length(\"content\") > 0 AS \"has\" FROM \"FORM_FILE\" WHERE \"file_nm\" = 'd10d-icon'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "32", "PRG", "d10d-icon", ".png", true }, stored.ItemArray.Skip(1).ToArray());
-            DataRow row = top.GetFocusedDataRow();
-            Assert.Equal(stored["seq"], row["PIC_NM"]);
-            Assert.Equal("/32/" + stored["seq"] + ".png", row["PRG_ICON_PATH"]);
+            Assert.Equal(stored["seq"], top.GetFocusedDataRow()["PIC_NM"]);
+            Assert.Equal("/32/" + stored["seq"] + ".png", top.GetFocusedDataRow()["PRG_ICON_PATH"]);
+
+            Fh.Click(f, "btnTop_SAVE");
+            Fh.Focus(top, "PRG_ID", "D10D-ROLE");
+            DataGridView grid = Ui.Field<GridControl>(f, "Grid_TOP").Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["CATG_NM"].Index, top.FocusedRowHandle, false);
+            using (var shown = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(shown, new System.Drawing.Rectangle(0, 0, grid.Width, grid.Height));
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), shown.GetPixel(cell.Left + 5 + cell.Height / 2, cell.Top + cell.Height / 2).ToArgb());
+            }
             f.Close();
         }
 
         [Fact]
-        public void Removing_a_stored_icon_deletes_the_file_and_clears_the_role_icon()
+        public void The_cells_second_button_removes_a_stored_icon_deleting_the_file_and_clearing_the_role_icon()
         {
             string seq = Ui.Query("INSERT INTO \"FORM_FILE\" (\"gbn\", \"file_nm\", \"file_ext\") VALUES ('32', 'd10e', '.png') RETURNING \"seq\"::text").Rows[0][0].ToString();
             Rule("D10E-ROLE", null, seq, "/32/" + seq + ".png");
             var f = Fh.Open<D010>(455, out _);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10E-ROLE");
-            var icon = Ui.Field<RepositoryItemButtonEdit>(f, "repoBtnIcon_TOP");
 
-            var boxes = Enterprise.Tests.Support.Modal.Run(() => Fh.Raise(f, "GView_TOP_ButtonClick", icon, new ButtonPressedEventArgs(icon.Buttons[1])), Ui.Yes);
+            var boxes = Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.75, Ui.Yes);
 
             Assert.Contains(boxes, b => b.EndsWith("해당 이미지를 제거 완료되었습니다."));
             Assert.Empty(Ui.Query("SELECT 1 FROM \"FORM_FILE\" WHERE \"seq\"::text = '" + seq + "'").Rows);

@@ -68,6 +68,22 @@ namespace Enterprise.Tests.FormBase.D_H
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)?[column]?.ToString(), value));
 
+        /// <summary>Clicks a cell of a grid view with the left mouse button at <paramref name="across"/> (a
+        /// fraction of its width) halfway down, as the mouse does: the button-down and button-up messages
+        /// reach the grid's DataGridView. Returns the boxes that shows.</summary>
+        public static List<string> ClickCell(GridView view, int rowHandle, string field, double across, Func<Form, bool> answer = null)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[field].Index, rowHandle, false);
+            IntPtr at = (IntPtr)(((cell.Top + cell.Height / 2) << 16) | (cell.Left + (int)(cell.Width * across)));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Modal.Run(() =>
+            {
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0201, (IntPtr)1, at) });   // WM_LBUTTONDOWN, MK_LBUTTON
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0202, IntPtr.Zero, at) }); // WM_LBUTTONUP
+            }, answer);
+        }
+
         /// <summary>Runs <paramref name="open"/>, which opens a dialog of type <typeparamref name="T"/>, and
         /// works the dialog with <paramref name="work"/> once no other box is open over it; other boxes
         /// are answered Yes. The dialog is closed if the work leaves it open; what the work throws is
@@ -118,7 +134,11 @@ namespace Enterprise.Tests.FormBase.D_H
         public static string ImageFile(string name)
         {
             string path = Path.Combine(Path.GetTempPath(), name);
-            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(path);
+            using (var bmp = new System.Drawing.Bitmap(4, 4))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(path);
+            }
             return path;
         }
 
