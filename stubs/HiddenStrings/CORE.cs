@@ -1,5 +1,5 @@
 // Stand-in for the hidden-string decoder that 002_CORE calls (StringLookup.Strings.Resolve).
-// It holds no table and decodes nothing: every key comes back as its decimal text (shared/DESIGN.md).
+// It holds no table and decodes nothing: every key comes back as its decimal text (README, "Stand-ins").
 using System.Globalization;
 
 namespace StringLookup

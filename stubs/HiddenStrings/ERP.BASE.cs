@@ -2,7 +2,7 @@
 // string extension 解()) and for the init call of that machinery
 // (App.Initialization.InitializationHelper.Initialize). It holds no table and decodes nothing: a key
 // comes back as its decimal text, the extension returns its input unchanged and the init does nothing
-// (shared/DESIGN.md).
+// (README, "Stand-ins").
 using System.Globalization;
 
 namespace StringTable
