@@ -8,6 +8,7 @@
 // Its declared IN arguments (pg_proc) are filled by name (without '@', case-insensitive) from the
 // request, text, each value decrypted with AES256 for /ExecuteProc (the other calls send plain
 // values); a name the routine does not declare is ignored, an argument not sent is NULL.
+// Queries (/ExecuteQuery, /ExecuteQueryReturnDataSet) take the request's parameters as @name.
 // What it gives back:
 //   - OUT arguments: O_ERROR_CODE -> ReturnInt, O_RETMSG -> ReturnString, an OUT refcursor -> a
 //     table of ReturnDataSet, any other -> OutputParamList;
@@ -76,13 +77,13 @@ namespace DatabaseService
                             rst.ReturnDataSet = null;
                             break;
                         case "ExecuteQuery":
-                            using (NpgsqlCommand command = new NpgsqlCommand(request.Text, con))
+                            using (NpgsqlCommand command = Query(con, request))
                                 command.ExecuteNonQuery();
                             rst = new ReturnDataStructure() { ReturnInt = 0, ReturnString = "" };
                             break;
                         case "ExecuteQueryReturnDataSet":
                             rst = new ReturnDataStructure() { ReturnInt = 0, ReturnString = "", ReturnDataSet = new DataSet() };
-                            using (NpgsqlCommand command = new NpgsqlCommand(request.Text, con))
+                            using (NpgsqlCommand command = Query(con, request))
                             using (NpgsqlDataReader reader = command.ExecuteReader())
                             {
                                 do
@@ -114,6 +115,15 @@ namespace DatabaseService
             {
                 Console.Error.WriteLine(err);
             }
+        }
+
+        // A query's text, with the request's parameters as @name (name without '@').
+        static NpgsqlCommand Query(NpgsqlConnection con, DatabaseServiceRequest request)
+        {
+            NpgsqlCommand command = new NpgsqlCommand(request.Text, con);
+            foreach (KeyValuePair<string, object> p in request.Params ?? new Dictionary<string, object>())
+                command.Parameters.AddWithValue(p.Key.Replace("@", ""), p.Value ?? DBNull.Value);
+            return command;
         }
 
         static ReturnDataStructure ExecuteRoutine(NpgsqlConnection con, DatabaseServiceRequest request, bool decrypt)
