@@ -91,67 +91,6 @@ LANGUAGE sql AS $$
 $$;
 
 -- ==========================================================================================
--- Used only by tests/Enterprise.Tests/Service (the service's conventions, through WCFHelper)
--- ==========================================================================================
-CREATE TABLE "TEST_SERVICE_ITEM" (
-    "SYS_CD"  text NOT NULL,
-    "ITEM_CD" text NOT NULL,
-    "ITEM_NM" text,
-    "QTY"     integer,
-    PRIMARY KEY ("SYS_CD", "ITEM_CD")
-);
-
--- Rows: the items of SYS_CD with at least MIN_QTY.
-CREATE FUNCTION "TEST_SERVICE_ITEM_S"("SYS_CD" text, "MIN_QTY" text)
-RETURNS TABLE ("ITEM_CD" text, "ITEM_NM" text, "QTY" integer)
-LANGUAGE sql AS $$
-    SELECT i."ITEM_CD", i."ITEM_NM", i."QTY" FROM "TEST_SERVICE_ITEM" i
-    WHERE i."SYS_CD" = $1 AND i."QTY" >= coalesce(nullif($2, ''), '0')::integer
-    ORDER BY i."ITEM_CD";
-$$;
-
--- Two result sets: the items of SYS_CD, then their count.
-CREATE FUNCTION "TEST_SERVICE_ITEM_SUM"("SYS_CD" text)
-RETURNS SETOF refcursor
-LANGUAGE plpgsql AS $$
-DECLARE
-    items refcursor := 'items';
-    total refcursor := 'total';
-BEGIN
-    OPEN items FOR SELECT i."ITEM_CD", i."QTY" FROM "TEST_SERVICE_ITEM" i WHERE i."SYS_CD" = $1 ORDER BY i."ITEM_CD";
-    RETURN NEXT items;
-    OPEN total FOR SELECT count(*) AS "CNT" FROM "TEST_SERVICE_ITEM" i WHERE i."SYS_CD" = $1;
-    RETURN NEXT total;
-END;
-$$;
-
--- Status: an item code that exists gives O_ERROR_CODE 1 and a message, another 0.
-CREATE FUNCTION "TEST_SERVICE_ITEM_CHECK"("SYS_CD" text, "ITEM_CD" text,
-    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
-LANGUAGE plpgsql AS $$
-BEGIN
-    IF EXISTS (SELECT 1 FROM "TEST_SERVICE_ITEM" i WHERE i."SYS_CD" = $1 AND i."ITEM_CD" = $2) THEN
-        "O_ERROR_CODE" := 1;
-        "O_RETMSG" := 'Item ' || $2 || ' exists';
-    ELSE
-        "O_ERROR_CODE" := 0;
-        "O_RETMSG" := '';
-    END IF;
-END;
-$$;
-
--- CORE.FORM.Class.DB's ODBC paths (tests/Enterprise.Tests/Service/AdoHandlerOdbcTests): names in
--- lower case and varchar columns, since the command builder of DB.BatchUpdate neither quotes names
--- nor matches on long (text) columns.
-CREATE TABLE test_ado_item (
-    sys_cd  varchar(10) NOT NULL,
-    item_cd varchar(10) NOT NULL,
-    item_nm varchar(50),
-    qty     integer,
-    PRIMARY KEY (sys_cd, item_cd)
-);
-
--- ==========================================================================================
 -- 003_ERPBASE
 -- ==========================================================================================
 -- A saved grid (BaseForm.ConvertDataTableToXML: DataTable.WriteXml with its schema) as xml; its
@@ -184,10 +123,7 @@ LANGUAGE sql AS $$
     ORDER BY c."SEQ", c."CODE";
 $$;
 
--- The partners (accounts) the screen keeps. A new partner's code is given here (the screen hides
--- its code editor and returns the code of the save).
-CREATE SEQUENCE "F001_COMPANY_CODE_SEQ";
-
+-- The partners (accounts) the screen keeps. (Its save is hidden: README.)
 CREATE TABLE "F001_COMPANY" (
     "idx"                      serial PRIMARY KEY,
     "COMPANY_CODE"             text NOT NULL UNIQUE,
@@ -233,53 +169,9 @@ LANGUAGE sql AS $$
     ORDER BY c."COMPANY_CODE";
 $$;
 
--- Save: the grid's added and changed rows; a row without idx is added (with the next code when it
--- has none). One row per saved partner, the added first, gives its CompanyCode.
-CREATE FUNCTION "USP_F001_D00"("STAFF_IDX" text, "XML" text)
-RETURNS TABLE ("CompanyCode" text)
-LANGUAGE sql AS $$
-    WITH x AS (
-        SELECT * FROM xmltable('/*/*[local-name() != "schema"]' PASSING "ERP_XML"($2) COLUMNS
-            "idx" integer PATH 'idx', "COMPANY_CODE" text PATH 'COMPANY_CODE',
-            "COMPANY_NAME" text PATH 'COMPANY_NAME', "COMPANY_MANAGER" text PATH 'COMPANY_MANAGER',
-            "COMPANY_PHONE" text PATH 'COMPANY_PHONE', "COMPANY_DIVISION" text PATH 'COMPANY_DIVISION',
-            "BUSINESS_REGISTRATION_NO" text PATH 'BUSINESS_REGISTRATION_NO',
-            "COMPANY_MAIL" text PATH 'COMPANY_MAIL', "COMPANY_REMARKS" text PATH 'COMPANY_REMARKS',
-            "COMPANY_PHONE_INPUT" text PATH 'COMPANY_PHONE_INPUT', "TEL_NO" text PATH 'TEL_NO',
-            "COMPANY_ZIP_CODE" text PATH 'COMPANY_ZIP_CODE', "COMPANY_ADRESS1" text PATH 'COMPANY_ADRESS1',
-            "COMPANY_ADRESS2" text PATH 'COMPANY_ADRESS2', "COMPANY_ADRESS" text PATH 'COMPANY_ADRESS',
-            "COMPANY_SALESGROUP" text PATH 'COMPANY_SALESGROUP', "COMPANY_Type" text PATH 'COMPANY_Type')),
-    ins AS (
-        INSERT INTO "F001_COMPANY" ("COMPANY_CODE", "COMPANY_NAME", "COMPANY_MANAGER", "COMPANY_PHONE",
-            "COMPANY_DIVISION", "BUSINESS_REGISTRATION_NO", "COMPANY_MAIL", "COMPANY_REMARKS",
-            "COMPANY_PHONE_INPUT", "TEL_NO", "COMPANY_ZIP_CODE", "COMPANY_ADRESS1", "COMPANY_ADRESS2",
-            "COMPANY_ADRESS", "COMPANY_SALESGROUP", "COMPANY_Type", "REG_STAFF_IDX")
-        SELECT coalesce(nullif(x."COMPANY_CODE", ''), 'C' || lpad(nextval('"F001_COMPANY_CODE_SEQ"')::text, 6, '0')),
-            x."COMPANY_NAME", x."COMPANY_MANAGER", x."COMPANY_PHONE", x."COMPANY_DIVISION", x."BUSINESS_REGISTRATION_NO", x."COMPANY_MAIL", x."COMPANY_REMARKS",
-            x."COMPANY_PHONE_INPUT", x."TEL_NO", x."COMPANY_ZIP_CODE", x."COMPANY_ADRESS1", x."COMPANY_ADRESS2",
-            x."COMPANY_ADRESS", x."COMPANY_SALESGROUP", x."COMPANY_Type", $1
-        FROM x WHERE x."idx" IS NULL
-        RETURNING "COMPANY_CODE"),
-    upd AS (
-        UPDATE "F001_COMPANY" c SET "COMPANY_CODE" = x."COMPANY_CODE", "COMPANY_NAME" = x."COMPANY_NAME",
-            "COMPANY_MANAGER" = x."COMPANY_MANAGER", "COMPANY_PHONE" = x."COMPANY_PHONE",
-            "COMPANY_DIVISION" = x."COMPANY_DIVISION", "BUSINESS_REGISTRATION_NO" = x."BUSINESS_REGISTRATION_NO",
-            "COMPANY_MAIL" = x."COMPANY_MAIL", "COMPANY_REMARKS" = x."COMPANY_REMARKS",
-            "COMPANY_PHONE_INPUT" = x."COMPANY_PHONE_INPUT", "TEL_NO" = x."TEL_NO",
-            "COMPANY_ZIP_CODE" = x."COMPANY_ZIP_CODE", "COMPANY_ADRESS1" = x."COMPANY_ADRESS1",
-            "COMPANY_ADRESS2" = x."COMPANY_ADRESS2", "COMPANY_ADRESS" = x."COMPANY_ADRESS",
-            "COMPANY_SALESGROUP" = x."COMPANY_SALESGROUP", "COMPANY_Type" = x."COMPANY_Type",
-            "UPD_STAFF_IDX" = $1, "UPD_DTTM" = now()
-        FROM x WHERE c."idx" = x."idx"
-        RETURNING c."COMPANY_CODE")
-    SELECT "COMPANY_CODE" FROM ins
-    UNION ALL
-    SELECT "COMPANY_CODE" FROM upd;
-$$;
-
 -- What a partner can be linked to (a company, center, engineer or area; LINK_TYPE CPNY, CENTER,
 -- ENGNR, AREA), and the links: the popups F000_CPNY/CENTER/ENGNR/AREA_POPUP add them, the three
--- lists show them, the three deletes remove them.
+-- lists show them, the company and center deletes remove them (the engineer buttons are hidden).
 CREATE TABLE "F000_LINK_TARGET" (
     "idx"       serial PRIMARY KEY,
     "LINK_TYPE" text NOT NULL,
@@ -338,7 +230,7 @@ CREATE FUNCTION "S_F000_Q00_5"("ACC_NO" text)
 RETURNS TABLE ("idx" integer, "NAME" text, "TEL" text)
 LANGUAGE sql AS $$ SELECT * FROM "F000_ACC_LINKS"($1, 'ENGNR'); $$;
 
--- Removes one link of its kind.
+-- Removes one link of its kind (companies, centres).
 CREATE FUNCTION "SP_F000_C00_6"("STAFF_IDX" text, "CPNY_ACC_NO" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
@@ -350,13 +242,6 @@ CREATE FUNCTION "SP_F000_C00_8"("STAFF_IDX" text, "LAB_ACC_NO" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
     DELETE FROM "F000_ACC_LINK" WHERE "idx" = $2::integer AND "LINK_TYPE" = 'CENTER';
-    SELECT 0, ''::text;
-$$;
-
-CREATE FUNCTION "SP_F000_C00_10"("STAFF_IDX" text, "ACC_NO" text,
-    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
-LANGUAGE sql AS $$
-    DELETE FROM "F000_ACC_LINK" WHERE "idx" = $2::integer AND "LINK_TYPE" = 'ENGNR';
     SELECT 0, ''::text;
 $$;
 
@@ -520,39 +405,6 @@ LANGUAGE sql AS $$
       AND (coalesce($5, '') = '' OR strpos(r."empname", $5) > 0)
       AND (coalesce($6, '') = '' OR r."empid" = $6)
     ORDER BY r."AUTO_NO";
-$$;
-
--- Save: the grid's added and changed rows; a row with an empty AUTO_NO is added.
-CREATE FUNCTION "PROC_BASE_G002_S"("USER_ID" text, "XML" text,
-    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
-LANGUAGE sql AS $$
-    WITH x AS (
-        SELECT * FROM xmltable('/*/*[local-name() != "schema"]' PASSING "ERP_XML"($2) COLUMNS
-            "AUTO_NO" text PATH 'AUTO_NO', "STATENO" text PATH 'STATENO', "SEQULC" text PATH 'SEQULC',
-            "sel" text PATH 'sel', "사용여부" text PATH '사용여부', "empid" text PATH 'empid',
-            "empname" text PATH 'empname', "memberID" text PATH 'memberID', "belong_idx" text PATH 'belong_idx',
-            "dtp" text PATH 'dtp', "email" text PATH 'email', "bank_kind" text PATH 'bank_kind',
-            "basicManage" text PATH 'basicManage', "approve_slip" text PATH 'approve_slip',
-            "settle_check" text PATH 'settle_check', "memberManage" text PATH 'memberManage',
-            "agentManage" text PATH 'agentManage', "approve_card" text PATH 'approve_card',
-            "receipt_register" text PATH 'receipt_register', "ordid" text PATH 'ordid')),
-    ins AS (
-        INSERT INTO "G002_REPORT" ("STATENO", "SEQULC", "sel", "사용여부", "empid", "empname", "memberID",
-            "belong_idx", "dtp", "email", "bank_kind", "basicManage", "approve_slip", "settle_check",
-            "memberManage", "agentManage", "approve_card", "receipt_register", "ordid", "SYS_UPD_USER")
-        SELECT x."STATENO", x."SEQULC", x."sel", x."사용여부", x."empid", x."empname", x."memberID",
-            x."belong_idx", x."dtp", x."email", x."bank_kind", x."basicManage", x."approve_slip", x."settle_check",
-            x."memberManage", x."agentManage", x."approve_card", x."receipt_register", x."ordid", $1
-        FROM x WHERE coalesce(x."AUTO_NO", '') = '')
-    UPDATE "G002_REPORT" r SET "STATENO" = x."STATENO", "SEQULC" = x."SEQULC", "sel" = x."sel",
-        "사용여부" = x."사용여부", "empid" = x."empid", "empname" = x."empname", "memberID" = x."memberID",
-        "belong_idx" = x."belong_idx", "dtp" = x."dtp", "email" = x."email", "bank_kind" = x."bank_kind",
-        "basicManage" = x."basicManage", "approve_slip" = x."approve_slip", "settle_check" = x."settle_check",
-        "memberManage" = x."memberManage", "agentManage" = x."agentManage", "approve_card" = x."approve_card",
-        "receipt_register" = x."receipt_register", "ordid" = x."ordid",
-        "SYS_UPD_DTTM" = now(), "SYS_UPD_USER" = $1
-    FROM x WHERE r."AUTO_NO"::text = x."AUTO_NO";
-    SELECT 0, ''::text;
 $$;
 
 -- A row's state (STATENO, passed as USERID): its departments (belongGrid) and its users (roleGrid).
@@ -862,8 +714,8 @@ LANGUAGE sql AS $$
 $$;
 
 -- B003 Data Access 관리: menu categories, and per category the menu tree whose ticked items
--- (ckbhomeitem 'Y') are the home menu. One routine serves the three calls, told apart by what is
--- sent: UserID (save the ticked MenuSeq list), CompSeq (the tree), else the category list. The
+-- (ckbhomeitem 'Y') are the home menu. One routine serves the screen's calls, told apart by what is
+-- sent: CompSeq (the tree), else the category list (its save, with UserID, is hidden: README). The
 -- grid shows only the column the screen names, USP_GET_MENU_CATEGORY: the category's name.
 CREATE TABLE "MENU_CATEGORY" (
     "MenuCategory" text PRIMARY KEY,
@@ -880,29 +732,18 @@ CREATE TABLE "MENU_CATEGORY_ITEM" (
     "MenuText"     text,
     "EditorName"   text,
     "HomeItem"     text NOT NULL DEFAULT 'N',
-    "UPD_USER"     text,
     PRIMARY KEY ("CompSeq", "MenuCategory", "MenuSeq")
 );
 
 CREATE FUNCTION "USP_GET_MENU_CATEGORY"("StaffType" text, "UserBelong" text, "BelongCode" text,
     "CompSeq" text, "MenuCategory" text, "Lang" text, "IsMaster" text, "IsCenter" text, "IsCompany" text,
-    "IsEml" text, "UserID" text, "MenuSeq" text)
+    "IsEml" text)
 RETURNS SETOF refcursor
 LANGUAGE plpgsql AS $$
 DECLARE
     rows refcursor := 'rows';
 BEGIN
-    IF "UserID" IS NOT NULL THEN
-        UPDATE "MENU_CATEGORY_ITEM" i SET "HomeItem" = 'N', "UPD_USER" = "UserID"
-        WHERE i."MenuCategory" = "USP_GET_MENU_CATEGORY"."MenuCategory";
-        IF coalesce("USP_GET_MENU_CATEGORY"."MenuSeq", '') <> '' THEN
-            UPDATE "MENU_CATEGORY_ITEM" i SET "HomeItem" = 'Y'
-            WHERE i."MenuCategory" = "USP_GET_MENU_CATEGORY"."MenuCategory"
-              AND i."MenuSeq" IN (SELECT x."SEQ" FROM XMLTABLE('/*/*[local-name() != ''schema'']'
-                  PASSING CAST("USP_GET_MENU_CATEGORY"."MenuSeq" AS xml) COLUMNS "SEQ" integer PATH 'MenuSeq') x);
-        END IF;
-        RETURN;
-    ELSIF "CompSeq" IS NOT NULL THEN
+    IF "CompSeq" IS NOT NULL THEN
         OPEN rows FOR SELECT i."CompSeq", i."MenuSeq", i."ParentMenu", i."MenuLvl", i."MenuName", i."MenuText",
                i."EditorName", i."HomeItem" AS "ckbhomeitem"
             FROM "MENU_CATEGORY_ITEM" i
@@ -1013,15 +854,6 @@ LANGUAGE sql AS $$
         "memo" = excluded."memo", "siteGb" = excluded."siteGb", "IsEML" = excluded."IsEML",
         "CREATOR" = excluded."CREATOR", "UPD_DATETIME" = now();
     SELECT 0, ''::text;
-$$;
-
--- Name check: 14 when no user has the name yet.
-CREATE FUNCTION "USP_C003_NAME_CHECK"("in_Creator" text, "HospotName" text,
-    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
-LANGUAGE sql AS $$
-    SELECT CASE WHEN EXISTS (SELECT 1 FROM "C003_USER" u WHERE u."HospotName" = $2) THEN 1 ELSE 14 END,
-           CASE WHEN EXISTS (SELECT 1 FROM "C003_USER" u WHERE u."HospotName" = $2)
-                THEN '이미 등록된 이름입니다.' ELSE '사용할 수 있는 이름입니다.' END;
 $$;
 
 -- C005 업체 관리: shops. SHOP_TYPE is the index of the type list (-1 none), SHOP_UPTAE and SHOP_SORT

@@ -9,21 +9,6 @@ INSERT INTO "SYS_MENU" ("MENU_SEQ", "MENU_NM", "DLLNM", "FORM_CD", "PARAM", "ROL
     (102, 'Hardware settings', 'CORE', 'CORE.FORM.COM.MainHwSetting', NULL, 'RW', '102', 'A');
 
 -- ==========================================================================================
--- Used only by tests/Enterprise.Tests/Service
--- ==========================================================================================
-INSERT INTO "TEST_SERVICE_ITEM" ("SYS_CD", "ITEM_CD", "ITEM_NM", "QTY") VALUES
-    ('T1', 'A01', 'Bolt', 10),
-    ('T1', 'A02', 'Nut', 3),
-    ('T1', 'A03', 'Washer', 7),
-    ('T2', 'B01', 'Gear', 1);
-
--- ==========================================================================================
--- Used only by tests/Enterprise.Tests/CoreScreens (UserRegister loads this user)
--- ==========================================================================================
-INSERT INTO "BASE_USER" ("SYS_CD", "SYS_USER_NO", "DEPT_CD", "USER_NM", "PASSWORD_EXPIRE_DT") VALUES
-    ('ERP', 'U0001', 'D100', 'Kim Minsu', '2027-06-30');
-
--- ==========================================================================================
 -- 003_ERPBASE
 -- ==========================================================================================
 INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD","VIEW_CD","CABDIST") VALUES
@@ -70,40 +55,17 @@ INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
     ('ERP', 'USE_YN', 'Y', '사용', 1),
     ('ERP', 'USE_YN', 'N', '미사용', 2);
 
--- ==========================================================================================
--- Used only by tests/Enterprise.Tests/FormBase/A_C (004_FORMBASE's A003-C005, SYS_CD ERP)
--- ==========================================================================================
-INSERT INTO "FORM_CONFIRM" ("SYS_CD", "사번", "이름", "직급", "비고") VALUES
-    ('ERP', 'A1001', '홍길동', 'N', NULL),
-    ('ERP', 'A1002', '이순신', 'Y', NULL);
-INSERT INTO "FORM_CONFIRM_ENROLL" ("SYS_CD", "사번", "총설비 구분자", "안전보건승인 필요건수", "직급", "비고") VALUES
-    ('ERP', 'A1001', 'E1', 3, 'N', NULL);
+-- The companies A005's lookup lists, the root of its tree of rights (its New is hidden: a right is
+-- added by no user), B003's menu category, the affiliations C003 lists, and C005's business types
+-- (group 09).
 INSERT INTO "COMM_CO" ("SYS_CD", "CO_CD", "CO_NM") VALUES ('ERP', 'C01', '본사');
 INSERT INTO "COMM_RGT" ("SYS_CD", "권한명", "상위권한", "설명", "소속회사", "사용", "등록권한") VALUES
-    ('ERP', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y'),
-    ('ERP', '관리자', '전체', NULL, 'C01', 'Y', 'Y');
-INSERT INTO "WMS_ORDER_NO" ("SYS_CD", "PONO") VALUES ('ERP', 'PO-1');
-INSERT INTO "WMS_ORDER_BELONG" ("PONO", "BELONG_IDX", "BELONG_NM") VALUES ('PO-1', '11', '라인1');
-INSERT INTO "WMS_ORDER_CODE" ("PONO", "BaseName", "BaseType", "BasicValue", "USE_YN", "StaffType", "Belong_idx") VALUES
-    ('4', '1', 'B', '기준A', 'Y', '4', '7'),
-    ('4', '1', 'B', '기준C', 'Y', '4', '8'),
-    ('PO-1', '2', 'B', '기준Q', 'Y', '품질라인', '11');
+    ('ERP', '전체', 'ROOT', NULL, 'C01', 'Y', 'Y');
 INSERT INTO "MENU_CATEGORY" ("MenuCategory", "CategoryName") VALUES ('01', '기본메뉴');
-INSERT INTO "MENU_CATEGORY_ITEM" ("CompSeq", "MenuCategory", "MenuSeq", "ParentMenu", "MenuLvl", "MenuName", "MenuText", "HomeItem") VALUES
-    ('ERP', '01', 0, NULL, 0, '전체', '전체', 'N'),
-    ('ERP', '01', 1, 0, 1, '주문', '주문', 'N'),
-    ('ERP', '01', 2, 0, 1, '재고', '재고', 'Y');
 INSERT INTO "BELONG" ("systemcode", "systemname", "StaffType") VALUES ('B01', '본부', '1');
-INSERT INTO "C003_USER" ("LocationCode", "areacode", "systemcode", "HospotName", "HospitalTel", "siteGb", "IsEML") VALUES
-    ('u100', '1', 'B01', '김영희', '0101234567', 'Y', 0),
-    ('u200', '2', NULL, '박영희', '0107654321', 'Y', 6);
 INSERT INTO "COMMON_CODE" ("SYS_CD", "CD_GRP", "CD", "CD_NM", "SORT_NO") VALUES
     ('ERP', '09', '01', '제조업', 1),
     ('ERP', '09', '02', '도소매업', 2);
-INSERT INTO "SHOP" ("SYS_CD", "SHOP_NM", "SHOP_TYPE", "BUSIN_AREA", "BUSIN_PHONE") VALUES
-    ('ERP', '가게1', '0', '1', '0212345678'),
-    ('ERP', '가게2', '0', '2', '0223456789'),
-    ('ERP', '상점3', '1', '2', '0234567890');
 
 -- ==========================================================================================
 -- 005_MESBASE: menu rows (MENU_SEQ 500-599)

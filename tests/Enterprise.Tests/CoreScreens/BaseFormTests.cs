@@ -47,7 +47,7 @@ namespace Enterprise.Tests.CoreScreens
             StaffDTO.Instance.Idx = 7;
             var f = new HookForm { Text = "Toolbar " + name };
             f.Show();
-            List<string> boxes = Modal.Run(() => Core.Press(f, name));
+            List<string> boxes = Ui.Press(f, name);
 
             Assert.Empty(boxes);
             if (name == "CLOSE")

@@ -24,15 +24,6 @@ namespace Enterprise.Tests.CoreScreens
         /// <summary>Clicks a button of a form, as the user does.</summary>
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
 
-        /// <summary>Presses a toolbar button of a BaseForm (by its Tag: SEARCH, SAVE …) as the user does.</summary>
-        public static void Press(BaseForm form, string name)
-        {
-            Button b = All(form.wnpToolBar).OfType<Button>()
-                .Single(c => (c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() == name);
-            Assert.True(b.Enabled && b.Visible, name + " can't be pressed");
-            b.PerformClick();
-        }
-
         /// <summary>The grid a GridControl shows.</summary>
         public static DataGridView Inner(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
 

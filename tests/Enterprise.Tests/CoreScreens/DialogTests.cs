@@ -55,8 +55,8 @@ namespace Enterprise.Tests.CoreScreens
         {
             Core.Settings["SerialPort"] = new StringCollection();
             Core.Settings["Printer"] = new StringCollection();
-            MainHwSetting f = null;
-            Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
+            // Mono's PrinterSettings does not enumerate printers: MainHwSetting shows that error (README).
+            var f = Screens.Open<MainHwSetting>(102, "not implemented");
             GridControl ports = Ui.Field<GridControl>(f, "grid_link1"), printers = Ui.Field<GridControl>(f, "grid_link2");
             // The machine under test has no serial port or printer of its own: one of each is listed
             // as InitControlData and BindPortPrinter list what they find.
@@ -65,7 +65,7 @@ namespace Enterprise.Tests.CoreScreens
             Core.Tick(ports, ((DataTable)ports.DataSource).Rows.Count - 1, "chk");
             Core.Tick(printers, ((DataTable)printers.DataSource).Rows.Count - 1, "chk");
 
-            Modal.Run(() => Core.Press(f, "SAVE"));
+            Ui.Press(f, "SAVE");
 
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Core.Settings.Reload();

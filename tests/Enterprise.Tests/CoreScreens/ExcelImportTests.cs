@@ -51,7 +51,7 @@ namespace Enterprise.Tests.CoreScreens
             {
                 f.Grid.DataSource = items;
                 f.Show();
-                var boxes = Modal.Run(() => Core.Press(f, "IMPORT"), box =>
+                var boxes = Ui.Press(f, "IMPORT", box =>
                 {
                     // The dialog's own steps run after this tick, so the boxes they open are seen by the next.
                     if (box is ExcelImport)

@@ -19,7 +19,8 @@ namespace Enterprise.Tests.CoreScreens
         {
             Database.Connect();
             var f = new Login();
-            Modal.Run(f.Show);     // its language list comes from a routine with a hidden name: an error box
+            // Its language list comes from a routine with a hidden name: the service's answer is shown.
+            Assert.Contains("does not exist", Assert.Single(Modal.Run(f.Show)));
             return f;
         }
 

@@ -14,7 +14,9 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void A_user_number_loads_the_user()
         {
-            using (var f = (UserRegister)Screens.Open(101))
+            Ui.Query("INSERT INTO \"BASE_USER\" (\"SYS_CD\", \"SYS_USER_NO\", \"DEPT_CD\", \"USER_NM\", \"PASSWORD_EXPIRE_DT\") VALUES (@p0, @p1, @p2, @p3, @p4)",
+                "ERP", "U0001", "D100", "Kim Minsu", new System.DateTime(2027, 6, 30));
+            using (var f = Screens.Open<UserRegister>(101))
             {
                 TextEdit user = Ui.Field<TextEdit>(f, "txbUSER_ID");
                 user.EditValue = "U0001";
@@ -33,9 +35,9 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void Save_marks_the_empty_required_editors()
         {
-            using (var f = (UserRegister)Screens.Open(101))
+            using (var f = Screens.Open<UserRegister>(101))
             {
-                Assert.Empty(Modal.Run(() => Core.Press(f, "SAVE")));
+                Assert.Empty(Ui.Press(f, "SAVE"));
                 var invalid = f.baseValidationProvider.GetInvalidControls();
                 foreach (string n in new[] { "txbUSER_ID", "txbSYS_USER_PW", "txbPASS_WORD", "txbPASS_CHECK" })
                     Assert.Contains(Ui.Field<TextEdit>(f, n), invalid);

@@ -1,6 +1,6 @@
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
+using CORE.FORM.COM;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests.Support;
@@ -9,65 +9,45 @@ using Xunit;
 namespace Enterprise.Tests.ErpBase
 {
     /// <summary>The partner screen (menu 301): search, the company and center links, sending a partner
-    /// to logistics.</summary>
+    /// to logistics. (Its New and Save and its engineer link buttons are hidden: README.)</summary>
     public class AddressMaintenanceFormTests
     {
+        public AddressMaintenanceFormTests() { Ui.SignIn(); }
+
         static void Partner(string code, string name, string salesGroup) =>
-            Ui.Query("INSERT INTO \"F001_COMPANY\" (\"COMPANY_CODE\", \"COMPANY_NAME\", \"COMPANY_SALESGROUP\") VALUES ('" + code + "', '" + name + "', '" + salesGroup + "')");
+            Ui.Query("INSERT INTO \"F001_COMPANY\" (\"COMPANY_CODE\", \"COMPANY_NAME\", \"COMPANY_SALESGROUP\") VALUES (@p0, @p1, @p2)", code, name, salesGroup);
 
         [Fact]
         public void Search_lists_the_partners_of_the_text_and_sales_group()
         {
             Partner("A301-1", "Search301 Alpha", "국내영업");
             Partner("A301-2", "Search301 Beta", "해외영업");
-            var f = Erp.Open(301, out var opened);
-            Assert.Empty(opened);
+            var f = Screens.Open<BaseForm>(301);
             // The sales groups are group 2002 of the general codes; the lookup keeps their name.
             var groups = (DataTable)Ui.Field<GridLookUpEdit>(f, "companyLookUp").Properties.DataSource;
             Assert.Equal(new[] { "국내영업", "해외영업" }, groups.Rows.Cast<DataRow>().Select(r => r["KORNAME"]));
 
             Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Search301";
             Ui.Field<GridLookUpEdit>(f, "companyLookUp").EditValue = "국내영업";
-            Assert.Empty(Modal.Run(() => Erp.Press(f, "SEARCH")));
+            Assert.Empty(Ui.Press(f, "SEARCH"));
 
             Assert.Equal(new[] { "A301-1" }, Erp.Rows(f, "detailGrid").Rows.Cast<DataRow>().Select(r => r["COMPANY_CODE"]));
             f.Close();
         }
 
-        [Fact]
-        public void A_new_partner_is_saved_and_focused()
-        {
-            var f = Erp.Open(301, out _);
-
-            // The screen hides the toolbar's New and Save: their hooks are raised.
-            Modal.Run(f.BASE_NEW_Click);
-            Ui.Field<TextEdit>(f, "phoneEdit").EditValue = "New301 Kim";
-            Ui.Field<TextEdit>(f, "zipCodeEdit").EditValue = "06236";
-            Ui.Field<GridLookUpEdit>(f, "statusLookUpEdit").EditValue = "국내영업";   // the sales group the list shows
-            var boxes = Modal.Run(f.BASE_SAVE_Click, Ui.Yes);
-
-            // The code editor is hidden: the partner gets its code from the save, and is focused by it.
-            Assert.Single(boxes);
-            DataRow saved = Ui.Query("SELECT \"COMPANY_CODE\", \"COMPANY_ZIP_CODE\", \"REG_STAFF_IDX\" FROM \"F001_COMPANY\" WHERE \"COMPANY_MANAGER\" = 'New301 Kim'").Rows[0];
-            Assert.Equal(new object[] { "06236", "1" }, new[] { saved[1], saved[2] });
-            Assert.Equal(saved[0], Ui.Field<GridView>(f, "detailGridView").GetFocusedDataRow()["COMPANY_CODE"]);
-            f.Close();
-        }
-
         [Theory]
-        [InlineData("CPNY", "companyEditButton", "zipSearchButton", "companyGrid", false)]
-        [InlineData("CENTER", "importButton", "exportButton", "centerGrid", false)]
-        [InlineData("ENGNR", "zipOkButton", "zipCancelButton", "engineerGrid", true)]   // buttons the screen hides
-        public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid, bool hidden)
+        [InlineData("CPNY", "companyEditButton", "zipSearchButton", "companyGrid")]
+        [InlineData("CENTER", "importButton", "exportButton", "centerGrid")]
+        public void A_link_added_in_its_popup_is_listed_and_deleted(string kind, string edit, string delete, string grid)
         {
             Partner("L301-" + kind, "Link301 " + kind, "국내영업");
-            Ui.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES ('" + kind + "', 'Target301 " + kind + "', '0212345678')");
-            var f = Erp.Open(301, out _);
+            Ui.Query("INSERT INTO \"F000_LINK_TARGET\" (\"LINK_TYPE\", \"NAME\", \"TEL\") VALUES (@p0, @p1, @p2)", kind, "Target301 " + kind, "0212345678");
+            var f = Screens.Open<BaseForm>(301);
             Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Link301 " + kind;
-            Modal.Run(() => Erp.Press(f, "SEARCH"));
+            Assert.Empty(Ui.Press(f, "SEARCH"));
 
             // The popup lists the targets not linked yet; a double click on one links it.
-            var boxes = Modal.Run(() => { if (hidden) Erp.Raise(f, edit); else Erp.Click(f, edit); }, box =>
+            var boxes = Modal.Run(() => Erp.Click(f, edit), box =>
             {
                 if (!(box is ERP.BASE.F000_LINK_POPUP)) return false;
                 var view = Ui.Field<GridView>(box, "gridView1");
@@ -80,9 +60,9 @@ namespace Enterprise.Tests.ErpBase
             // The edit button's check leaves no partner focused: the user picks it again, then the link.
             Ui.Field<GridView>(f, "detailGridView").FocusedRowHandle = 0;
             Ui.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
-            Modal.Run(() => { if (hidden) Erp.Raise(f, delete); else Erp.Click(f, delete); }, Ui.Yes);
+            Modal.Run(() => Erp.Click(f, delete), Ui.Yes);
             Assert.Empty(Erp.Rows(f, grid).Rows);
-            Assert.Empty(Ui.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = 'L301-" + kind + "'").Rows);
+            Assert.Empty(Ui.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = @p0", "L301-" + kind).Rows);
             f.Close();
         }
 
@@ -90,13 +70,13 @@ namespace Enterprise.Tests.ErpBase
         public void Send_to_logistics_queues_the_focused_partner()
         {
             Partner("G301", "Logis301", "국내영업");
-            var f = Erp.Open(301, out _);
+            var f = Screens.Open<BaseForm>(301);
             Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Logis301";
-            Modal.Run(() => Erp.Press(f, "SEARCH"));
+            Assert.Empty(Ui.Press(f, "SEARCH"));
 
             Modal.Run(() => Erp.Click(f, "previewButton"), Ui.Yes);
 
-            DataRow queued = Ui.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = 'G301'").Rows.Cast<DataRow>().Single();
+            DataRow queued = Ui.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = @p0", "G301").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "1", "1" }, queued.ItemArray);
             f.Close();
         }

@@ -11,13 +11,17 @@ namespace Enterprise.Tests.ErpBase
     /// through window.external, the popup set as the browser's ObjectForScripting.</summary>
     public class ZipCodeSearchTests
     {
+        public ZipCodeSearchTests() { Ui.SignIn(); }
+
+        // AgencyAreaForm's lists are read by hidden routine names: its opening shows the service's
+        // answer for each, then the error its column settings meet (README).
         [Theory]
-        [InlineData(301, "clearButton", "zipCodeEdit", "address1Edit")]        // AddressMaintenanceForm
-        [InlineData(302, "searchButton", "ZipCodeEdit", "Address1Edit")]       // AgencyAreaForm
-        [InlineData(303, "searchButton", "extensionTextEdit", "addressEdit")]  // AgencyEngineerForm
-        public void The_page_s_answer_fills_the_zip_code_and_first_address_line(int menuSeq, string button, string zip, string address)
+        [InlineData(301, "clearButton", "zipCodeEdit", "address1Edit", new string[0])]                 // AddressMaintenanceForm
+        [InlineData(302, "searchButton", "ZipCodeEdit", "Address1Edit", new[] { "does not exist", "NullReferenceException" })]  // AgencyAreaForm
+        [InlineData(303, "searchButton", "extensionTextEdit", "addressEdit", new string[0])]           // AgencyEngineerForm
+        public void The_page_s_answer_fills_the_zip_code_and_first_address_line(int menuSeq, string button, string zip, string address, string[] opening)
         {
-            var f = Erp.Open(menuSeq, out _);
+            var f = Screens.Open<CORE.FORM.COM.BaseForm>(menuSeq, opening);
 
             var boxes = Modal.Run(() => Erp.Click(f, button), box =>
             {

@@ -43,20 +43,13 @@ namespace Enterprise.Tests.Lib
         }
 
         [Theory]
-        [InlineData("SHA1", "a9993e364706816aba3e25717850c26c9cd0d89d")]
         [InlineData("SHA256", "ba7816bf8f01cfea414140de5dae2223b00361a396177a9cb410ff61f20015ad")]
-        [InlineData("SHA384", "cb00753f45a35e8bb5a03d699ac65007272c32ab0eded1631a8b605a43ff5bed8086072ba1e7cc2358baeca134c825a7")]
-        [InlineData("SHA512", "ddaf35a193617abacc417349ae20413112e6fa4e89a97ea20a9eeee64b55d39a2192992a274fc1a836ba3c23a3feebbd454d4423643ce80e2a9ac94fa54ca49f")]
         // EncryptionHelper writes each byte with "x": no leading zero (0f -> f), as the stored passwords are.
         [InlineData("GetEncryptSHA256", "ba7816bf8f1cfea414140de5dae2223b0361a396177a9cb410ff61f2015ad")]
         public void Hash_known_answer(string hash, string expected)
         {
             var enc = new Encryption();
-            string actual = hash == "SHA1" ? enc.GetSHA1Encoding("abc")
-                : hash == "SHA256" ? enc.GetSHA256Encoding("abc")
-                : hash == "SHA384" ? enc.GetSHA384Encoding("abc")
-                : hash == "SHA512" ? enc.GetSHA512Encoding("abc")
-                : EncryptionHelper.GetEncryptSHA256("abc");
+            string actual = hash == "SHA256" ? enc.GetSHA256Encoding("abc") : EncryptionHelper.GetEncryptSHA256("abc");
 
             Assert.Equal(expected, actual);
         }

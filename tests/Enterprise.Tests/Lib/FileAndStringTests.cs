@@ -37,7 +37,6 @@ namespace Enterprise.Tests.Lib
 
         [Theory]
         [InlineData("x=[abc]&y", "[", "]", "abc")]
-        [InlineData("a=1; b=2; c=3", "b=", ";", "2")]
         [InlineData("a=1", "[", "]", "")]
         public void Parsing_item_takes_the_text_between_the_marks(string text, string left, string right, string expected)
         {

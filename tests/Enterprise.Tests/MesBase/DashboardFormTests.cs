@@ -12,16 +12,14 @@ namespace Enterprise.Tests.MesBase
 {
     public class DashboardFormTests
     {
-        static string Day(int days) => "current_date + " + days;
-
         // Orders: placed two days ago (in process), three today (two in process), one last year;
         // each runs from its day to a day later.
         static void Orders()
         {
             Ui.Query("DELETE FROM \"MES_WORK_ORDER\"");
-            Ui.Query("INSERT INTO \"MES_WORK_ORDER\" (\"ORDER_DATE\", \"STATE\", \"START_DATE\", \"END_DATE\", \"ITEM_NM\", \"PS_NAME\") VALUES " +
-                string.Join(", ", new[] { (-2, 2, "Gear", "Kim"), (0, 2, "Bolt", "Lee"), (0, 2, "Nut", "Park"), (0, 1, "Shaft", "Choi"), (-400, 2, "Old", "Han") }
-                    .Select(o => $"({Day(o.Item1)}, {o.Item2}, {Day(o.Item1)}, {Day(o.Item1 + 1)}, '{o.Item3}', '{o.Item4}')")));
+            foreach (var (day, state, item, by) in new[] { (-2, 2, "Gear", "Kim"), (0, 2, "Bolt", "Lee"), (0, 2, "Nut", "Park"), (0, 1, "Shaft", "Choi"), (-400, 2, "Old", "Han") })
+                Ui.Query("INSERT INTO \"MES_WORK_ORDER\" (\"ORDER_DATE\", \"STATE\", \"START_DATE\", \"END_DATE\", \"ITEM_NM\", \"PS_NAME\") VALUES (@p0, @p1, @p0, @p2, @p3, @p4)",
+                    DateTime.Today.AddDays(day), state, DateTime.Today.AddDays(day + 1), item, by);
         }
 
         static string Card(DashboardForm f, string card) =>
@@ -31,9 +29,7 @@ namespace Enterprise.Tests.MesBase
         public void Opening_shows_the_counts_of_S4010_on_the_cards_and_the_orders_of_S4011_on_the_calendar()
         {
             Orders();
-            var f = Mes.Open<DashboardForm>(501, out var boxes);
-
-            Assert.Empty(boxes);
+            var f = Screens.Open<DashboardForm>(501);
             Assert.Equal("3|건수|오늘 주문", Card(f, "todayOrderCard"));
             Assert.Equal("4|건수|이번 달 주문", Card(f, "monthOrderCard"));
             Assert.Equal("2|건수|오늘 공정", Card(f, "todayProcCard"));
@@ -49,7 +45,7 @@ namespace Enterprise.Tests.MesBase
         public void Clicking_a_calendar_day_lists_the_orders_of_that_day_from_S4013()
         {
             Orders();
-            var f = Mes.Open<DashboardForm>(501);
+            var f = Screens.Open<DashboardForm>(501);
             var scheduler = Ui.Field<SchedulerControl>(f, "scheduler");
 
             scheduler.Start = DateTime.Today.AddDays(-1);

@@ -12,11 +12,10 @@ namespace Enterprise.Tests.MesBase
         public void Opening_lists_the_specs_of_the_system_and_shows_the_focused_one_in_the_editors()
         {
             Ui.Query("DELETE FROM \"BASE_D001\"");
-            Ui.Query($"INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES ('{Mes.Sys}', 'Spec A', '02', 'N'), ('T2', 'Other', '01', 'Y')");
+            Ui.Query("INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\", \"R_TITP\", \"R_TEST\") VALUES (@p0, @p1, @p2, @p3), (@p4, @p5, @p6, @p7)",
+                Mes.Sys, "Spec A", "02", "N", "T2", "Other", "01", "Y");
 
-            var f = Mes.Open<DataMaintenanceForm>(502, out var boxes);
-
-            Assert.Empty(boxes);
+            var f = Screens.Open<DataMaintenanceForm>(502);
             Assert.Equal(new[] { "Spec A" }, Mes.Rows((System.Data.DataTable)Ui.Field<GridControl>(f, "gridControl1").DataSource, r => r["TITP"]));
             Assert.Equal("Spec A", Ui.Field<TextEdit>(f, "txtTITP").Text);
             Assert.Equal("설계변경", Ui.Field<RadioGroup>(f, "rdoTITP").Text);
@@ -28,16 +27,16 @@ namespace Enterprise.Tests.MesBase
         public void New_then_save_stores_the_spec_with_the_codes_of_the_picked_items()
         {
             Ui.Query("DELETE FROM \"BASE_D001\"");
-            var f = Mes.Open<DataMaintenanceForm>(502);
+            var f = Screens.Open<DataMaintenanceForm>(502);
 
-            Mes.Press(f, "NEW");
+            Ui.Press(f, "NEW", Ui.Yes);
             Ui.Field<TextEdit>(f, "txtTITP").EditValue = "Spec B";
             Ui.Field<TextEdit>(f, "txtTITN").EditValue = "Target";
             Mes.Pick(Ui.Field<RadioGroup>(f, "rdoTITP"), "설계변경");
             Mes.Pick(Ui.Field<RadioGroup>(f, "rdoR_ITEM"), "완제품");
             Mes.Pick(Ui.Field<RadioGroup>(f, "rdo시험"), "샘플검사");
             Ui.Field<MemoEdit>(f, "monY").EditValue = "note";
-            Assert.Equal(new[] { "저장확인: 저장하시겠습니까?" }, Mes.Press(f, "SAVE"));
+            Assert.Equal(new[] { "저장확인: 저장하시겠습니까?" }, Ui.Press(f, "SAVE", Ui.Yes));
 
             Assert.Equal(new[] { Mes.Sys + "|Spec B|Target|02|P|N|Y|Y|Y|note" },
                 Mes.Rows(Ui.Query("SELECT * FROM \"BASE_D001\""), r => string.Join("|", r["SYS_CD"], r["TITP"], r["TITN"], r["R_TITP"], r["R_ITEM"], r["R_TEST"], r["CMPF"], r["RHDD"], r["RSSD"], r["M_NOTE"])));

@@ -16,25 +16,10 @@ using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.MesBase
 {
-    /// <summary>What the MES.BASE screen tests share: opening a screen from its menu row, the rows the
-    /// tests put in the database, and the parts of a screen a user reaches by clicking.</summary>
+    /// <summary>What the MES.BASE screen tests share: the system code, the rows of a table, and the parts
+    /// of a screen a user reaches by clicking.</summary>
     static class Mes
     {
-        /// <summary>Opens the screen of a menu row as the main window does; the boxes its opening shows are closed and returned.</summary>
-        public static T Open<T>(int menuSeq, out List<string> boxes) where T : BaseForm
-        {
-            T form = null;
-            boxes = Modal.Run(() =>
-            {
-                form = (T)Screens.Open(menuSeq);
-                Application.DoEvents();
-            });
-            Assert.Equal(menuSeq.ToString(), form.MENU_SEQ);
-            return form;
-        }
-
-        public static T Open<T>(int menuSeq) where T : BaseForm => Open<T>(menuSeq, out _);
-
         /// <summary>The system code the start sets (Program.Setup), which the screens send.</summary>
         public static string Sys => Globalvariable.SYS_CD;
 
@@ -43,14 +28,6 @@ namespace Enterprise.Tests.MesBase
 
         public static string[] Rows(DataTable dt, Func<DataRow, object> row) =>
             dt.Rows.Cast<DataRow>().Select(r => Convert.ToString(row(r))).ToArray();
-
-        /// <summary>Runs a private handler of the screen, as its control raises it.</summary>
-        public static void Raise(object o, string handler) =>
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, EventArgs.Empty });
-
-        /// <summary>Presses a toolbar button, answering Yes to the boxes it opens; returns them.</summary>
-        public static List<string> Press(BaseForm f, string tag) =>
-            Modal.Run(() => f.wnpToolBar.PerformClick(f.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (string)b.Tag == tag)), Yes);
 
         /// <summary>Clicks a button of the screen, answering Yes to the boxes it opens; returns them.</summary>
         public static List<string> Click(object form, string button) => Modal.Run(() => Field<SimpleButton>(form, button).PerformClick(), Yes);

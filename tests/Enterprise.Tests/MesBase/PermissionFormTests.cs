@@ -16,10 +16,13 @@ namespace Enterprise.Tests.MesBase
         static void Data(params (int, string)[] nodes)
         {
             Ui.Query("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
-            Ui.Query($"INSERT INTO \"QC_STAFF\" VALUES ('{Mes.Sys}', 1, 'Kim', 10), ('{Mes.Sys}', 2, 'Lee', 10), ('{Mes.Sys}', 3, 'Park', 20)");
-            Ui.Query($"INSERT INTO \"QC_MODEL\" VALUES ('{Mes.Sys}', 10, 'M10', 'E10', 'Engine 10'), ('{Mes.Sys}', 20, 'M20', 'E20', 'Engine 20')");
+            foreach (var (idx, name, model) in new[] { (1, "Kim", 10), (2, "Lee", 10), (3, "Park", 20) })
+                Ui.Query("INSERT INTO \"QC_STAFF\" VALUES (@p0, @p1, @p2, @p3)", Mes.Sys, idx, name, model);
+            foreach (var (idx, name, code) in new[] { (10, "M10", "E10"), (20, "M20", "E20") })
+                Ui.Query("INSERT INTO \"QC_MODEL\" VALUES (@p0, @p1, @p2, @p3, @p4)", Mes.Sys, idx, name, code, "Engine " + idx);
             foreach (var n in nodes)
-                Ui.Query($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, '{Mes.Sys}', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
+                Ui.Query("INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES (@p0, @p1, 1, @p2, @p3, @p4)",
+                    n.Item1 + 100, Mes.Sys, n.Item1, n.Item2, n.Item2 == "T" ? "T" : "U");
         }
 
         static string[] Nodes() =>
@@ -29,7 +32,7 @@ namespace Enterprise.Tests.MesBase
 
         static PermissionForm OpenWithLeader(int leader)
         {
-            var f = Mes.Open<PermissionForm>(505);
+            var f = Screens.Open<PermissionForm>(505);
             Ui.Field<GridLookUpEdit>(f, "managerLookUp").EditValue = leader;
             return f;
         }
@@ -38,9 +41,7 @@ namespace Enterprise.Tests.MesBase
         public void Opening_offers_the_leaders_and_models_and_lists_the_staff()
         {
             Data();
-            var f = Mes.Open<PermissionForm>(505, out var boxes);
-
-            Assert.Empty(boxes);
+            var f = Screens.Open<PermissionForm>(505);
             Assert.Equal(new[] { "Kim", "Lee", "Park" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "managerLookUp").Properties.DataSource, r => r["CD_NM"]));
             Assert.Equal(new[] { "M10", "M20" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "modelLookUp").Properties.DataSource, r => r["CD_NM"]));
             Assert.Equal(new[] { "Kim", "Lee", "Park" }, Staff(f));
@@ -51,7 +52,7 @@ namespace Enterprise.Tests.MesBase
         public void Picking_a_model_lists_its_staff()
         {
             Data();
-            var f = Mes.Open<PermissionForm>(505);
+            var f = Screens.Open<PermissionForm>(505);
 
             Ui.Field<GridLookUpEdit>(f, "modelLookUp").EditValue = 20;
 

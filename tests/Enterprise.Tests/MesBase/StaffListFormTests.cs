@@ -12,8 +12,8 @@ namespace Enterprise.Tests.MesBase
         static void Data()
         {
             Ui.Query("DELETE FROM \"CARINFO\"; DELETE FROM \"CARINFO_CHARGER\"");
-            Ui.Query("INSERT INTO \"CARINFO_CHARGER\" VALUES ('E1', 'Kim'), ('E2', 'Lee')");
-            Ui.Query("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES ('12가3456', 'Sonata', 'E2', 'N', 'Y', 'Y')");
+            Ui.Query("INSERT INTO \"CARINFO_CHARGER\" VALUES (@p0, @p1), (@p2, @p3)", "E1", "Kim", "E2", "Lee");
+            Ui.Query("INSERT INTO \"CARINFO\" (\"CARNUM\", \"BRAND\", \"CHARGERID\", \"ISRETURN\", \"ISCAR\", \"ISJOB\") VALUES (@p0, @p1, @p2, @p3, @p4, @p4)", "12가3456", "Sonata", "E2", "N", "Y");
         }
 
         static string[] Cars() =>
@@ -23,30 +23,27 @@ namespace Enterprise.Tests.MesBase
         public void Opening_lists_the_vehicles_with_the_name_of_the_staff_in_charge()
         {
             Data();
-            var f = Mes.Open<StaffListForm>(506, out var boxes);
+            var f = Screens.Open<StaffListForm>(506);
             var view = Ui.Field<GridView>(f, "gvDetail");
-
-            Assert.Empty(boxes);
             Assert.Equal(new[] { "12가3456" }, Mes.Rows((DataTable)Ui.Field<GridControl>(f, "myGridControl1").DataSource, r => r["CARNUM"]));
             Assert.Equal("Lee", view.GetRowCellDisplayText(0, "CHARGERID"));
             f.Close();
         }
 
+        // (Its New is hidden: README.)
         [Fact]
-        public void New_then_save_stores_the_vehicle()
+        public void A_vehicle_edited_in_the_grid_is_saved()
         {
             Data();
             CORE.FORM.Model.StaffDTO.Instance.Idx = 7;
-            var f = Mes.Open<StaffListForm>(506);
+            var f = Screens.Open<StaffListForm>(506);
             var view = Ui.Field<GridView>(f, "gvDetail");
 
-            Mes.Press(f, "NEW");
-            view.SetRowCellValue(view.FocusedRowHandle, "CARNUM", "34나5678");
-            view.SetRowCellValue(view.FocusedRowHandle, "BRAND", "Porter");
-            view.SetRowCellValue(view.FocusedRowHandle, "CHARGERID", "E1");
-            Assert.Equal(new[] { "완료: m001" }, Mes.Press(f, "SAVE"));
+            view.SetRowCellValue(0, "BRAND", "Porter");
+            view.SetRowCellValue(0, "CHARGERID", "E1");
+            Assert.Equal(new[] { "완료: m001" }, Ui.Press(f, "SAVE", Ui.Yes));
 
-            Assert.Equal(new[] { "12가3456|Sonata|E2|N|Y|Y|", "34나5678|Porter|E1|N|Y|Y|7" }, Cars());
+            Assert.Equal(new[] { "12가3456|Porter|E1|N|Y|Y|7" }, Cars());
             f.Close();
         }
     }

@@ -10,7 +10,9 @@ namespace Enterprise.Tests.Service
     /// <summary>
     /// DB's ODBC paths through AdoHandler, against database `enterprise` by Debian's PostgreSQL ODBC
     /// driver. DB's ODBC connection string names a DSN (in UserID) and a user (in Password); the DSN
-    /// is written here and found through ODBCINI.
+    /// is written here and found through ODBCINI. The table is the tests' own: its names are in lower
+    /// case and its columns varchar, since the command builder of DB.BatchUpdate neither quotes names
+    /// nor matches on long (text) columns.
     /// </summary>
     public class AdoHandlerOdbcTests
     {
@@ -18,6 +20,8 @@ namespace Enterprise.Tests.Service
 
         public AdoHandlerOdbcTests()
         {
+            Support.Ui.Query("CREATE TABLE IF NOT EXISTS test_ado_item (sys_cd varchar(10) NOT NULL, item_cd varchar(10) NOT NULL, " +
+                             "item_nm varchar(50), qty integer, PRIMARY KEY (sys_cd, item_cd))");
             string ini = Path.Combine(Path.GetTempPath(), "enterprise-tests-odbc.ini");
             File.WriteAllText(ini, "[enterprise]\nDriver=PostgreSQL Unicode\nServername=127.0.0.1\nPort=5432\nDatabase=enterprise\nPassword=enterprise\n");
             Environment.SetEnvironmentVariable("ODBCINI", ini);
@@ -31,8 +35,8 @@ namespace Enterprise.Tests.Service
         string[] Items(string sysCd)
         {
             DataView dv = null;
-            db.AsyncOpenRs("SELECT item_cd, item_nm, qty FROM test_ado_item WHERE sys_cd = '" + sysCd + "' ORDER BY item_cd", ref dv);
-            return dv.Cast<DataRowView>().Select(r => r["item_cd"] + ":" + r["item_nm"] + ":" + r["qty"]).ToArray();
+            db.AsyncOpenRs("SELECT sys_cd, item_cd, item_nm, qty FROM test_ado_item ORDER BY item_cd", ref dv);
+            return dv.Cast<DataRowView>().Where(r => (string)r["sys_cd"] == sysCd).Select(r => r["item_cd"] + ":" + r["item_nm"] + ":" + r["qty"]).ToArray();
         }
 
         [Fact]

@@ -1,6 +1,9 @@
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CORE.FORM.Global;
+using Xunit;
 
 namespace Enterprise.Tests.Support
 {
@@ -26,10 +29,23 @@ namespace Enterprise.Tests.Support
             }
         }
 
-        public static Form Open(int menuSeq)
+        /// <summary>Opens the screen of a menu row as the main window does, and lets its Shown handlers
+        /// run. A box its opening shows is an error (a routine that failed, an exception the program
+        /// shows): each box must hold one of <paramref name="known"/>, the errors the test
+        /// asserts, and each of those must show; any other box, or an exception, fails the test.</summary>
+        public static T Open<T>(int menuSeq, params string[] known) where T : Form
         {
-            MAIN.MainForm window = Main;
-            return window.OpenMenu(Globalvariable.dtMenu.Select("MENU_SEQ = " + menuSeq)[0]);
+            Form form = null;
+            List<string> boxes = Modal.Run(() =>
+            {
+                form = Main.OpenMenu(Globalvariable.dtMenu.Select("MENU_SEQ = " + menuSeq)[0]);
+                Application.DoEvents();
+            });
+            foreach (string box in boxes)
+                Assert.True(known.Any(box.Contains), "opening menu " + menuSeq + " showed " + box);
+            foreach (string error in known)
+                Assert.Contains(boxes, b => b.Contains(error));
+            return Assert.IsAssignableFrom<T>(form);
         }
     }
 }

@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
+using CORE.FORM.COM;
 using CORE.FORM.Model;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -24,13 +26,27 @@ namespace Enterprise.Tests.Support
             StaffDTO.Instance.Belong_idx = belong;
         }
 
-        /// <summary>A statement or query of the tests' own, run by the service; its first table.</summary>
-        public static DataTable Query(string sql)
+        /// <summary>A statement or query of the tests' own, run by the service, whose values are given
+        /// as the parameters @p0, @p1 ...; its first table.</summary>
+        public static DataTable Query(string sql, params object[] values)
         {
             if (WCFHelper.Ins.SystemSettings == null) Service.Database.Connect();
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            var service = new DatabaseServiceClientHelper { DatabaseServiceSettings = WCFHelper.Ins.SystemSettings };
+            for (int i = 0; i < values.Length; i++) service.SpParam.Add("p" + i, values[i]);
+            ReturnDataStructure r = service.ExecuteQueryReturnDataSet(sql);
             Assert.True(r.ReturnInt == 0, r.ReturnString);
             return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
+        }
+
+        /// <summary>Presses a toolbar button (by its Tag: SEARCH, NEW, SAVE ...) as the user does: it must
+        /// be shown and enabled. The boxes it opens are handed to <paramref name="answer"/>, else closed,
+        /// and returned.</summary>
+        public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null)
+        {
+            Button b = Controls(form.wnpToolBar).OfType<Button>()
+                .Single(c => ((c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() ?? "") == name);
+            Assert.True(b.Visible && b.Enabled, name + " can't be pressed");
+            return Modal.Run(b.PerformClick, answer);
         }
 
         /// <summary>A control (or other member) of a form by its field.</summary>
@@ -66,5 +82,8 @@ namespace Enterprise.Tests.Support
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
         }
+
+        static IEnumerable<Control> Controls(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }

@@ -13,12 +13,17 @@ namespace Enterprise.Tests.FormBase.A_C
     {
         public A003Tests() { Fb.SignIn(); }
 
+        static void Confirmation(string staffNo, string name, string grade) =>
+            Ui.Query("INSERT INTO \"FORM_CONFIRM\" (\"SYS_CD\", \"사번\", \"이름\", \"직급\") VALUES (@p0, @p1, @p2, @p3)", "ERP", staffNo, name, grade);
+
         [Fact]
         public void Search_lists_the_confirmations_and_the_items_of_the_focused_one()
         {
-            using (var f = Fb.Open<A003>(401))
+            Confirmation("A1001", "홍길동", "N");
+            Ui.Query("INSERT INTO \"FORM_CONFIRM_ENROLL\" (\"SYS_CD\", \"사번\", \"총설비 구분자\", \"안전보건승인 필요건수\", \"직급\") VALUES (@p0, @p1, @p2, @p3, @p4)", "ERP", "A1001", "E1", 3, "N");
+            using (var f = Screens.Open<A003>(401))
             {
-                Assert.Empty(Fb.Press(f, "SEARCH"));
+                Assert.Empty(Ui.Press(f, "SEARCH", Ui.Yes));
 
                 var master = Ui.Field<GridControl>(f, "grid_Master");
                 Assert.Contains(Fb.Rows(master), r => (string)r["사번"] == "A1001" && (string)r["이름"] == "홍길동");
@@ -33,7 +38,7 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void A_new_confirmation_is_saved_with_the_save_button_of_the_list()
         {
-            using (var f = Fb.Open<A003>(401))
+            using (var f = Screens.Open<A003>(401))
             {
                 Assert.Empty(Fb.Click(f, "btn_GridAdd"));
                 Ui.Field<TextEdit>(f, "te_StaffCode").EditValue = "A2001";
@@ -43,7 +48,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 // The list's second button is captioned 삭제 but saves (the designer wires it so).
                 Fb.Click(f, "btn_NotiDelete");
 
-                var row = Ui.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A2001'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Ui.Query("SELECT \"이름\", \"직급\", \"비고\", \"USER_ID\" FROM \"FORM_CONFIRM\" WHERE \"SYS_CD\" = @p0 AND \"사번\" = @p1", "ERP", "A2001").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { "김철수", "N", "신규", "7" }, row.ItemArray);
                 Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grid_Master")), r => (string)r["사번"] == "A2001");
             }
@@ -52,7 +57,8 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void An_item_is_saved_under_the_focused_confirmation()
         {
-            using (var f = Fb.Open<A003>(401))
+            Confirmation("A1002", "이순신", "Y");
+            using (var f = Screens.Open<A003>(401))
             {
                 var master = Ui.Field<GridControl>(f, "grid_Master");
                 ((DevExpress.XtraGrid.Views.Grid.GridView)master.MainView).FocusedRowHandle = Fb.Rows(master).ToList().FindIndex(r => (string)r["사번"] == "A1002");
@@ -63,7 +69,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 Ui.Field<RadioGroup>(f, "rg_GridSectionDivide").EditValue = "Y";
                 Fb.Click(f, "btn_GridDelete");
 
-                var row = Ui.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = 'ERP' AND \"사번\" = 'A1002' AND \"총설비 구분자\" = 'E7'").Rows.Cast<System.Data.DataRow>().Single();
+                var row = Ui.Query("SELECT \"안전보건승인 필요건수\", \"직급\" FROM \"FORM_CONFIRM_ENROLL\" WHERE \"SYS_CD\" = @p0 AND \"사번\" = @p1 AND \"총설비 구분자\" = @p2", "ERP", "A1002", "E7").Rows.Cast<System.Data.DataRow>().Single();
                 Assert.Equal(new object[] { 2, "Y" }, row.ItemArray);
                 Assert.Contains(Fb.Rows(Ui.Field<GridControl>(f, "grid_GridSection")), r => (string)r["총설비 구분자"] == "E7");
             }

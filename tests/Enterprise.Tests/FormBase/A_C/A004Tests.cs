@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using Enterprise.Tests.Support;
 using FORM.BASE;
 using Xunit;
@@ -17,12 +15,10 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             MAIN.MainForm main = Screens.Main;
 
-            var boxes = Modal.Run(() => Fb.Show<A004>(402));
+            A004 f = Screens.Open<A004>(402, "proc00010:", "NullReferenceException:");
 
-            Assert.Contains(boxes, b => b.StartsWith("proc00010:"));
-            Assert.Contains(boxes, b => b.StartsWith("NullReferenceException:"));
             Assert.True(main.Visible && !main.IsDisposed);
-            foreach (var f in Application.OpenForms.OfType<A004>().ToList()) f.Dispose();
+            f.Dispose();
         }
     }
 }

@@ -17,11 +17,13 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void Search_by_name_lists_the_shops_of_the_ticked_areas()
         {
-            using (var f = Fb.Open<C005>(407))
+            foreach (var (name, type, area) in new[] { ("가게1", "0", "1"), ("가게2", "0", "2"), ("상점3", "1", "2") })
+                Ui.Query("INSERT INTO \"SHOP\" (\"SYS_CD\", \"SHOP_NM\", \"SHOP_TYPE\", \"BUSIN_AREA\") VALUES (@p0, @p1, @p2, @p3)", "ERP", name, type, area);
+            using (var f = Screens.Open<C005>(407))
             {
                 Ui.Field<TextEdit>(f, "txtSearch").EditValue = "가게";
                 Ui.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
-                Assert.Empty(Fb.Press(f, "SEARCH"));
+                Assert.Empty(Ui.Press(f, "SEARCH", Ui.Yes));
 
                 Assert.Equal(new[] { "가게2" }, Fb.Rows(Ui.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
             }
@@ -30,7 +32,7 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void Opening_the_business_lookup_lists_its_codes()
         {
-            using (var f = Fb.Open<C005>(407))
+            using (var f = Screens.Open<C005>(407))
             {
                 var lookup = Ui.Field<GridLookUpEdit>(f, "gleInvoiceDate");
                 Assert.Empty(Fb.Modal(() => lookup.ShowPopup()));

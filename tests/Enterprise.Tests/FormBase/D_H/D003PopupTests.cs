@@ -13,10 +13,10 @@ namespace Enterprise.Tests.FormBase.D_H
     public class D003PopupTests
     {
         static string Plan(string name) =>
-            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN\" (\"Seq_No\", \"Code_Nm\") VALUES (1, '" + name + "') RETURNING \"Code_Id\"::text").Rows[0][0].ToString();
+            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN\" (\"Seq_No\", \"Code_Nm\") VALUES (@p0, @p1) RETURNING \"Code_Id\"::text", 1, name).Rows[0][0].ToString();
 
         static void Document(string plan, string docu, int seq, string use) =>
-            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN_DTL\" (\"Code_Id\", \"Docu_Id\", \"Seq_No\", \"Use_Yn\") VALUES (" + plan + ", '" + docu + "', " + seq + ", '" + use + "')");
+            Ui.Query("INSERT INTO \"SIGN_FORMS_PLAN_DTL\" (\"Code_Id\", \"Docu_Id\", \"Seq_No\", \"Use_Yn\") VALUES (@p0::integer, @p1, @p2, @p3)", plan, docu, seq, use);
 
         /// <summary>Opens the popup in load mode, lets <paramref name="work"/> work it, and returns it closed.</summary>
         static (DialogResult result, D003_POPUP popup) Show(System.Action<D003_POPUP> work)
@@ -71,8 +71,8 @@ namespace Enterprise.Tests.FormBase.D_H
                 Fh.Click(p, "btnBASE_NEW_Comm");
             });
 
-            Assert.Single(Ui.Query("SELECT 1 FROM \"SIGN_FORMS_PLAN\" WHERE \"Code_Nm\" = 'D3B new plan'").Rows);
-            Assert.Equal(new object[] { 1 }, Ui.Query("SELECT \"Seq_No\" FROM \"SIGN_FORMS_PLAN_DTL\" WHERE \"Code_Id\"::text = '" + plan + "' AND \"Docu_Id\" = 'DOC-D3B'").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Single(Ui.Query("SELECT 1 FROM \"SIGN_FORMS_PLAN\" WHERE \"Code_Nm\" = @p0", "D3B new plan").Rows);
+            Assert.Equal(new object[] { 1 }, Ui.Query("SELECT \"Seq_No\" FROM \"SIGN_FORMS_PLAN_DTL\" WHERE \"Code_Id\"::text = @p0 AND \"Docu_Id\" = @p1", plan, "DOC-D3B").Rows.Cast<DataRow>().Single().ItemArray);
         }
     }
 }

@@ -19,25 +19,17 @@ namespace Enterprise.Tests.FormBase.D_H
         static string[] Values(GridLookUpEdit lookup, string column) =>
             ((DataTable)lookup.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
 
-        [Fact]
-        public void Opening_shows_the_error_its_search_raises_and_the_main_window_goes_on()
-        {
-            MAIN.MainForm main = Screens.Main;
-
-            var boxes = Modal.Run(() => Screens.Open(451));
-
-            // StaffDTO.CreateDataTable's leave-out list is hidden: a Dictionary is written to XML (README).
-            Assert.StartsWith("InvalidOperationException: There was an error reflecting type", Assert.Single(boxes));
-            Assert.True(main.Visible && !main.IsDisposed);
-            foreach (var f in System.Windows.Forms.Application.OpenForms.OfType<D004>().ToList()) f.Dispose();
-        }
+        // The search D004 runs when it opens sends StaffDTO.CreateDataTable, whose leave-out list is
+        // hidden: a Dictionary is written to XML (README). The error is shown and the screen stays.
+        const string SearchError = "InvalidOperationException: There was an error reflecting type";
 
         [Fact]
         public void The_group_list_lists_the_mail_groups_and_a_chosen_group_fills_the_member_list()
         {
-            Ui.Query("INSERT INTO \"MAIL_GROUP\" VALUES ('ERP', 'D4G', 'Group D4G')");
-            Ui.Query("INSERT INTO \"MAIL_GROUP_MEMBER\" (\"GROUP_CD\", \"EMPLOYEECODE\", \"USERNAME\", \"USERID\") VALUES ('D4G', 'E1', 'Kim', 'kim'), ('D4G', 'E2', 'Lee', 'lee')");
-            var f = Fh.Open<D004>(451, out _);
+            Ui.Query("INSERT INTO \"MAIL_GROUP\" VALUES (@p0, @p1, @p2)", "ERP", "D4G", "Group D4G");
+            Ui.Query("INSERT INTO \"MAIL_GROUP_MEMBER\" (\"GROUP_CD\", \"EMPLOYEECODE\", \"USERNAME\", \"USERID\") VALUES (@p0, @p1, @p2, @p3), (@p0, @p4, @p5, @p6)",
+                "D4G", "E1", "Kim", "kim", "E2", "Lee", "lee");
+            var f = Screens.Open<D004>(451, SearchError);
             var groups = Ui.Field<GridLookUpEdit>(f, "TxtModelSearchText");
             var members = Ui.Field<GridLookUpEdit>(f, "BaseSearchText");
 
@@ -55,7 +47,7 @@ namespace Enterprise.Tests.FormBase.D_H
         [Fact]
         public void The_memo_edited_in_its_popup_comes_back_to_the_memo_box_on_save()
         {
-            var f = Fh.Open<D004>(451, out _);
+            var f = Screens.Open<D004>(451, SearchError);
             Ui.Field<MemoEdit>(f, "TxtPackAgingNotc").Text = "<p>old</p>";
             string shown = null;
 
@@ -63,7 +55,7 @@ namespace Enterprise.Tests.FormBase.D_H
             {
                 shown = popup.HTML_CONTENT;
                 Ui.Field<System.Windows.Forms.RichTextBox>(popup, "rtbContent").Text = "<p>new</p>";
-                Fh.Press(popup, "SAVE");
+                Ui.Press(popup, "SAVE");
             });
 
             Assert.Single(boxes);

@@ -16,7 +16,7 @@ namespace Enterprise.Tests.FormBase.D_H
     {
         static void Code(string p2d, string io, string onOff, string type) =>
             Ui.Query("INSERT INTO \"D005_CODE\" (\"P2D_CODE\", \"SYS_CD\", \"PLANT\", \"I_O\", \"ON_OFF\", \"CODE_TYPE\", \"CODE\", \"CODE_NAME\", \"CODE_MEMO\") " +
-                     "VALUES ('" + p2d + "', 'ERP', 'P1', '" + io + "', '" + onOff + "', '" + type + "', 'C-" + p2d + "', 'Name " + p2d + "', 'Memo')");
+                     "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", p2d, "ERP", "P1", io, onOff, type, "C-" + p2d, "Name " + p2d, "Memo");
 
         [Fact]
         public void Choosing_a_code_type_lists_its_codes_of_the_chosen_direction()
@@ -24,8 +24,7 @@ namespace Enterprise.Tests.FormBase.D_H
             Code("D5A-1", "I", "ON", "BOX");
             Code("D5A-2", "O", "ON", "BOX");
             Code("D5A-3", "I", "OFF", "PLT");
-            var f = Fh.Open<D005>(452, out var opening);
-            Assert.Empty(opening);
+            var f = Screens.Open<D005>(452);
 
             Ui.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5A";
             Ui.Field<ComboBoxEdit>(f, "CB_I_O").SelectedIndex = 1;
@@ -41,7 +40,7 @@ namespace Enterprise.Tests.FormBase.D_H
         public void A_code_double_clicked_opens_the_notice_popup_whose_save_stores_the_notice()
         {
             Code("D5B-1", "I", "ON", "BOX");
-            var f = Fh.Open<D005>(452, out _);
+            var f = Screens.Open<D005>(452);
             Ui.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5B";
             Fh.Enter(Ui.Field<TextEdit>(f, "_Text_Class_Code"));
             var view = Ui.Field<GridView>(f, "gridView_Detail");
@@ -50,11 +49,11 @@ namespace Enterprise.Tests.FormBase.D_H
             {
                 Ui.Field<TextEdit>(popup, "txtTitle").Text = "D5B notice";
                 Ui.Field<RichTextBox>(popup, "rtbContent").Text = "<b>body</b>";
-                Assert.Equal(new[] { "확인: 저장하시겠습니까?" }, Fh.Press(popup, "SAVE", Ui.Yes));
+                Assert.Equal(new[] { "확인: 저장하시겠습니까?" }, Ui.Press(popup, "SAVE", Ui.Yes));
             });
 
             Assert.Contains(boxes, b => b.StartsWith("팝업 공지사항"));
-            var saved = Ui.Query("SELECT \"tm_target\", \"tm_content\" FROM \"POPUP_NOTICE\" WHERE \"tm_title\" = 'D5B notice'").Rows.Cast<System.Data.DataRow>().Single();
+            var saved = Ui.Query("SELECT \"tm_target\", \"tm_content\" FROM \"POPUP_NOTICE\" WHERE \"tm_title\" = @p0", "D5B notice").Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal(new object[] { "SI079", "<b>body</b>" }, saved.ItemArray);
             f.Close();
         }

@@ -13,21 +13,24 @@ namespace Enterprise.Tests.FormBase.D_H
     /// its own new and save buttons; a role's menu icon set and removed.</summary>
     public class D010Tests
     {
+        // The role grid's visible-column list names no column, so its bind finds no first visible
+        // column for its count and shows that error (README).
+        const string HiddenColumns = "Index was out of range";
+
         /// <summary>A role, or a rule under <paramref name="role"/>; its ROLE_IDX.</summary>
         static string Rule(string prg, string role = null, string picSeq = null, string srcPath = null) =>
-            Ui.Query("INSERT INTO \"ROLE_RULE\" (\"ROLE_SEQ\", \"ROLE_CD\", \"PRG_ID\", \"CATG\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"SRC_PATH\", \"ICON2_PATH\", \"PIC_NM\") VALUES (" +
-                     (role ?? "NULL") + ", 'R', '" + prg + "', 'C', 'Y', 1, " + (picSeq == null ? "NULL" : "'" + picSeq + "'") + ", " +
-                     (srcPath == null ? "NULL, NULL" : "'" + srcPath + "', '" + srcPath + "'") + ", " + (picSeq == null ? "NULL" : "'" + picSeq + "'") + ") RETURNING \"ROLE_IDX\"::text").Rows[0][0].ToString();
+            Ui.Query("INSERT INTO \"ROLE_RULE\" (\"ROLE_SEQ\", \"ROLE_CD\", \"PRG_ID\", \"CATG\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"SRC_PATH\", \"ICON2_PATH\", \"PIC_NM\") " +
+                     "VALUES (@p0::integer, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p7, @p6) RETURNING \"ROLE_IDX\"::text", role, "R", prg, "C", "Y", 1, picSeq, srcPath).Rows[0][0].ToString();
 
         static DataRow Stored(string prg) =>
-            Ui.Query("SELECT \"ROLE_SEQ\"::text AS \"ROLE_SEQ\", \"ROLE_CD\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"PIC_NM\", \"SRC_PATH\", \"PRG_ICON_PATH\" FROM \"ROLE_RULE\" WHERE \"PRG_ID\" = '" + prg + "'").Rows.Cast<DataRow>().Single();
+            Ui.Query("SELECT \"ROLE_SEQ\"::text AS \"ROLE_SEQ\", \"ROLE_CD\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"PIC_NM\", \"SRC_PATH\", \"PRG_ICON_PATH\" FROM \"ROLE_RULE\" WHERE \"PRG_ID\" = @p0", prg).Rows.Cast<DataRow>().Single();
 
         [Fact]
         public void The_screen_lists_the_roles_and_a_focused_role_its_rules()
         {
             string role = Rule("D10A-ROLE");
             Rule("D10A-RULE", role);
-            var f = Fh.Open<D010>(455, out _);
+            var f = Screens.Open<D010>(455, HiddenColumns);
 
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Assert.DoesNotContain(Fh.Rows(Ui.Field<GridControl>(f, "Grid_TOP")), r => (string)r["PRG_ID"] == "D10A-RULE");
@@ -40,7 +43,7 @@ namespace Enterprise.Tests.FormBase.D_H
         [Fact]
         public void A_role_added_on_the_screen_is_stored_and_takes_a_rule_under_it()
         {
-            var f = Fh.Open<D010>(455, out _);
+            var f = Screens.Open<D010>(455, HiddenColumns);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             var rules = Ui.Field<GridView>(f, "GView_ROLE");
 
@@ -66,13 +69,13 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             Rule("D10D-ROLE");
             string file = Fh.ImageFile("d10d-icon.png");
-            var f = Fh.Open<D010>(455, out _);
+            var f = Screens.Open<D010>(455, HiddenColumns);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10D-ROLE");
 
             Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.25, d => Fh.ChooseFile(d, file));
 
-            DataRow stored = Ui.Query("SELECT \"seq\"::text AS \"seq\", \"gbn\", \"reg_type\", \"file_nm\", \"file_ext\", length(\"content\") > 0 AS \"has\" FROM \"FORM_FILE\" WHERE \"file_nm\" = 'd10d-icon'").Rows.Cast<DataRow>().Single();
+            DataRow stored = Ui.Query("SELECT \"seq\"::text AS \"seq\", \"gbn\", \"reg_type\", \"file_nm\", \"file_ext\", length(\"content\") > 0 AS \"has\" FROM \"FORM_FILE\" WHERE \"file_nm\" = @p0", "d10d-icon").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "32", "PRG", "d10d-icon", ".png", true }, stored.ItemArray.Skip(1).ToArray());
             Assert.Equal(stored["seq"], top.GetFocusedDataRow()["PIC_NM"]);
             Assert.Equal("/32/" + stored["seq"] + ".png", top.GetFocusedDataRow()["PRG_ICON_PATH"]);
@@ -92,16 +95,16 @@ namespace Enterprise.Tests.FormBase.D_H
         [Fact]
         public void The_cells_second_button_removes_a_stored_icon_deleting_the_file_and_clearing_the_role_icon()
         {
-            string seq = Ui.Query("INSERT INTO \"FORM_FILE\" (\"gbn\", \"file_nm\", \"file_ext\") VALUES ('32', 'd10e', '.png') RETURNING \"seq\"::text").Rows[0][0].ToString();
+            string seq = Ui.Query("INSERT INTO \"FORM_FILE\" (\"gbn\", \"file_nm\", \"file_ext\") VALUES (@p0, @p1, @p2) RETURNING \"seq\"::text", "32", "d10e", ".png").Rows[0][0].ToString();
             Rule("D10E-ROLE", null, seq, "/32/" + seq + ".png");
-            var f = Fh.Open<D010>(455, out _);
+            var f = Screens.Open<D010>(455, HiddenColumns);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10E-ROLE");
 
             var boxes = Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.75, Ui.Yes);
 
             Assert.Contains(boxes, b => b.EndsWith("해당 이미지를 제거 완료되었습니다."));
-            Assert.Empty(Ui.Query("SELECT 1 FROM \"FORM_FILE\" WHERE \"seq\"::text = '" + seq + "'").Rows);
+            Assert.Empty(Ui.Query("SELECT 1 FROM \"FORM_FILE\" WHERE \"seq\"::text = @p0", seq).Rows);
             Assert.Equal(System.DBNull.Value, Stored("D10E-ROLE")["PIC_SEQ"]);
             f.Close();
         }

@@ -17,33 +17,10 @@ using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.FormBase.D_H
 {
-    /// <summary>What the tests of FORM.BASE's D001-H001 and popups share: the screen as the menu opens
-    /// it, the parts of a form a user works, the database.</summary>
+    /// <summary>What the tests of FORM.BASE's D001-H001 and popups share: the parts of a form a user
+    /// works.</summary>
     static class Fh
     {
-        /// <summary>Opens the screen of a SYS_MENU row from the main window; the boxes its opening shows
-        /// are closed and kept in <paramref name="boxes"/>, with an error its opening raises.</summary>
-        public static T Open<T>(int menuSeq, out List<string> boxes) where T : Form
-        {
-            Form form = null;
-            Exception raised = null;
-            boxes = Modal.Run(() =>
-            {
-                try { form = Screens.Open(menuSeq); Application.DoEvents(); }
-                catch (Exception e) { raised = e; }
-            });
-            if (raised != null) boxes.Add("EXCEPTION " + raised.GetBaseException().Message);
-            return (T)(form ?? Application.OpenForms.OfType<T>().Last());
-        }
-
-        /// <summary>Raises a handler of the form as its control does.</summary>
-        public static void Raise(object o, string handler, object sender, EventArgs e) =>
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new[] { sender, e });
-
-        /// <summary>Presses a toolbar button (SEARCH, NEW, SAVE ...).</summary>
-        public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null) =>
-            Modal.Run(() => form.wnpToolBar.PerformClick(form.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (b.Tag?.ToString() ?? "") == name)), answer);
-
         /// <summary>Clicks a button of the form.</summary>
         public static List<string> Click(object form, string button, Func<Form, bool> answer = null) =>
             Modal.Run(() => Field<Button>(form, button).PerformClick(), answer);

@@ -16,9 +16,8 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             DateTime day = new DateTime(2020, 5, 17);
             Ui.Query("INSERT INTO \"NOTICE\" (\"SYS_CD\", \"NOTICE_DT\", \"NOTICE_TIME\", \"NOTICE_DIV\", \"NOTICE_TITLE\", \"NOTICE_CONTENT\") VALUES " +
-                     "('ERP', current_date, '09:00', 'N', 'H1A today', 'a'), ('ERP', DATE '2020-05-17', '10:00', 'N', 'H1A then', 'b')");
-            var f = Fh.Open<H001>(456, out var opening);
-            Assert.Empty(opening);
+                     "(@p0, @p1, @p2, @p3, @p4, @p5), (@p0, @p6, @p7, @p3, @p8, @p9)", "ERP", DateTime.Today, "09:00", "N", "H1A today", "a", day, "10:00", "H1A then", "b");
+            var f = Screens.Open<H001>(456);
             var grid = Ui.Field<GridControl>(f, "gridNotice");
             Assert.Contains(Fh.Rows(grid), r => (string)r["NOTICE_TITLE"] == "H1A today");
 
