@@ -2,12 +2,39 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CORE.FORM.Class;
+using DevExpress.XtraGrid;
+using Enterprise.Tests.CoreScreens;
+using Enterprise.Tests.ErpBase;
+using Enterprise.Tests.Support;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Enterprise.Tests.Grid
 {
     public class ControlSettingTests
     {
+        [Fact]
+        public void The_grid_menu_reset_drops_the_saved_layout_so_reopening_shows_the_default()
+        {
+            Ui.Query("INSERT INTO \"S500_REWORK\" (\"HANDLE\", \"DETAIL\", \"STEP\", \"STATE2\") VALUES ('H306-R', 'Reset306', '002', 1)");
+            var f = Erp.Open(306, out _);   // 재작업지시 조회: its grid keeps its layout under FNC_SP_GROUP_S
+            var shown = Core.Inner(Ui.Field<GridControl>(f, "GridMain"));
+            shown.Columns["DETAIL"].Width = 321;   // as the user drags the column's edge
+            Assert.EndsWith(",321", (string)Registry.CurrentUser.OpenSubKey(@"Software\CORE\FNC_SP_GROUP_S").GetValue("DETAIL"));
+
+            var cell = shown.GetCellDisplayRectangle(shown.Columns["DETAIL"].Index, 0, false);
+            var point = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+            Cursor.Position = shown.PointToScreen(point);
+            shown.ContextMenuStrip.Show(shown, point);
+            shown.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "그리드 초기화").PerformClick();
+            shown.ContextMenuStrip.Close();
+            f.Close();
+            f = Erp.Open(306, out _);
+
+            Assert.NotEqual(321, Core.Inner(Ui.Field<GridControl>(f, "GridMain")).Columns["DETAIL"].Width);
+            f.Close();
+        }
+
         [Fact]
         public void The_grid_menu_deletes_a_row_not_yet_saved()
         {

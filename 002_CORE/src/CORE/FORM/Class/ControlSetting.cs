@@ -579,13 +579,15 @@ namespace CORE.FORM.Class
                         view.ClearColumnsFilter();
                         view.ClearGrouping();
                         view.ClearDocument();
-                        // The saved layout is keyed by the view's Tag with any inner Layout
-                        // segment collapsed; a null Tag throws here after the view has already
+                        // The saved layout is keyed as DevControls saves it (Software\CORE\ and
+                        // the view's Tag); a null Tag throws here after the view has already
                         // been reset.
-                        string sKey = @"SOFTWARE\LayOutXML\" + view.Tag.ToString().Replace(@"\Layout\", @"\");
+                        string sKey = @"Software\CORE\" + view.Tag.ToString();
                         // Passing false means a missing key is not an error, so resetting a grid
-                        // with no saved layout succeeds.
-                        Registry.CurrentUser.DeleteSubKeyTree(sKey, false);
+                        // with no saved layout succeeds. An empty Tag saves nothing, and the bare
+                        // prefix would name every grid's layout, so nothing is deleted for it.
+                        if (view.Tag.ToString() != "")
+                            Registry.CurrentUser.DeleteSubKeyTree(sKey, false);
                     }
                     break;
             }
