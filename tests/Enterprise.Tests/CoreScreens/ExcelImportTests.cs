@@ -68,6 +68,27 @@ namespace Enterprise.Tests.CoreScreens
             File.Delete(file);
         }
 
+        [Fact]
+        public void The_template_of_a_menu_screen_is_written_once_under_the_name_chosen_without_a_box()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "template" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            BaseForm f = null;
+            Modal.Run(() => f = (BaseForm)Screens.Open(506));   // 차량 관리 imports into its grid
+
+            var boxes = Modal.Run(() => Core.Press(f, "IMPORT"), box =>
+            {
+                if (box is ExcelImport)
+                    box.BeginInvoke(new Action(() => { Core.Click(box, "btnTemplate"); box.Close(); }));
+                return box is ExcelImport || FillFileDialog(box, Path.Combine(dir, "cars"));
+            });
+
+            Assert.Equal(new[] { Path.Combine(dir, "cars.xlsx") }, Directory.GetFiles(dir));
+            Assert.Equal(2, boxes.Count);   // the import dialog and the save dialog, no error after them
+            f.Close();
+            Directory.Delete(dir, true);
+        }
+
         /// <summary>Types the file name into the open dialog and presses its OK button.</summary>
         static bool FillFileDialog(Form dialog, string path)
         {

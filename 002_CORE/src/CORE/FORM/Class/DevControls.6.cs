@@ -144,9 +144,8 @@ namespace CORE.FORM.Class
                 {
                     return;
                 }
-                // The extension is appended to whatever name was chosen. A name typed with the
-                // extension already ends up with it twice.
-                filepath = saveFileDialog1.FileName + Message.gControlMessage.MessageExcelTypeExt;
+                // The dialog gives the chosen name with the filter's extension already added.
+                filepath = saveFileDialog1.FileName;
                 //-------------END:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
 
                 Worksheet ws = spreadsheetControl1.Document.Worksheets.ActiveWorksheet;
@@ -173,8 +172,9 @@ namespace CORE.FORM.Class
                 //-------------START:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
                 spreadsheetControl1.SaveDocument(filepath);
                 // The saved file is opened with the shell's associated application for its
-                // extension.
-                Process.Start(new ProcessStartInfo { FileName = filepath });
+                // extension; where none opens it (Mono answers "Access denied" for a document),
+                // the export is still done and the file stays saved.
+                try { Process.Start(new ProcessStartInfo { FileName = filepath }); } catch (System.ComponentModel.Win32Exception) { }
                 spreadsheetControl1.Dispose();
                 //-------------END:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
 
@@ -236,7 +236,7 @@ namespace CORE.FORM.Class
                 {
                     return;
                 }
-                filepath = saveFileDialog1.FileName + Message.gControlMessage.MessageExcelTypeExt;
+                filepath = saveFileDialog1.FileName;
                 //-------------END:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
 
                 Worksheet ws = spreadsheetControl1.Document.Worksheets.ActiveWorksheet;
@@ -260,7 +260,7 @@ namespace CORE.FORM.Class
                 }
                 //-------------START:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
                 spreadsheetControl1.SaveDocument(filepath);
-                Process.Start(new ProcessStartInfo { FileName = filepath });
+                try { Process.Start(new ProcessStartInfo { FileName = filepath }); } catch (System.ComponentModel.Win32Exception) { }
                 spreadsheetControl1.Dispose();
                 //-------------END:เรียก SAV FILE:ส่งออกข้อมูล:สร้าง Table เฉพาะที่เห็น-------------
 
