@@ -1739,6 +1739,7 @@ CREATE TABLE "QC_STAFF" (
     "STF_IDX" integer NOT NULL,
     "STF_NM"  text,
     "MDL_IDX" integer,
+    "DRTR_FLAG" text NOT NULL DEFAULT 'U',
     PRIMARY KEY ("SYS_CD", "STF_IDX")
 );
 
@@ -1785,12 +1786,12 @@ LANGUAGE sql AS $$
     WHERE m."SYS_CD" = $1 ORDER BY m."MDL_IDX";
 $$;
 
--- Staff list: STF_IDX is the model chosen (empty: all staff); SBSID_AREA_IDX is the node a
--- member already has, '0' for none.
+-- Staff list: STF_IDX is the model chosen (empty: all staff); DRTR_FLAG is the member's own (the
+-- add button takes those flagged A); SBSID_AREA_IDX is the node a member already has, '0' for none.
 CREATE FUNCTION "D006_GRID_S"("SYS_CD" text, "STF_IDX" text)
 RETURNS TABLE ("STF_IDX" integer, "STF_NM" text, "DRTR_FLAG" text, "SBSID_AREA_IDX" text)
 LANGUAGE sql AS $$
-    SELECT s."STF_IDX", s."STF_NM", 'U'::text,
+    SELECT s."STF_IDX", s."STF_NM", s."DRTR_FLAG",
            coalesce((SELECT min(n."SBSID_AREA_IDX") FROM "QC_SUBSIDIARY" n
                      WHERE n."SYS_CD" = s."SYS_CD" AND n."STF_IDX" = s."STF_IDX")::text, '0')
     FROM "QC_STAFF" s

@@ -116,6 +116,12 @@ INSERT INTO "SYS_MENU" ("MENU_SEQ","MENU_NM","DLLNM","FORM_CD","PARAM","ROLE_CD"
     (505, '분임조관리', 'MES.BASE', 'MES.BASE.PermissionForm', NULL, 'RW', '505', 'A'),
     (506, '차량 관리', 'MES.BASE', 'MES.BASE.StaffListForm', NULL, 'RW', '506', 'A');
 
+-- PermissionForm (분임조관리): the staff with their flags; its add button takes those flagged A.
+INSERT INTO "QC_STAFF" ("SYS_CD", "STF_IDX", "STF_NM", "MDL_IDX", "DRTR_FLAG") VALUES
+    ('ERP', 1, '김민수', NULL, 'U'),
+    ('ERP', 2, '이서연', NULL, 'A'),
+    ('ERP', 3, '박지훈', NULL, 'U');
+
 -- ==========================================================================================
 -- 004_FORMBASE (D001-H001): menu rows (MENU_SEQ 450-499) and the code lists its lookups read
 -- ==========================================================================================

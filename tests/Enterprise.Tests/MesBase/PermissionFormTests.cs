@@ -72,15 +72,14 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
-        public void Add_puts_the_marked_staff_under_the_focused_node()
+        public void Add_puts_the_staff_flagged_A_under_the_focused_node()
         {
             Data((1, "T"));
+            // The staff grid is read-only: the flag comes from the staff's own row.
+            Ui.Query("UPDATE \"QC_STAFF\" SET \"DRTR_FLAG\" = 'A' WHERE \"STF_IDX\" IN (2, 3)");
             var f = OpenWithLeader(1);
             var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
-            var staff = Ui.Field<GridView>(f, "staffGridView");
 
-            staff.SetRowCellValue(1, "DRTR_FLAG", "A");
-            staff.SetRowCellValue(2, "DRTR_FLAG", "A");
             tree.FocusedNode = tree.Nodes[0];
             Assert.Empty(Mes.Click(f, "addButton"));
 
