@@ -607,7 +607,8 @@ LANGUAGE sql AS $$
 $$;
 
 -- StaffSearchForm -----------------------------------------------------------------------------
--- The codes of a group (HANDLE the system, DETAIL the group).
+-- The codes of a group (HANDLE the system, DETAIL the group); the lookups take DETAIL as the value
+-- (the code) and show HANDLE (the name).
 CREATE FUNCTION "S502"("HANDLE" text, "DETAIL" text)
 RETURNS SETOF refcursor
 LANGUAGE plpgsql AS $$
@@ -615,7 +616,7 @@ DECLARE
     rows refcursor := 'rows';
 BEGIN
     OPEN rows FOR
-        SELECT c."CODE" AS "HANDLE", c."NAME" AS "DETAIL" FROM "ERP_CODE" c
+        SELECT c."NAME" AS "HANDLE", c."CODE" AS "DETAIL" FROM "ERP_CODE" c
         WHERE c."SYS_CD" = $1 AND c."GROUP_CD" = $2
         ORDER BY c."SEQ", c."CODE";
     RETURN NEXT rows;
@@ -669,6 +670,46 @@ LANGUAGE sql AS $$
               WHEN '3' THEN strpos(coalesce(w."RESULT", ''), $4) > 0
               ELSE strpos(w."HANDLE" || ' ' || coalesce(w."DETAIL", '') || ' ' || coalesce(w."RESULT", ''), $4) > 0 END)
     ORDER BY w."HANDLE";
+$$;
+
+-- The workshops of a department (WORKSHOP codes whose REF is MOL_TYPE): the lookup takes the first
+-- column as the value and shows the second.
+CREATE FUNCTION "S400"("MOL_TYPE" text)
+RETURNS TABLE ("1f9383d9344744c39ed724ddd20e0146" text, "f8c6274d7b674666b903fab8bb57d786" text)
+LANGUAGE sql AS $$
+    SELECT c."CODE", c."NAME" FROM "ERP_CODE" c
+    WHERE c."GROUP_CD" = 'WORKSHOP' AND c."REF" = $1
+    ORDER BY c."SEQ", c."CODE";
+$$;
+
+-- The decision on an order (CHOICE its HANDLE): its STEP becomes the choice (L or U), its RESULT
+-- the method or text sent with it, when there is one; the first argument is the staff deciding.
+CREATE FUNCTION "c8a2a98f497f41d29c81ea6d65f6ecc4"("a7e8162a309f48f3b40345244c346e72" text, "CHOICE" text,
+    "3abc3051557e4b3b8467c5b7699d91a0" text, "a7e3b217ab6e4b714a1894ffb9a5ba4d" text,
+    OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    UPDATE "S500_REWORK" SET "STEP" = $3, "RESULT" = coalesce(nullif($4, ''), "RESULT")
+    WHERE "HANDLE" = $2;
+    SELECT 0, ''::text;
+$$;
+
+-- The process orders issued after a decision: the process (PROC_CD) for an order (HANDLE) with
+-- its quantity (V4), and the staff who issued it.
+CREATE TABLE "S500_REWORK_PROC" (
+    "PROC_IDX"     serial PRIMARY KEY,
+    "HANDLE"       text NOT NULL,
+    "PROC_CD"      text,
+    "QTY"          text,
+    "STF_IDX"      text,
+    "REG_DATETIME" timestamp NOT NULL DEFAULT now()
+);
+
+CREATE FUNCTION "b80fff95222d43febd6f234b3f58484c"("a7e8162a309f48f3b40345244c346e72" text,
+    "3abc3051557e4b3b8467c5b7699d91a0" text, "be887f3eef1b4c1caa8eecf9f53bb6d3" text,
+    "ec3c6545a9ec4acc9c77bd3ebff85221" text, OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
+LANGUAGE sql AS $$
+    INSERT INTO "S500_REWORK_PROC" ("HANDLE", "PROC_CD", "QTY", "STF_IDX") VALUES ($3, $2, $4, $1);
+    SELECT 0, ''::text;
 $$;
 
 -- ==========================================================================================

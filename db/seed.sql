@@ -49,6 +49,25 @@ INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALU
     ('ERP', 'CD063', '4', 'CENTER', NULL, 4),
     ('ERP', 'CD063', '5', 'ENGINEER', NULL, 5);
 
+-- StaffSearchForm (재작업지시 조회) reads its groups under the codes it names: the handling condition
+-- of an order's STEP (9a19f89e...), the handling methods (ec3c6545...; db22db62... takes free text),
+-- the departments (cd97224a..., the staff types); its workshop list (S400) the WORKSHOP codes of a
+-- department (REF).
+INSERT INTO "ERP_CODE" ("SYS_CD", "GROUP_CD", "CODE", "NAME", "REF", "SEQ") VALUES
+    ('ERP', '9a19f89e2b994ddcabc02f65da471e58', '002', '판정 대기', NULL, 1),
+    ('ERP', '9a19f89e2b994ddcabc02f65da471e58', 'L', '조회', NULL, 2),
+    ('ERP', '9a19f89e2b994ddcabc02f65da471e58', 'U', '변경', NULL, 3),
+    ('ERP', 'ec3c6545a9ec4acc9c77bd3ebff85221', 'M01', '재작업', NULL, 1),
+    ('ERP', 'ec3c6545a9ec4acc9c77bd3ebff85221', 'M02', '폐기', NULL, 2),
+    ('ERP', 'ec3c6545a9ec4acc9c77bd3ebff85221', 'db22db6295c840f98f5acdbadd00f762', '직접 입력', NULL, 3),
+    ('ERP', 'cd97224a9e684772b880e36072c8c24d', '1', 'EML', NULL, 1),
+    ('ERP', 'cd97224a9e684772b880e36072c8c24d', '2', 'MASTER', NULL, 2),
+    ('ERP', 'cd97224a9e684772b880e36072c8c24d', '3', 'COMPANY', NULL, 3),
+    ('ERP', 'cd97224a9e684772b880e36072c8c24d', '4', 'CENTER', NULL, 4),
+    ('ERP', 'cd97224a9e684772b880e36072c8c24d', '5', 'ENGINEER', NULL, 5),
+    ('ERP', 'WORKSHOP', '21', '1작업장', '2', 1),
+    ('ERP', 'WORKSHOP', '22', '2작업장', '2', 2);
+
 -- ==========================================================================================
 -- 004_FORMBASE: menu rows (MENU_SEQ 400-449) and the code lists its lookups read
 -- ==========================================================================================

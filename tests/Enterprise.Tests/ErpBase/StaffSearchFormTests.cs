@@ -1,6 +1,8 @@
 using System.Data;
 using System.Linq;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Enterprise.Tests.MesBase;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -27,6 +29,32 @@ namespace Enterprise.Tests.ErpBase
             Ui.Field<CheckEdit>(f, "chkFunc2").Checked = true;
             Modal.Run(() => Erp.Press(f, "SEARCH"));
             Assert.Equal(new[] { "H306-2" }, Erp.Rows(f, "GridMain").Rows.Cast<DataRow>().Select(r => r["HANDLE"]));
+            f.Close();
+        }
+
+        [Fact]
+        public void A_decision_saves_the_new_step_and_its_process_order_and_a_department_lists_its_workshops()
+        {
+            Ui.Query("INSERT INTO \"S500_REWORK\" (\"HANDLE\", \"DETAIL\", \"STEP\", \"V4\", \"STATE2\") VALUES ('H306-D', 'Decide306', '002', '4', 1)");
+            Ui.Query("INSERT INTO \"ERP_CODE\" (\"SYS_CD\", \"GROUP_CD\", \"CODE\", \"NAME\", \"REF\") VALUES ('ERP', 'WORKSHOP', 'W306', 'Workshop306', '2')");
+            var f = Erp.Open(306, out var opened);
+            Assert.Empty(opened);
+            Ui.Field<TextEdit>(f, "txt_Search").Text = "Decide306";
+            Modal.Run(() => Erp.Press(f, "SEARCH"));
+
+            // The order awaiting a decision is clicked, 조회 (L) chosen and saved, answering Yes.
+            Ui.DoubleClick(Ui.Field<GridView>(f, "adv1View"), 0);
+            Mes.Pick(Ui.Field<RadioGroup>(f, "rbTask"), "조회");
+            var boxes = Modal.Run(() => Ui.Field<SimpleButton>(f, "btnTaskSave").PerformClick(), Ui.Yes);
+
+            Assert.Single(boxes);
+            Assert.Equal("L", Erp.Rows(f, "GridMain").Rows.Cast<DataRow>().Single()["STEP"]);
+            DataRow order = Ui.Query("SELECT * FROM \"S500_REWORK_PROC\" WHERE \"HANDLE\" = 'H306-D'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("86d07100142c43b6aa1d3a8c8a466a1e|4|1", string.Join("|", order["PROC_CD"], order["QTY"], order["STF_IDX"]));
+
+            Ui.Field<GridLookUpEdit>(f, "cbb_MolType").EditValue = "2";
+            var workshops = (DataTable)Ui.Field<GridLookUpEdit>(f, "cbb_WorkShop").Properties.DataSource;
+            Assert.Contains("Workshop306", workshops.Rows.Cast<DataRow>().Select(r => r["f8c6274d7b674666b903fab8bb57d786"]));
             f.Close();
         }
     }
