@@ -448,6 +448,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         internal void RaiseClick(MouseEventArgs m, int rowHandle, GridColumn column)
         {
+            // A click focuses its row, also the row drawn as current while the view has none.
+            FocusedRowHandle = rowHandle;
             if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, rowHandle, column) { CellValue = GetRowCellValue(rowHandle, column) });
             RowClick?.Invoke(this, new RowClickEventArgs(m, rowHandle));
         }

@@ -58,10 +58,10 @@ namespace Enterprise.Tests.Support
             return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
         }
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
+        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does
+        /// (the grid focuses the row it is clicked on).</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {
-            view.FocusedRowHandle = rowHandle;
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
