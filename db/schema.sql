@@ -682,13 +682,14 @@ LANGUAGE sql AS $$
     ORDER BY c."SEQ", c."CODE";
 $$;
 
--- The decision on an order (CHOICE its HANDLE): its STEP becomes the choice (L or U), its RESULT
--- the method or text sent with it, when there is one; the first argument is the staff deciding.
+-- The decision on an order (CHOICE its HANDLE): its STEP becomes the choice (L or U); with U (a
+-- change, which the screen sends only with a method) its RESULT the method or text sent with it.
+-- The first argument is the staff deciding.
 CREATE FUNCTION "c8a2a98f497f41d29c81ea6d65f6ecc4"("a7e8162a309f48f3b40345244c346e72" text, "CHOICE" text,
     "3abc3051557e4b3b8467c5b7699d91a0" text, "a7e3b217ab6e4b714a1894ffb9a5ba4d" text,
     OUT "O_ERROR_CODE" integer, OUT "O_RETMSG" text)
 LANGUAGE sql AS $$
-    UPDATE "S500_REWORK" SET "STEP" = $3, "RESULT" = coalesce(nullif($4, ''), "RESULT")
+    UPDATE "S500_REWORK" SET "STEP" = $3, "RESULT" = CASE WHEN $3 = 'U' THEN $4 ELSE "RESULT" END
     WHERE "HANDLE" = $2;
     SELECT 0, ''::text;
 $$;
