@@ -163,7 +163,7 @@ namespace DevExpress.XtraBars.Docking2010
             foreach (var b in Buttons)
             {
                 var p = b.Properties;
-                var btn = new Button { Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, Tag = b, AutoSize = true, Margin = new Padding(ButtonInterval / 2, 2, ButtonInterval / 2, 2) };
+                var btn = new Button { Text = p.Caption, Enabled = p.Enabled, Visible = p.Visible, Tag = b };
                 if (b is WindowsUIButton w && w.ImageOptions.Image != null) { btn.Image = w.ImageOptions.Image; btn.TextImageRelation = TextImageRelation.ImageAboveText; }
                 var button = b as IButton;
                 btn.Click += (s, e) => { if (button != null) PerformClick(button); };
@@ -171,7 +171,26 @@ namespace DevExpress.XtraBars.Docking2010
                 btn.MouseLeave += (s, e) => buttonsPanel.Handler.HotButton = null;
                 row.Controls.Add(btn);
             }
+            FitButtons();
             row.ResumeLayout();
+        }
+
+        protected override void OnLayout(LayoutEventArgs e) { FitButtons(); base.OnLayout(e); }
+
+        /// <summary>Sizes the visible buttons so that all fit the panel's width: each as wide as its text at most, the gaps up to ButtonInterval.</summary>
+        void FitButtons()
+        {
+            var shown = new List<Button>();
+            foreach (Button b in row.Controls) if (((IBaseButton)b.Tag).Properties.Visible) shown.Add(b);
+            if (shown.Count == 0) return;
+            int room = ClientSize.Width - Padding.Horizontal, used = 0;
+            foreach (var b in shown)
+            {
+                b.Width = Math.Min(TextRenderer.MeasureText(b.Text, b.Font).Width + 12, room / shown.Count);
+                used += b.Width;
+            }
+            int gap = Math.Max(0, Math.Min(ButtonInterval, (room - used) / shown.Count));
+            foreach (var b in shown) b.Margin = new Padding(gap / 2, 2, gap - gap / 2, 2);
         }
     }
 }

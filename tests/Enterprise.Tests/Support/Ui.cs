@@ -58,6 +58,16 @@ namespace Enterprise.Tests.Support
             return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
         }
 
+        /// <summary>Clicks (or double-clicks) the left mouse button at a point of a control, as the window system sends it.</summary>
+        public static void Click(Control control, System.Drawing.Point at, bool twice = false)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            var position = (IntPtr)((at.Y << 16) | at.X);
+            const int down = 0x201, up = 0x202, doubleDown = 0x203;
+            foreach (int msg in twice ? new[] { down, up, doubleDown, up } : new[] { down, up })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == up ? 0 : 1), position) });
+        }
+
         /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does.</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {

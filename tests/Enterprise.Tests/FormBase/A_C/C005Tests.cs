@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
@@ -25,6 +26,23 @@ namespace Enterprise.Tests.FormBase.A_C
 
                 Assert.Equal(new[] { "가게2" }, Fb.Rows(Ui.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
             }
+        }
+
+        [Fact]
+        public void Every_toolbar_button_shows_whole_and_Close_closes_on_a_click()
+        {
+            var f = Fb.Open<C005>(407);
+            var panel = f.wnpToolBar;
+            Button[] shown = CoreScreens.Core.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
+
+            Assert.Equal(new[] { "Search", "Reset", "New", "Save", "Print", "Delete", "Import", "Close" }, shown.Select(b => b.Text));
+            foreach (Button b in shown)
+            {
+                Assert.True(panel.ClientRectangle.Contains(panel.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), b.Text + " is cut off");
+                Assert.True(b.Width >= TextRenderer.MeasureText(b.Text, b.Font).Width, b.Text + " is narrower than its caption");
+            }
+            Assert.Empty(Fb.Modal(() => Ui.Click(shown.Last(), new System.Drawing.Point(shown.Last().Width / 2, shown.Last().Height / 2))));
+            Assert.True(f.IsDisposed);
         }
 
         [Fact]
