@@ -118,6 +118,7 @@ namespace DevExpress.XtraLayout
         public XtraEditors.ButtonPanel.BaseButtonCollection CustomHeaderButtons { get; } = new XtraEditors.ButtonPanel.BaseButtonCollection();
         public event XtraBars.Docking2010.BaseButtonEventHandler CustomButtonClick;
         public event EventHandler DoubleClick;
+        internal void RaiseDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
 
         public LayoutControlItem AddItem() { var i = new LayoutControlItem(); AddItem(i); return i; }
         public BaseLayoutItem AddItem(BaseLayoutItem item) { Items.Add(item); Changed(); return item; }
@@ -161,7 +162,8 @@ namespace DevExpress.XtraLayout
     {
         public TabbedGroup() { TabPages = new LayoutGroupCollection(this); }
         public LayoutGroupCollection TabPages { get; }
-        public int SelectedTabPageIndex { get; set; }
+        int selected;
+        public int SelectedTabPageIndex { get => selected; set { selected = value; Changed(); } }
         public LayoutGroup SelectedTabPage { get => SelectedTabPageIndex >= 0 && SelectedTabPageIndex < TabPages.Count ? TabPages[SelectedTabPageIndex] : null; set => SelectedTabPageIndex = TabPages.IndexOf(value); }
     }
 
@@ -195,6 +197,8 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();
+        readonly Dictionary<LayoutGroup, RadioButton> headers = new Dictionary<LayoutGroup, RadioButton>();
+        readonly List<(LayoutGroup group, Rectangle area)> areas = new List<(LayoutGroup, Rectangle)>();
         int initLock;
 
         public LayoutControl() { AutoScroll = true; }
@@ -238,10 +242,20 @@ namespace DevExpress.XtraLayout
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ArrangeItems(); }
 
+        /// <summary>A double click on the control's own surface is one on the innermost shown group there (Root anywhere).</summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            LayoutGroup hit = root;
+            foreach (var a in areas) if (a.area.Contains(e.Location)) hit = a.group;
+            hit?.RaiseDoubleClick();
+        }
+
         internal void ArrangeItems()
         {
             if (initLock > 0 || root == null) return;
             SuspendLayout();
+            areas.Clear();
             try { Arrange(root, new Point(root.GroupBordersVisible ? 10 : 2, root.GroupBordersVisible ? 10 : 2), true); }
             finally { ResumeLayout(); }
         }
@@ -260,11 +274,17 @@ namespace DevExpress.XtraLayout
                     case LayoutGroup g:
                         bool border = g.GroupBordersVisible && g.TextVisible;
                         Caption(g, at, g.Size.Width, visible && border);
+                        if (visible) areas.Add((g, new Rectangle(at, g.Size)));
                         Arrange(g, new Point(at.X + (g.GroupBordersVisible ? 8 : 0), at.Y + (border ? 24 : 0)), visible);
                         break;
                     case TabbedGroup t:
+                        int x = at.X;
                         for (int p = 0; p < t.TabPages.Count; p++)
-                            Arrange(t.TabPages[p], new Point(at.X + 4, at.Y + 26), visible && p == Math.Max(0, t.SelectedTabPageIndex));
+                        {
+                            bool selected = p == Math.Max(0, t.SelectedTabPageIndex);
+                            x += Header(t, p, new Point(x, at.Y), visible, selected);
+                            Arrange(t.TabPages[p], new Point(at.X + 4, at.Y + 26), visible && selected);
+                        }
                         break;
                 }
             }
@@ -282,6 +302,25 @@ namespace DevExpress.XtraLayout
             c.Visible = visible;
             if (top) c.Bounds = new Rectangle(at.X, at.Y + 18, li.Size.Width, Math.Max(li.Size.Height - 18, 10));
             else c.Bounds = new Rectangle(at.X + textWidth, at.Y, Math.Max(li.Size.Width - textWidth, 10), Math.Max(li.Size.Height, 10));
+        }
+
+        /// <summary>Shows the header of page <paramref name="index"/> of <paramref name="tabs"/> at <paramref name="at"/>; a click on it selects the page. Gives its width.</summary>
+        int Header(TabbedGroup tabs, int index, Point at, bool visible, bool selected)
+        {
+            var page = tabs.TabPages[index];
+            if (!headers.TryGetValue(page, out var header))
+            {
+                header = new RadioButton { Appearance = System.Windows.Forms.Appearance.Button, AutoCheck = false, TextAlign = ContentAlignment.MiddleCenter };
+                header.Click += (s, e) => tabs.SelectedTabPageIndex = tabs.TabPages.IndexOf(page);
+                headers[page] = header;
+                Controls.Add(header);
+            }
+            header.Text = page.Text;
+            header.Checked = selected;
+            bool shown = visible && !page.IsHidden;
+            header.Visible = shown;
+            header.Bounds = new Rectangle(at, new Size(TextRenderer.MeasureText(header.Text, header.Font).Width + 16, 24));
+            return shown ? header.Width : 0;
         }
 
         void Caption(BaseLayoutItem item, Point at, int width, bool visible)

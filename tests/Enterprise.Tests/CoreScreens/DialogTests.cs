@@ -73,6 +73,26 @@ namespace Enterprise.Tests.CoreScreens
             Assert.Equal(new[] { "True;Label printer;True;True;" }, ((StringCollection)Core.Settings["Printer"]).Cast<string>());
         }
 
+        [Fact]
+        public void MainHwSetting_shows_the_page_whose_header_is_clicked()
+        {
+            MainHwSetting f = null;
+            Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
+            var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main");
+            string[] pages = { "lcg_ComPort", "lcg_Printer", "lcg_Label" };
+            RadioButton[] headers = pages.Select(p => Core.All(layout).OfType<RadioButton>()
+                .Single(h => h.Visible && h.Text == Ui.Field<DevExpress.XtraLayout.LayoutControlGroup>(f, p).Text)).ToArray();
+            GridControl ports = Ui.Field<GridControl>(f, "grid_link1");
+            Assert.False(ports.Visible);
+
+            headers[0].PerformClick();
+
+            Assert.True(ports.Visible);
+            Assert.Equal(new[] { true, false, false }, headers.Select(h => h.Checked));
+            Assert.False(Ui.Field<GridControl>(f, "grid_link2").Visible);
+            f.Close();
+        }
+
         /// <summary>A screen with a grid: BaseForm gives its grids the context menu on Load.</summary>
         class GridForm : BaseForm
         {
