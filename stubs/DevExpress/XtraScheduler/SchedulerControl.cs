@@ -20,7 +20,8 @@ namespace DevExpress.XtraScheduler
                 SelectedInterval = new TimeInterval(e.Start.Date, e.Start.Date.AddDays(1));
                 SelectionChanged?.Invoke(this, EventArgs.Empty);
             };
-            calendar.Click += (s, e) => OnClick(e);
+            // The calendar raises no Click; a day chosen with the mouse is the scheduler's click.
+            calendar.DateSelected += (s, e) => OnClick(EventArgs.Empty);
         }
 
         public SchedulerViewRepository Views { get; } = new SchedulerViewRepository();

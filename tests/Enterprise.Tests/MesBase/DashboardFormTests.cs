@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraScheduler;
@@ -52,8 +51,13 @@ namespace Enterprise.Tests.MesBase
             var f = Mes.Open<DashboardForm>(501);
             var scheduler = Ui.Field<SchedulerControl>(f, "scheduler");
 
-            scheduler.Start = DateTime.Today.AddDays(-1);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(scheduler, new object[] { EventArgs.Empty });
+            var calendar = scheduler.Controls.OfType<MonthCalendar>().Single();
+            var day = (from x in Enumerable.Range(0, calendar.Width / 4) from y in Enumerable.Range(0, calendar.Height / 4)
+                       let p = new System.Drawing.Point(x * 4, y * 4)
+                       let hit = calendar.HitTest(p)
+                       where (hit.HitArea == MonthCalendar.HitArea.Date || hit.HitArea == MonthCalendar.HitArea.PrevMonthDate) && hit.Time.Date == DateTime.Today.AddDays(-1)
+                       select p).First();
+            Ui.Click(calendar, day);
 
             Assert.Equal(new[] { "Gear" }, Mes.Rows((System.Data.DataTable)Ui.Field<GridControl>(f, "gridControl").DataSource, r => r["ITEM_NM"]));
             f.Close();
