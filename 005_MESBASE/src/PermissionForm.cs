@@ -97,7 +97,7 @@ namespace MES.BASE
             // Setting them earlier would target columns that are about to be rebuilt.
             subsidiaryTreeList.Columns["STF_IDX"].Width = 60;
             Base_Comm.SetTreeListColumnsFormat(subsidiaryTreeList, new string[] { "DRTR_FLAG" }, new string[] { "" });
-            Base_Comm.Bind_Radio_In_TreeList(subsidiaryTreeList, "DRTR_FLAG", "T|리더|M|팀장|A|Admin|U|사용자", "T|리더|M|팀장|A|Admin|U|사용자");
+            Base_Comm.Bind_Radio_In_TreeList(subsidiaryTreeList, "DRTR_FLAG", "T,M,A,U", "리더,팀장,Admin,사용자");
 
             // 모델정보 그리드룩업 구성
             ReturnDataStructure rds = WCFHelper.Ins.ExecuteProc(this, "P_G_MODELINFO_Q", new string[] { "SYS_CD" }, new object[] { Globalvariable.SYS_CD }, 1, true);

@@ -23,12 +23,32 @@ namespace DevExpress.XtraEditors
         object editValue;
         /// <summary>Set while the editor writes its own value into the inner control, so that control's change events are not taken as input.</summary>
         protected bool Updating;
+        /// <summary>The settings the next editor made takes in place of its own (see <see cref="Over{T}"/>).</summary>
+        [ThreadStatic] static RepositoryItem given;
 
         public BaseEdit()
         {
-            properties = CreateRepositoryItem();
-            properties.Changed += (s, e) => OnPropertiesChanged();
+            properties = given ?? CreateRepositoryItem();
+            given = null;
+            properties.Changed += PropertiesChanged;
             Size = new Size(100, 20);
+        }
+
+        /// <summary>An editor working with <paramref name="item"/>, the settings a column binds, as its Properties.</summary>
+        internal static T Over<T>(RepositoryItem item) where T : BaseEdit, new()
+        {
+            given = item;
+            var editor = new T();
+            editor.OnPropertiesChanged();
+            return editor;
+        }
+
+        void PropertiesChanged(object sender, EventArgs e) => OnPropertiesChanged();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) properties.Changed -= PropertiesChanged;
+            base.Dispose(disposing);
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraTreeList: a TreeView showing the rows of DataSource as KeyFieldName/ParentFieldName nodes.
+// Stand-in for DevExpress.XtraTreeList: a TreeView showing the rows of DataSource as KeyFieldName/ParentFieldName nodes, with editors for the focused node's editable cells.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,6 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -17,12 +18,21 @@ using DevExpress.XtraTreeList.Nodes;
 
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListOptionsColumn { public bool AllowEdit { get; set; } = true; public bool AllowSort { get; set; } = true; public bool ReadOnly { get; set; } }
+    public class TreeListOptionsColumn
+    {
+        bool allowEdit = true;
+        internal TreeListColumn Column;
+        public bool AllowEdit { get => allowEdit; set { if (allowEdit == value) return; allowEdit = value; Column?.TreeList?.ShowEditors(); } }
+        public bool AllowSort { get; set; } = true;
+        public bool ReadOnly { get; set; }
+    }
 
     public class TreeListColumn : Component
     {
         bool visible = true;
+        RepositoryItem columnEdit;
         internal TreeListColumnCollection Owner;
+        public TreeListColumn() { OptionsColumn = new TreeListOptionsColumn { Column = this }; }
         public string Name { get; set; }
         public string FieldName { get; set; } = "";
         public string Caption { get; set; }
@@ -30,9 +40,9 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get; set; } = -1;
         public int Width { get; set; } = 75;
         public object Tag { get; set; }
-        public RepositoryItem ColumnEdit { get; set; }
+        public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; TreeList?.ShowEditors(); } }
         public FormatInfo Format { get; } = new FormatInfo();
-        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+        public TreeListOptionsColumn OptionsColumn { get; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public TreeList TreeList => Owner?.TreeList;
@@ -248,6 +258,7 @@ namespace DevExpress.XtraTreeList
     public class TreeList : Control, ISupportInitialize
     {
         readonly TreeView view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
+        readonly FlowLayoutPanel editors = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
         readonly Dictionary<string, string> columnErrors = new Dictionary<string, string>();
         object dataSource;
         IList rows;
@@ -266,6 +277,7 @@ namespace DevExpress.XtraTreeList
             view.ContextMenuStrip = new ContextMenuStrip();
             view.ContextMenuStrip.Opening += OnMenuOpening;
             Controls.Add(view);
+            Controls.Add(editors);
             Size = new Size(200, 200);
         }
 
@@ -459,6 +471,56 @@ namespace DevExpress.XtraTreeList
             }
             finally { syncing = false; }
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(node, old));
+            ShowEditors();
+        }
+
+        /// <summary>Shows below the tree an editor for each editable cell of the focused node: the column's ColumnEdit (or the one
+        /// CustomNodeCellEdit gives), else a text editor. A choice is posted at once, typed text on Enter or on leaving the editor.</summary>
+        internal void ShowEditors()
+        {
+            if (updateLock > 0) return;
+            foreach (var c in editors.Controls.Cast<Control>().ToList()) c.Dispose();
+            var node = focused;
+            if (node == null || !OptionsBehavior.Editable) return;
+            foreach (var col in Columns.Visible().Where(c => c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly))
+            {
+                var item = col.ColumnEdit;
+                if (CustomNodeCellEdit != null) { var e = new GetCustomNodeCellEditEventArgs(node, col, item); CustomNodeCellEdit(this, e); item = e.RepositoryItem; }
+                var editor = EditorFor(item);
+                editor.EditValue = node[col];
+                editor.Size = new Size(Math.Max(Math.Max(col.Width, 100), editor.Controls[0].GetPreferredSize(Size.Empty).Width), 24);
+                editors.Controls.Add(new Label { Text = col.Caption ?? col.FieldName, AutoSize = true, Margin = new Padding(6, 6, 0, 0) });
+                editors.Controls.Add(editor);
+                void Post()
+                {
+                    var value = editor.EditValue is string text && text.Length == 0 ? null : editor.EditValue;
+                    if (Convert.ToString(node[col]) == Convert.ToString(value)) return;
+                    RaiseCellValueChanging(node, col, value);
+                    try { SetNodeValue(node, col, value); }
+                    catch (ArgumentException ex) { MessageBox.Show(ex.Message); }
+                }
+                if (editor.GetType() == typeof(TextEdit))
+                {
+                    editor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) Post(); };
+                    editor.Validating += (s, e) => Post();
+                }
+                else editor.EditValueChanged += (s, e) => Post();
+            }
+        }
+
+        /// <summary>The editor of the kind a column's settings are for (those the tree's binders give), working with those settings.</summary>
+        static BaseEdit EditorFor(RepositoryItem item)
+        {
+            switch (item)
+            {
+                case RepositoryItemRadioGroup _: return BaseEdit.Over<RadioGroup>(item);
+                case RepositoryItemSearchLookUpEdit _: return BaseEdit.Over<SearchLookUpEdit>(item);
+                case RepositoryItemGridLookUpEdit _: return BaseEdit.Over<GridLookUpEdit>(item);
+                case RepositoryItemDateEdit _: return BaseEdit.Over<DateEdit>(item);
+                case RepositoryItemCheckEdit _: return BaseEdit.Over<CheckEdit>(item);
+                case RepositoryItemTextEdit _ when item.GetType() == typeof(RepositoryItemTextEdit): return BaseEdit.Over<TextEdit>(item);
+                default: return new TextEdit();
+            }
         }
 
         public void SetColumnError(TreeListColumn column, string errorText, ErrorType errorType = ErrorType.Default)
@@ -542,6 +604,7 @@ namespace DevExpress.XtraTreeList
                 view.EndUpdate();
             }
             finally { syncing = false; }
+            ShowEditors();
             base.Refresh();
         }
 

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -103,17 +104,29 @@ namespace Enterprise.Tests.MesBase
             f.Close();
         }
 
+        /// <summary>The editor the tree shows for a column of its focused node (after the column's caption).</summary>
+        static T Editor<T>(TreeList tree, string column) where T : Control
+        {
+            Control strip = tree.Controls.OfType<FlowLayoutPanel>().Single();
+            Label caption = strip.Controls.OfType<Label>().Single(l => l.Text == column);
+            return (T)strip.Controls[strip.Controls.IndexOf(caption) + 1];
+        }
+
         [Fact]
-        public void Save_stores_the_edited_nodes()
+        public void Save_stores_the_nodes_edited_in_the_tree()
         {
             Data((1, "T"), (2, "101"));
             var f = OpenWithLeader(1);
             var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
 
-            tree.Nodes[0].Nodes[0]["DRTR_FLAG"] = "M";
+            tree.FocusedNode = tree.Nodes[0].Nodes[0];
+            Mes.Pick(Editor<RadioGroup>(tree, "DRTR_FLAG"), "팀장");
+            TextBox staff = Editor<TextEdit>(tree, "STF_IDX").Controls.OfType<TextBox>().Single();
+            staff.Text = "3";
+            CoreScreens.Core.Key(staff, Keys.Enter);
             Assert.Equal(new[] { "저장 할 수 없습니다.: 저장 하시겠습니까?" }, Mes.Click(f, "saveButton"));
 
-            Assert.Equal(new[] { "1>T:T", "2>101:M" }, Nodes());
+            Assert.Equal(new[] { "1>T:T", "3>101:M" }, Nodes());
             f.Close();
         }
     }
