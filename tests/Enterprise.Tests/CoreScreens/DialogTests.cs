@@ -76,8 +76,7 @@ namespace Enterprise.Tests.CoreScreens
         [Fact]
         public void MainHwSetting_shows_the_page_whose_header_is_clicked()
         {
-            MainHwSetting f = null;
-            Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
+            var f = Screens.Open<MainHwSetting>(102, "not implemented");
             var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main");
             string[] pages = { "lcg_ComPort", "lcg_Printer", "lcg_Label" };
             RadioButton[] headers = pages.Select(p => Core.All(layout).OfType<RadioButton>()

@@ -11,6 +11,9 @@ namespace Enterprise.Tests.MesBase
 {
     public class DashboardFormTests
     {
+        // An EML staff member: the orders are not narrowed to a master's, company's or centre's level.
+        public DashboardFormTests() { Ui.SignIn(); }
+
         // Orders: placed two days ago (in process), three today (two in process), one last year;
         // each runs from its day to a day later.
         static void Orders()

@@ -33,7 +33,7 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void Every_toolbar_button_shows_whole_and_Close_closes_on_a_click()
         {
-            var f = Fb.Open<C005>(407);
+            var f = Screens.Open<C005>(407);
             var panel = f.wnpToolBar;
             Button[] shown = CoreScreens.Core.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
 
