@@ -55,8 +55,8 @@ namespace Enterprise.Tests.CoreScreens
         {
             Core.Settings["SerialPort"] = new StringCollection();
             Core.Settings["Printer"] = new StringCollection();
-            MainHwSetting f = null;
-            Modal.Run(() => f = (MainHwSetting)Screens.Open(102));
+            // Mono's PrinterSettings does not enumerate printers: MainHwSetting shows that error (README).
+            var f = Screens.Open<MainHwSetting>(102, "not implemented");
             GridControl ports = Ui.Field<GridControl>(f, "grid_link1"), printers = Ui.Field<GridControl>(f, "grid_link2");
             // The machine under test has no serial port or printer of its own: one of each is listed
             // as InitControlData and BindPortPrinter list what they find.
@@ -65,12 +65,31 @@ namespace Enterprise.Tests.CoreScreens
             Core.Tick(ports, ((DataTable)ports.DataSource).Rows.Count - 1, "chk");
             Core.Tick(printers, ((DataTable)printers.DataSource).Rows.Count - 1, "chk");
 
-            Modal.Run(() => Core.Press(f, "SAVE"));
+            Ui.Press(f, "SAVE");
 
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Core.Settings.Reload();
             Assert.Equal(new[] { "True;COM7;19200;8;None;One;True;" }, ((StringCollection)Core.Settings["SerialPort"]).Cast<string>());
             Assert.Equal(new[] { "True;Label printer;True;True;" }, ((StringCollection)Core.Settings["Printer"]).Cast<string>());
+        }
+
+        [Fact]
+        public void MainHwSetting_shows_the_page_whose_header_is_clicked()
+        {
+            var f = Screens.Open<MainHwSetting>(102, "not implemented");
+            var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main");
+            string[] pages = { "lcg_ComPort", "lcg_Printer", "lcg_Label" };
+            RadioButton[] headers = pages.Select(p => Core.All(layout).OfType<RadioButton>()
+                .Single(h => h.Visible && h.Text == Ui.Field<DevExpress.XtraLayout.LayoutControlGroup>(f, p).Text)).ToArray();
+            GridControl ports = Ui.Field<GridControl>(f, "grid_link1");
+            Assert.False(ports.Visible);
+
+            headers[0].PerformClick();
+
+            Assert.True(ports.Visible);
+            Assert.Equal(new[] { true, false, false }, headers.Select(h => h.Checked));
+            Assert.False(Ui.Field<GridControl>(f, "grid_link2").Visible);
+            f.Close();
         }
 
         /// <summary>A screen with a grid: BaseForm gives its grids the context menu on Load.</summary>

@@ -51,7 +51,7 @@ namespace Enterprise.Tests.CoreScreens
             {
                 f.Grid.DataSource = items;
                 f.Show();
-                var boxes = Modal.Run(() => Core.Press(f, "IMPORT"), box =>
+                var boxes = Ui.Press(f, "IMPORT", box =>
                 {
                     // The dialog's own steps run after this tick, so the boxes they open are seen by the next.
                     if (box is ExcelImport)
@@ -66,6 +66,26 @@ namespace Enterprise.Tests.CoreScreens
                 Assert.Equal(rows - 1, items.Select("", "", DataViewRowState.Added).Length);
             }
             File.Delete(file);
+        }
+
+        [Fact]
+        public void The_template_of_a_menu_screen_is_written_once_under_the_name_chosen_without_a_box()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "template" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            var f = Screens.Open<BaseForm>(506);   // 차량 관리 imports into its grid
+
+            var boxes = Ui.Press(f, "IMPORT", box =>
+            {
+                if (box is ExcelImport)
+                    box.BeginInvoke(new Action(() => { Core.Click(box, "btnTemplate"); box.Close(); }));
+                return box is ExcelImport || FillFileDialog(box, Path.Combine(dir, "cars"));
+            });
+
+            Assert.Equal(new[] { Path.Combine(dir, "cars.xlsx") }, Directory.GetFiles(dir));
+            Assert.Equal(2, boxes.Count);   // the import dialog and the save dialog, no error after them
+            f.Close();
+            Directory.Delete(dir, true);
         }
 
         /// <summary>Types the file name into the open dialog and presses its OK button.</summary>

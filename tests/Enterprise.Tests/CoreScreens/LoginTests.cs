@@ -19,7 +19,8 @@ namespace Enterprise.Tests.CoreScreens
         {
             Database.Connect();
             var f = new Login();
-            Modal.Run(f.Show);     // its language list comes from a routine with a hidden name: an error box
+            // Its language list comes from a routine with a hidden name: the service's answer is shown.
+            Assert.Contains("does not exist", Assert.Single(Modal.Run(f.Show)));
             return f;
         }
 
@@ -62,6 +63,22 @@ namespace Enterprise.Tests.CoreScreens
                 Core.Settings.Reload();
                 Assert.Equal(saveId ? HiddenUser : "", Core.Settings["UserID"]);
                 Assert.Equal("JC01", Core.Settings["JobCode"]);
+            }
+        }
+
+        [Fact]
+        public void A_double_click_on_the_layout_signs_in_with_its_own_account()
+        {
+            using (Login f = Open())
+            {
+                Fill(f, "JC01", "", "", false);
+                var boxes = Modal.Run(() => Ui.Click(Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "layoutControl"), new System.Drawing.Point(1, 1), twice: true));
+
+                // Its password key is not the one the account takes: the service path is tried and its routine is hidden.
+                Assert.Equal(HiddenUser, Ui.Field<TextEdit>(f, "txtUserId").Text);
+                Assert.NotEmpty(Ui.Field<TextEdit>(f, "txtPassword").Text);
+                Assert.NotEmpty(boxes);
+                Assert.Equal(DialogResult.None, f.DialogResult);
             }
         }
 

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -16,10 +17,13 @@ namespace Enterprise.Tests.MesBase
         static void Data(params (int, string)[] nodes)
         {
             Ui.Query("DELETE FROM \"QC_SUBSIDIARY\"; DELETE FROM \"QC_STAFF\"; DELETE FROM \"QC_MODEL\"");
-            Ui.Query($"INSERT INTO \"QC_STAFF\" VALUES ('{Mes.Sys}', 1, 'Kim', 10), ('{Mes.Sys}', 2, 'Lee', 10), ('{Mes.Sys}', 3, 'Park', 20)");
-            Ui.Query($"INSERT INTO \"QC_MODEL\" VALUES ('{Mes.Sys}', 10, 'M10', 'E10', 'Engine 10'), ('{Mes.Sys}', 20, 'M20', 'E20', 'Engine 20')");
+            foreach (var (idx, name, model) in new[] { (1, "Kim", 10), (2, "Lee", 10), (3, "Park", 20) })
+                Ui.Query("INSERT INTO \"QC_STAFF\" VALUES (@p0, @p1, @p2, @p3)", Mes.Sys, idx, name, model);
+            foreach (var (idx, name, code) in new[] { (10, "M10", "E10"), (20, "M20", "E20") })
+                Ui.Query("INSERT INTO \"QC_MODEL\" VALUES (@p0, @p1, @p2, @p3, @p4)", Mes.Sys, idx, name, code, "Engine " + idx);
             foreach (var n in nodes)
-                Ui.Query($"INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES ({n.Item1 + 100}, '{Mes.Sys}', 1, {n.Item1}, '{n.Item2}', '{(n.Item2 == "T" ? "T" : "U")}')");
+                Ui.Query("INSERT INTO \"QC_SUBSIDIARY\" (\"SBSID_AREA_IDX\", \"SYS_CD\", \"MNGER_STF_IDX\", \"STF_IDX\", \"PARENTS_CD\", \"DRTR_FLAG\") VALUES (@p0, @p1, 1, @p2, @p3, @p4)",
+                    n.Item1 + 100, Mes.Sys, n.Item1, n.Item2, n.Item2 == "T" ? "T" : "U");
         }
 
         static string[] Nodes() =>
@@ -29,7 +33,7 @@ namespace Enterprise.Tests.MesBase
 
         static PermissionForm OpenWithLeader(int leader)
         {
-            var f = Mes.Open<PermissionForm>(505);
+            var f = Screens.Open<PermissionForm>(505);
             Ui.Field<GridLookUpEdit>(f, "managerLookUp").EditValue = leader;
             return f;
         }
@@ -38,9 +42,7 @@ namespace Enterprise.Tests.MesBase
         public void Opening_offers_the_leaders_and_models_and_lists_the_staff()
         {
             Data();
-            var f = Mes.Open<PermissionForm>(505, out var boxes);
-
-            Assert.Empty(boxes);
+            var f = Screens.Open<PermissionForm>(505);
             Assert.Equal(new[] { "Kim", "Lee", "Park" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "managerLookUp").Properties.DataSource, r => r["CD_NM"]));
             Assert.Equal(new[] { "M10", "M20" }, Mes.Rows((DataTable)Ui.Field<GridLookUpEdit>(f, "modelLookUp").Properties.DataSource, r => r["CD_NM"]));
             Assert.Equal(new[] { "Kim", "Lee", "Park" }, Staff(f));
@@ -51,7 +53,7 @@ namespace Enterprise.Tests.MesBase
         public void Picking_a_model_lists_its_staff()
         {
             Data();
-            var f = Mes.Open<PermissionForm>(505);
+            var f = Screens.Open<PermissionForm>(505);
 
             Ui.Field<GridLookUpEdit>(f, "modelLookUp").EditValue = 20;
 
@@ -72,15 +74,14 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
-        public void Add_puts_the_marked_staff_under_the_focused_node()
+        public void Add_puts_the_staff_flagged_A_under_the_focused_node()
         {
             Data((1, "T"));
+            // The staff grid is read-only: the flag comes from the staff's own row.
+            Ui.Query("UPDATE \"QC_STAFF\" SET \"DRTR_FLAG\" = @p0 WHERE \"STF_IDX\" IN (@p1, @p2)", "A", 2, 3);
             var f = OpenWithLeader(1);
             var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
-            var staff = Ui.Field<GridView>(f, "staffGridView");
 
-            staff.SetRowCellValue(1, "DRTR_FLAG", "A");
-            staff.SetRowCellValue(2, "DRTR_FLAG", "A");
             tree.FocusedNode = tree.Nodes[0];
             Assert.Empty(Mes.Click(f, "addButton"));
 
@@ -103,17 +104,29 @@ namespace Enterprise.Tests.MesBase
             f.Close();
         }
 
+        /// <summary>The editor the tree shows for a column of its focused node (after the column's caption).</summary>
+        static T Editor<T>(TreeList tree, string column) where T : Control
+        {
+            Control strip = tree.Controls.OfType<FlowLayoutPanel>().Single();
+            Label caption = strip.Controls.OfType<Label>().Single(l => l.Text == column);
+            return (T)strip.Controls[strip.Controls.IndexOf(caption) + 1];
+        }
+
         [Fact]
-        public void Save_stores_the_edited_nodes()
+        public void Save_stores_the_nodes_edited_in_the_tree()
         {
             Data((1, "T"), (2, "101"));
             var f = OpenWithLeader(1);
             var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
 
-            tree.Nodes[0].Nodes[0]["DRTR_FLAG"] = "M";
+            tree.FocusedNode = tree.Nodes[0].Nodes[0];
+            Mes.Pick(Editor<RadioGroup>(tree, "DRTR_FLAG"), "팀장");
+            TextBox staff = Editor<TextEdit>(tree, "STF_IDX").Controls.OfType<TextBox>().Single();
+            staff.Text = "3";
+            CoreScreens.Core.Key(staff, Keys.Enter);
             Assert.Equal(new[] { "저장 할 수 없습니다.: 저장 하시겠습니까?" }, Mes.Click(f, "saveButton"));
 
-            Assert.Equal(new[] { "1>T:T", "2>101:M" }, Nodes());
+            Assert.Equal(new[] { "1>T:T", "3>101:M" }, Nodes());
             f.Close();
         }
     }

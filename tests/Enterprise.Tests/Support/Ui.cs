@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
+using CORE.FORM.COM;
 using CORE.FORM.Model;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
@@ -24,13 +26,27 @@ namespace Enterprise.Tests.Support
             StaffDTO.Instance.Belong_idx = belong;
         }
 
-        /// <summary>A statement or query of the tests' own, run by the service; its first table.</summary>
-        public static DataTable Query(string sql)
+        /// <summary>A statement or query of the tests' own, run by the service, whose values are given
+        /// as the parameters @p0, @p1 ...; its first table.</summary>
+        public static DataTable Query(string sql, params object[] values)
         {
             if (WCFHelper.Ins.SystemSettings == null) Service.Database.Connect();
-            ReturnDataStructure r = WCFHelper.Ins.ExecuteQueryReturnStructure(sql);
+            var service = new DatabaseServiceClientHelper { DatabaseServiceSettings = WCFHelper.Ins.SystemSettings };
+            for (int i = 0; i < values.Length; i++) service.SpParam.Add("p" + i, values[i]);
+            ReturnDataStructure r = service.ExecuteQueryReturnDataSet(sql);
             Assert.True(r.ReturnInt == 0, r.ReturnString);
             return r.ReturnDataSet.Tables.Count > 0 ? r.ReturnDataSet.Tables[0] : null;
+        }
+
+        /// <summary>Presses a toolbar button (by its Tag: SEARCH, NEW, SAVE ...) as the user does: it must
+        /// be shown and enabled. The boxes it opens are handed to <paramref name="answer"/>, else closed,
+        /// and returned.</summary>
+        public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null)
+        {
+            Button b = Controls(form.wnpToolBar).OfType<Button>()
+                .Single(c => ((c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() ?? "") == name);
+            Assert.True(b.Visible && b.Enabled, name + " can't be pressed");
+            return Modal.Run(b.PerformClick, answer);
         }
 
         /// <summary>A control (or other member) of a form by its field.</summary>
@@ -58,14 +74,26 @@ namespace Enterprise.Tests.Support
             return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
         }
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does: the first
-        /// click focuses the row, the second reaches the grid as its double click.</summary>
+        /// <summary>Clicks (or double-clicks) the left mouse button at a point of a control, as the window system sends it.</summary>
+        public static void Click(Control control, System.Drawing.Point at, bool twice = false)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            var position = (IntPtr)((at.Y << 16) | at.X);
+            const int down = 0x201, up = 0x202, doubleDown = 0x203;
+            foreach (int msg in twice ? new[] { down, up, doubleDown, up } : new[] { down, up })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == up ? 0 : 1), position) });
+        }
+
+        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does: the
+        /// second click reaches the grid as its double click (the grid focuses the row it is clicked on).</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {
-            view.FocusedRowHandle = rowHandle;
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
         }
+
+        static IEnumerable<Control> Controls(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }

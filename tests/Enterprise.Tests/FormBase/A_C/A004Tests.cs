@@ -1,5 +1,3 @@
-using System.Linq;
-using System.Windows.Forms;
 using Enterprise.Tests.Support;
 using FORM.BASE;
 using Xunit;
@@ -13,12 +11,14 @@ namespace Enterprise.Tests.FormBase.A_C
         public A004Tests() { Fb.SignIn(); }
 
         [Fact]
-        public void Opening_binds_the_editors_and_its_search_reaches_the_service()
+        public void Opening_shows_the_error_its_search_leaves_and_the_main_window_goes_on()
         {
-            var boxes = Modal.Run(() => Record.Exception(() => Fb.Show<A004>(402)));
+            MAIN.MainForm main = Screens.Main;
 
-            Assert.Contains(boxes, b => b.StartsWith("proc00010:"));
-            foreach (var f in Application.OpenForms.OfType<A004>().ToList()) f.Dispose();
+            A004 f = Screens.Open<A004>(402, "proc00010:", "NullReferenceException:");
+
+            Assert.True(main.Visible && !main.IsDisposed);
+            f.Dispose();
         }
     }
 }

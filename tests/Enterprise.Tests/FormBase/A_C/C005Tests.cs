@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using FORM.BASE;
@@ -17,20 +18,39 @@ namespace Enterprise.Tests.FormBase.A_C
         [Fact]
         public void Search_by_name_lists_the_shops_of_the_ticked_areas()
         {
-            using (var f = Fb.Open<C005>(407))
+            foreach (var (name, type, area) in new[] { ("가게1", "0", "1"), ("가게2", "0", "2"), ("상점3", "1", "2") })
+                Ui.Query("INSERT INTO \"SHOP\" (\"SYS_CD\", \"SHOP_NM\", \"SHOP_TYPE\", \"BUSIN_AREA\") VALUES (@p0, @p1, @p2, @p3)", "ERP", name, type, area);
+            using (var f = Screens.Open<C005>(407))
             {
                 Ui.Field<TextEdit>(f, "txtSearch").EditValue = "가게";
                 Ui.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
-                Assert.Empty(Fb.Press(f, "SEARCH"));
+                Assert.Empty(Ui.Press(f, "SEARCH", Ui.Yes));
 
                 Assert.Equal(new[] { "가게2" }, Fb.Rows(Ui.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
             }
         }
 
         [Fact]
+        public void Every_toolbar_button_shows_whole_and_Close_closes_on_a_click()
+        {
+            var f = Screens.Open<C005>(407);
+            var panel = f.wnpToolBar;
+            Button[] shown = CoreScreens.Core.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
+
+            Assert.Equal(new[] { "Search", "Reset", "New", "Save", "Print", "Delete", "Import", "Close" }, shown.Select(b => b.Text));
+            foreach (Button b in shown)
+            {
+                Assert.True(panel.ClientRectangle.Contains(panel.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), b.Text + " is cut off");
+                Assert.True(b.Width >= TextRenderer.MeasureText(b.Text, b.Font).Width, b.Text + " is narrower than its caption");
+            }
+            Assert.Empty(Fb.Modal(() => Ui.Click(shown.Last(), new System.Drawing.Point(shown.Last().Width / 2, shown.Last().Height / 2))));
+            Assert.True(f.IsDisposed);
+        }
+
+        [Fact]
         public void Opening_the_business_lookup_lists_its_codes()
         {
-            using (var f = Fb.Open<C005>(407))
+            using (var f = Screens.Open<C005>(407))
             {
                 var lookup = Ui.Field<GridLookUpEdit>(f, "gleInvoiceDate");
                 Assert.Empty(Fb.Modal(() => lookup.ShowPopup()));

@@ -17,33 +17,10 @@ using static Enterprise.Tests.Support.Ui;
 
 namespace Enterprise.Tests.FormBase.D_H
 {
-    /// <summary>What the tests of FORM.BASE's D001-H001 and popups share: the screen as the menu opens
-    /// it, the parts of a form a user works, the database.</summary>
+    /// <summary>What the tests of FORM.BASE's D001-H001 and popups share: the parts of a form a user
+    /// works.</summary>
     static class Fh
     {
-        /// <summary>Opens the screen of a SYS_MENU row from the main window; the boxes its opening shows
-        /// are closed and kept in <paramref name="boxes"/>, with an error its opening raises.</summary>
-        public static T Open<T>(int menuSeq, out List<string> boxes) where T : Form
-        {
-            Form form = null;
-            Exception raised = null;
-            boxes = Modal.Run(() =>
-            {
-                try { form = Screens.Open(menuSeq); Application.DoEvents(); }
-                catch (Exception e) { raised = e; }
-            });
-            if (raised != null) boxes.Add("EXCEPTION " + raised.GetBaseException().Message);
-            return (T)(form ?? Application.OpenForms.OfType<T>().Last());
-        }
-
-        /// <summary>Raises a handler of the form as its control does.</summary>
-        public static void Raise(object o, string handler, object sender, EventArgs e) =>
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new[] { sender, e });
-
-        /// <summary>Presses a toolbar button (SEARCH, NEW, SAVE ...).</summary>
-        public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null) =>
-            Modal.Run(() => form.wnpToolBar.PerformClick(form.wnpToolBar.Buttons.OfType<WindowsUIButton>().First(b => (b.Tag?.ToString() ?? "") == name)), answer);
-
         /// <summary>Clicks a button of the form.</summary>
         public static List<string> Click(object form, string button, Func<Form, bool> answer = null) =>
             Modal.Run(() => Field<Button>(form, button).PerformClick(), answer);
@@ -67,6 +44,22 @@ namespace Enterprise.Tests.FormBase.D_H
         /// <summary>The handle of the first row of a grid view whose column holds the value.</summary>
         public static int Row(GridView view, string column, object value) =>
             Enumerable.Range(0, view.RowCount).First(i => Equals(view.GetDataRow(i)?[column]?.ToString(), value));
+
+        /// <summary>Clicks a cell of a grid view with the left mouse button at <paramref name="across"/> (a
+        /// fraction of its width) halfway down, as the mouse does: the button-down and button-up messages
+        /// reach the grid's DataGridView. Returns the boxes that shows.</summary>
+        public static List<string> ClickCell(GridView view, int rowHandle, string field, double across, Func<Form, bool> answer = null)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[field].Index, rowHandle, false);
+            IntPtr at = (IntPtr)(((cell.Top + cell.Height / 2) << 16) | (cell.Left + (int)(cell.Width * across)));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Modal.Run(() =>
+            {
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0201, (IntPtr)1, at) });   // WM_LBUTTONDOWN, MK_LBUTTON
+                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0202, IntPtr.Zero, at) }); // WM_LBUTTONUP
+            }, answer);
+        }
 
         /// <summary>Runs <paramref name="open"/>, which opens a dialog of type <typeparamref name="T"/>, and
         /// works the dialog with <paramref name="work"/> once no other box is open over it; other boxes
@@ -118,7 +111,11 @@ namespace Enterprise.Tests.FormBase.D_H
         public static string ImageFile(string name)
         {
             string path = Path.Combine(Path.GetTempPath(), name);
-            using (var bmp = new System.Drawing.Bitmap(4, 4)) bmp.Save(path);
+            using (var bmp = new System.Drawing.Bitmap(4, 4))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bmp)) g.Clear(System.Drawing.Color.Red);
+                bmp.Save(path);
+            }
             return path;
         }
 
