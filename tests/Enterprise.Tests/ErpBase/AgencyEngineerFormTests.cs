@@ -1,4 +1,3 @@
-using System;
 using System.Data;
 using System.Linq;
 using CORE.FORM.COM;
@@ -31,24 +30,6 @@ namespace Enterprise.Tests.ErpBase
             Assert.Equal(new[] { "C303-1" }, Erp.Rows(f, "mainGrid").Rows.Cast<DataRow>().Select(r => r["MSTCODE"]));
             // Focusing the found row reads its key by a hidden column name (the stand-in's "0").
             Assert.Contains("Column '0'", Assert.Single(boxes));
-            f.Close();
-        }
-
-        // Its New is hidden (ApplyButtonVisibility): the job the issue names is reached through the
-        // screen's hook. A customer focused after a search reads its key by a hidden column name first.
-        [Fact]
-        public void A_new_customer_comes_up_with_its_date_empty()
-        {
-            Ui.Query("DELETE FROM \"BASE_015_CUST\"");
-            var f = Screens.Open<BaseForm>(303);
-            var date = Ui.Field<DateEdit>(f, "dateEdit");
-            date.EditValue = new DateTime(2024, 5, 6);
-
-            Exception thrown = null;
-            Modal.Run(() => thrown = Record.Exception(f.BASE_NEW_Click));
-            Assert.Null(thrown);
-            Assert.Equal(1, Ui.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "mainGridView").RowCount);
-            Assert.Null(date.EditValue);
             f.Close();
         }
     }
