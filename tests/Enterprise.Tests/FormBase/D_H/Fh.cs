@@ -52,13 +52,7 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[field].Index, rowHandle, false);
-            IntPtr at = (IntPtr)(((cell.Top + cell.Height / 2) << 16) | (cell.Left + (int)(cell.Width * across)));
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            return Modal.Run(() =>
-            {
-                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0201, (IntPtr)1, at) });   // WM_LBUTTONDOWN, MK_LBUTTON
-                wndProc.Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0202, IntPtr.Zero, at) }); // WM_LBUTTONUP
-            }, answer);
+            return Modal.Run(() => Ui.Click(grid, new System.Drawing.Point(cell.Left + (int)(cell.Width * across), cell.Top + cell.Height / 2)), answer);
         }
 
         /// <summary>Runs <paramref name="open"/>, which opens a dialog of type <typeparamref name="T"/>, and
