@@ -463,8 +463,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         internal void RaiseClick(MouseEventArgs m, int rowHandle, GridColumn column)
         {
-            // A click focuses its row, also the row drawn as current while the view has none.
-            FocusedRowHandle = rowHandle;
+            // A click on the row drawn as current while the view has none focuses it (a click on another
+            // row is focused, or refused, by the grid's move before it comes here).
+            if (focused == GridControl.InvalidRowHandle) FocusedRowHandle = rowHandle;
             if (column != null) RowCellClick?.Invoke(this, new RowCellClickEventArgs(m, rowHandle, column) { CellValue = GetRowCellValue(rowHandle, column) });
             RowClick?.Invoke(this, new RowClickEventArgs(m, rowHandle));
         }

@@ -84,13 +84,13 @@ namespace Enterprise.Tests.Support
                 wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == up ? 0 : 1), position) });
         }
 
-        /// <summary>Double-clicks a row of a grid view (a cell of its first column), as the mouse does: the
-        /// second click reaches the grid as its double click (the grid focuses the row it is clicked on).</summary>
+        /// <summary>Double-clicks a row of a grid view (a cell of its first shown column), as the mouse does.</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {
             DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
-            typeof(DataGridView).GetMethod("OnCellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellMouseEventArgs(0, rowHandle, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+            DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(first.Index, rowHandle, false);
+            Click(grid, new System.Drawing.Point(cell.Left + cell.Width / 2, cell.Top + cell.Height / 2), twice: true);
         }
 
         static IEnumerable<Control> Controls(Control c) =>
