@@ -21,9 +21,6 @@ namespace Enterprise.Tests.CoreScreens
             (ApplicationSettingsBase)typeof(BaseForm).Assembly.GetType("CORE.FORM.Properties.Settings")
                 .GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
 
-        /// <summary>Clicks a button of a form, as the user does.</summary>
-        public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
-
         /// <summary>The grid a GridControl shows.</summary>
         public static DataGridView Inner(DevExpress.XtraGrid.GridControl grid) => grid.Controls.OfType<DataGridView>().Single();
 
@@ -49,8 +46,6 @@ namespace Enterprise.Tests.CoreScreens
             return shown.ContextMenuStrip;
         }
 
-        public static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
         /// <summary>A key pressed in an editor.</summary>
         public static void Key(Control editor, Keys key) =>

@@ -42,7 +42,7 @@ namespace Enterprise.Tests.CoreScreens
                 var pad = inGrid ? new KeyPad { _Grid = view } : new KeyPad { _BaseEdit = edit };
                 pad.Show();
                 foreach (string b in new[] { "btnOne", "btnThree", "btnTof", "btnEnter" })
-                    Core.Click(pad, b);
+                    Ui.Click(pad, b);
 
                 Assert.Equal(DialogResult.OK, pad.DialogResult);
                 Assert.Equal("13TOF", inGrid ? table.Rows[1]["LOT"] : edit.EditValue);
@@ -79,7 +79,7 @@ namespace Enterprise.Tests.CoreScreens
             var f = Screens.Open<MainHwSetting>(102, "not implemented");
             var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main");
             string[] pages = { "lcg_ComPort", "lcg_Printer", "lcg_Label" };
-            RadioButton[] headers = pages.Select(p => Core.All(layout).OfType<RadioButton>()
+            RadioButton[] headers = pages.Select(p => Ui.All(layout).OfType<RadioButton>()
                 .Single(h => h.Visible && h.Text == Ui.Field<DevExpress.XtraLayout.LayoutControlGroup>(f, p).Text)).ToArray();
             GridControl ports = Ui.Field<GridControl>(f, "grid_link1");
             Assert.False(ports.Visible);

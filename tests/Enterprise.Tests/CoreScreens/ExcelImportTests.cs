@@ -55,8 +55,8 @@ namespace Enterprise.Tests.CoreScreens
                 {
                     // The dialog's own steps run after this tick, so the boxes they open are seen by the next.
                     if (box is ExcelImport)
-                        box.BeginInvoke(new Action(() => { Core.Click(box, "btnOpen"); Core.Click(box, "btnApply"); if (!box.IsDisposed) box.Close(); }));
-                    return box is ExcelImport || FillFileDialog(box, file);
+                        box.BeginInvoke(new Action(() => { Ui.Click(box, "btnOpen"); Ui.Click(box, "btnApply"); if (!box.IsDisposed) box.Close(); }));
+                    return box is ExcelImport || Ui.ChooseFile(box, file);
                 });
 
                 Assert.Equal(rows == 1, boxes.Any(b => b.EndsWith(": COM_MSG_09")));   // the required-fields message
@@ -78,25 +78,14 @@ namespace Enterprise.Tests.CoreScreens
             var boxes = Ui.Press(f, "IMPORT", box =>
             {
                 if (box is ExcelImport)
-                    box.BeginInvoke(new Action(() => { Core.Click(box, "btnTemplate"); box.Close(); }));
-                return box is ExcelImport || FillFileDialog(box, Path.Combine(dir, "cars"));
+                    box.BeginInvoke(new Action(() => { Ui.Click(box, "btnTemplate"); box.Close(); }));
+                return box is ExcelImport || Ui.ChooseFile(box, Path.Combine(dir, "cars"));
             });
 
             Assert.Equal(new[] { Path.Combine(dir, "cars.xlsx") }, Directory.GetFiles(dir));
             Assert.Equal(2, boxes.Count);   // the import dialog and the save dialog, no error after them
             f.Close();
             Directory.Delete(dir, true);
-        }
-
-        /// <summary>Types the file name into the open dialog and presses its OK button.</summary>
-        static bool FillFileDialog(Form dialog, string path)
-        {
-            var all = Core.All(dialog).ToList();
-            var box = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)all.OfType<TextBox>().FirstOrDefault();
-            if (box == null) return false;
-            box.Text = path;
-            (all.OfType<Button>().FirstOrDefault(b => dialog.AcceptButton == b) ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open")).PerformClick();
-            return true;
         }
     }
 }

@@ -39,7 +39,7 @@ namespace Enterprise.Tests.CoreScreens
             {
                 Core.Settings["LoginID"] = "";
                 Fill(f, "", "", "", false);
-                Assert.Empty(Modal.Run(() => Core.Click(f, "btnLogin")));
+                Assert.Empty(Modal.Run(() => Ui.Click(f, "btnLogin")));
                 Assert.Equal(DialogResult.None, f.DialogResult);
                 Assert.Equal("", Core.Settings["LoginID"]);
                 var marked = Ui.Field<DXValidationProvider>(f, "validationProvider").GetInvalidControls();
@@ -57,7 +57,7 @@ namespace Enterprise.Tests.CoreScreens
             using (Login f = Open())
             {
                 Fill(f, "JC01", HiddenUser, HiddenPassword, saveId);
-                Assert.Empty(Modal.Run(() => Core.Click(f, "btnLogin")));
+                Assert.Empty(Modal.Run(() => Ui.Click(f, "btnLogin")));
                 Assert.Equal(DialogResult.OK, f.DialogResult);
 
                 Core.Settings.Reload();
@@ -86,7 +86,7 @@ namespace Enterprise.Tests.CoreScreens
         public void Close_cancels()
         {
             Login f = Open();
-            Core.Click(f, "btnClose");
+            Ui.Click(f, "btnClose");
             Assert.Equal(DialogResult.Cancel, f.DialogResult);
             Assert.True(f.IsDisposed);
         }

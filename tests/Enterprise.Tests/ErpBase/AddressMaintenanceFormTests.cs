@@ -68,7 +68,7 @@ namespace Enterprise.Tests.ErpBase
             Assert.Empty(Ui.Press(f, "SEARCH"));
 
             // The popup lists the targets not linked yet; a double click on one links it.
-            var boxes = Modal.Run(() => Erp.Click(f, edit), box =>
+            var boxes = Modal.Run(() => Ui.Click(f, edit), box =>
             {
                 if (!(box is ERP.BASE.F000_LINK_POPUP)) return false;
                 var view = Ui.Field<GridView>(box, "gridView1");
@@ -79,7 +79,7 @@ namespace Enterprise.Tests.ErpBase
             Assert.Equal(new[] { "Target301 " + kind }, Erp.Rows(f, grid).Rows.Cast<DataRow>().Select(r => r["NAME"]));
 
             Ui.Field<GridView>(f, grid + "View").FocusedRowHandle = 0;
-            Modal.Run(() => Erp.Click(f, delete), Ui.Yes);
+            Modal.Run(() => Ui.Click(f, delete), Ui.Yes);
             Assert.Empty(Erp.Rows(f, grid).Rows);
             Assert.Empty(Ui.Query("SELECT 1 FROM \"F000_ACC_LINK\" l JOIN \"F001_COMPANY\" c ON c.\"idx\"::text = l.\"ACC_NO\" WHERE c.\"COMPANY_CODE\" = @p0", "L301-" + kind).Rows);
             f.Close();
@@ -93,7 +93,7 @@ namespace Enterprise.Tests.ErpBase
             Ui.Field<TextEdit>(f, "searchTextEdit").Text = "Logis301";
             Assert.Empty(Ui.Press(f, "SEARCH"));
 
-            Modal.Run(() => Erp.Click(f, "previewButton"), Ui.Yes);
+            Modal.Run(() => Ui.Click(f, "previewButton"), Ui.Yes);
 
             DataRow queued = Ui.Query("SELECT q.\"UPDATE_TYPE\", q.\"STAFF_IDX\" FROM \"F000_CLIAPI_LOGIS\" q JOIN \"F001_COMPANY\" c ON c.\"idx\" = q.\"IDX\" WHERE c.\"COMPANY_CODE\" = @p0", "G301").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "1", "1" }, queued.ItemArray);

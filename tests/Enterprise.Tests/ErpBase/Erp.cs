@@ -20,9 +20,6 @@ namespace Enterprise.Tests.ErpBase
     /// <summary>What the ERP.BASE screen tests share: the parts of a form a user reaches.</summary>
     static class Erp
     {
-        /// <summary>Clicks a button of the form.</summary>
-        public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
-
         /// <summary>The rows a grid of the form shows.</summary>
         public static DataTable Rows(object form, string grid) => Field<GridControl>(form, grid).DataSource as DataTable;
 

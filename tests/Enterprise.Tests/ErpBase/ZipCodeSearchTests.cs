@@ -23,7 +23,7 @@ namespace Enterprise.Tests.ErpBase
         {
             var f = Screens.Open<CORE.FORM.COM.BaseForm>(menuSeq, opening);
 
-            var boxes = Modal.Run(() => Erp.Click(f, button), box =>
+            var boxes = Modal.Run(() => Ui.Click(f, button), box =>
             {
                 var page = (C003_POPUP)Ui.Field<WebBrowser>(box, "wbsubmit").ObjectForScripting;
                 page.complete("06236", "Seoul Gangnam-gu Teheran-ro 1");

@@ -85,12 +85,12 @@ namespace Enterprise.Tests.Grid
             try
             {
                 var dev = new DevControls();
-                Modal.Run(() => dev.DataTableToExcel(GridFixture.Staff(), "staff", null, true), f => FillFileDialog(f, Path.Combine(dir, "staff")));
+                Modal.Run(() => dev.DataTableToExcel(GridFixture.Staff(), "staff", null, true), f => Ui.ChooseFile(f, Path.Combine(dir, "staff")));
                 string file = Directory.GetFiles(dir, "*.xlsx").Single();
 
                 string chosen = null;
                 DataTable back = null;
-                Modal.Run(() => back = dev.ExcelToDataTable(out chosen), f => FillFileDialog(f, file));
+                Modal.Run(() => back = dev.ExcelToDataTable(out chosen), f => Ui.ChooseFile(f, file));
 
                 Assert.Equal(file, chosen);
                 Assert.Equal(3, back.Rows.Count);
@@ -100,20 +100,5 @@ namespace Enterprise.Tests.Grid
             }
             finally { Directory.Delete(dir, true); }
         }
-
-        /// <summary>Types the file name into an open or save dialog and presses its OK button.</summary>
-        static bool FillFileDialog(Form dialog, string path)
-        {
-            var all = Controls(dialog).ToList();
-            var box = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)all.OfType<TextBox>().FirstOrDefault();
-            if (box == null) return false;
-            box.Text = path;
-            var ok = all.OfType<Button>().FirstOrDefault(b => dialog.AcceptButton == b) ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
-            ok.PerformClick();
-            return true;
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> Controls(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }

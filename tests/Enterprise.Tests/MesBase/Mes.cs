@@ -34,16 +34,14 @@ namespace Enterprise.Tests.MesBase
 
         /// <summary>Picks the item of a radio group by its caption.</summary>
         public static void Pick(RadioGroup rg, string caption) =>
-            All(rg).OfType<RadioButton>().Single(b => b.Text == caption).Checked = true;
+            Ui.All(rg).OfType<RadioButton>().Single(b => b.Text == caption).Checked = true;
 
         /// <summary>Answers a question box with Yes; other boxes are closed.</summary>
         static bool Yes(Form box)
         {
-            Button yes = All(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes");
+            Button yes = Ui.All(box).OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text == "Yes");
             yes?.PerformClick();
             return yes != null;
         }
-
-        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
     }
 }

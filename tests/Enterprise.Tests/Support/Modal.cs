@@ -40,11 +40,8 @@ namespace Enterprise.Tests.Support
             var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
             var texts = field != null
                 ? new[] { (string)field.GetValue(f) }
-                : Controls(f).OfType<Label>().Select(l => l.Text).ToArray();
+                : Ui.All(f).OfType<Label>().Select(l => l.Text).ToArray();
             return f.Text + ": " + string.Join(" ", texts);
         }
-
-        static IEnumerable<Control> Controls(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }

@@ -43,7 +43,7 @@ namespace Enterprise.Tests.Support
         /// and returned.</summary>
         public static List<string> Press(BaseForm form, string name, Func<Form, bool> answer = null)
         {
-            Button b = Controls(form.wnpToolBar).OfType<Button>()
+            Button b = All(form.wnpToolBar).OfType<Button>()
                 .Single(c => ((c.Tag as DevExpress.XtraEditors.ButtonPanel.IButtonProperties)?.Tag?.ToString() ?? "") == name);
             Assert.True(b.Visible && b.Enabled, name + " can't be pressed");
             return Modal.Run(b.PerformClick, answer);
@@ -58,6 +58,21 @@ namespace Enterprise.Tests.Support
                 if (f != null) return (T)f.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Clicks a button of a form (by its field), as the user does.</summary>
+        public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
+
+        /// <summary>Types the file name into an open or save dialog and presses its OK button.</summary>
+        public static bool ChooseFile(Form dialog, string path)
+        {
+            var all = All(dialog).ToList();
+            var box = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)all.OfType<TextBox>().FirstOrDefault();
+            if (box == null) return false;
+            box.Text = path;
+            var ok = all.OfType<Button>().FirstOrDefault(b => dialog.AcceptButton == b) ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open");
+            ok.PerformClick();
+            return true;
         }
 
         /// <summary>Answers Yes to a confirmation box.</summary>
@@ -93,7 +108,8 @@ namespace Enterprise.Tests.Support
             Click(grid, new System.Drawing.Point(cell.Left + cell.Width / 2, cell.Top + cell.Height / 2), twice: true);
         }
 
-        static IEnumerable<Control> Controls(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
+        /// <summary>A control's controls, all of them, depth first.</summary>
+        public static IEnumerable<Control> All(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
     }
 }

@@ -35,7 +35,7 @@ namespace Enterprise.Tests.FormBase.A_C
         {
             var f = Screens.Open<C005>(407);
             var panel = f.wnpToolBar;
-            Button[] shown = CoreScreens.Core.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
+            Button[] shown = Ui.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
 
             Assert.Equal(new[] { "Search", "Reset", "New", "Save", "Print", "Delete", "Import", "Close" }, shown.Select(b => b.Text));
             foreach (Button b in shown)

@@ -73,7 +73,7 @@ namespace Enterprise.Tests.FormBase.D_H
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10D-ROLE");
 
-            Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.25, d => Fh.ChooseFile(d, file));
+            Fh.ClickCell(top, top.FocusedRowHandle, "SEQ", 0.25, d => Ui.ChooseFile(d, file));
 
             DataRow stored = Ui.Query("SELECT \"seq\"::text AS \"seq\", \"gbn\", \"reg_type\", \"file_nm\", \"file_ext\", length(\"content\") > 0 AS \"has\" FROM \"FORM_FILE\" WHERE \"file_nm\" = @p0", "d10d-icon").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "32", "PRG", "d10d-icon", ".png", true }, stored.ItemArray.Skip(1).ToArray());

@@ -90,17 +90,6 @@ namespace Enterprise.Tests.FormBase.D_H
             return seen;
         }
 
-        /// <summary>Types the file name into an open dialog and presses its OK button.</summary>
-        public static bool ChooseFile(Form dialog, string path)
-        {
-            var all = Controls(dialog).ToList();
-            var box = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) ?? (Control)all.OfType<TextBox>().FirstOrDefault();
-            if (box == null) return false;
-            box.Text = path;
-            (all.OfType<Button>().FirstOrDefault(b => dialog.AcceptButton == b) ?? all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open")).PerformClick();
-            return true;
-        }
-
         /// <summary>A small image file, as a user picks one.</summary>
         public static string ImageFile(string name)
         {
@@ -112,8 +101,5 @@ namespace Enterprise.Tests.FormBase.D_H
             }
             return path;
         }
-
-        static IEnumerable<Control> Controls(Control c) =>
-            c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
     }
 }
