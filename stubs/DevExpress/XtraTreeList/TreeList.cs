@@ -496,8 +496,7 @@ namespace DevExpress.XtraTreeList
                     var value = editor.EditValue is string text && text.Length == 0 ? null : editor.EditValue;
                     if (Convert.ToString(node[col]) == Convert.ToString(value)) return;
                     RaiseCellValueChanging(node, col, value);
-                    try { SetNodeValue(node, col, value); }
-                    catch (ArgumentException ex) { MessageBox.Show(ex.Message); }
+                    SetNodeValue(node, col, value);
                 }
                 if (editor.GetType() == typeof(TextEdit))
                 {
