@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
@@ -10,10 +11,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
     public enum ValidationMode { Default, Auto, Manual }
 
+    /// <summary>Marks an editor in error with an icon inside it, at its right edge (its tool tip is the error text).</summary>
     public class DXErrorProvider : Component
     {
-        readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        readonly Dictionary<Control, string> errors = new Dictionary<Control, string>();
+        readonly Dictionary<Control, PictureBox> marks = new Dictionary<Control, PictureBox>();
+        readonly ToolTip tip = new ToolTip();
         public DXErrorProvider() { }
         public DXErrorProvider(IContainer container) { container?.Add(this); }
 
@@ -21,15 +23,29 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public void SetError(Control control, string errorText, ErrorType errorType)
         {
             if (control == null) return;
-            if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None) errors.Remove(control);
-            else errors[control] = errorText;
-            provider.SetError(control, errors.TryGetValue(control, out var t) ? t : "");
+            marks.TryGetValue(control, out var mark);
+            if (string.IsNullOrEmpty(errorText) || errorType == ErrorType.None)
+            {
+                if (mark == null) return;
+                marks.Remove(control);
+                mark.Dispose();
+                return;
+            }
+            if (mark == null)
+            {
+                int size = Math.Min(16, control.ClientSize.Height);
+                mark = new PictureBox { Image = SystemIcons.Error.ToBitmap(), SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(size, size), Anchor = AnchorStyles.Top | AnchorStyles.Right };
+                mark.Location = new Point(control.ClientSize.Width - size - 2, (control.ClientSize.Height - size) / 2);
+                control.Controls.Add(mark);
+                mark.BringToFront();
+                marks[control] = mark;
+            }
+            tip.SetToolTip(mark, errorText);
         }
-        public bool HasErrors => errors.Count > 0;
+        public bool HasErrors => marks.Count > 0;
         public void ClearErrors()
         {
-            foreach (var c in new List<Control>(errors.Keys)) provider.SetError(c, "");
-            errors.Clear();
+            foreach (var c in new List<Control>(marks.Keys)) SetError(c, "");
         }
     }
 

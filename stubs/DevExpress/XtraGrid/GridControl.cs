@@ -95,17 +95,31 @@ namespace DevExpress.XtraGrid
             Size = new Size(400, 200);
         }
 
-        /// <summary>The DataGridView of the control: a click on another row asks the view first, which checks and
-        /// ends the focused row's edit (BeforeLeaveRow, ValidateRow) before the move commits it.</summary>
+        /// <summary>The DataGridView of the control: a move to another row by a click or a key (Enter, arrows, Tab,
+        /// Page keys) asks the view first, which checks and ends the focused row's edit (BeforeLeaveRow,
+        /// ValidateRow) before the move commits it.</summary>
         class RowGrid : DataGridView
         {
             readonly GridControl owner;
+            bool keying;
             public RowGrid(GridControl owner) { this.owner = owner; }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                keying = true;
+                try { return base.ProcessDataGridViewKey(e); } finally { keying = false; }
+            }
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                keying = true;
+                try { return base.ProcessDialogKey(keyData); } finally { keying = false; }
+            }
 
             protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
             {
                 var view = owner.View;
-                if (view != null && throughMouseClick && rowIndex != view.FocusedRowHandle && view.IsValidRowHandle(rowIndex) && !view.ChangeFocus(rowIndex)) return false;
+                if (view != null && (throughMouseClick || keying) && rowIndex != view.FocusedRowHandle && view.IsValidRowHandle(rowIndex) && !view.ChangeFocus(rowIndex)) return false;
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             }
         }
@@ -266,6 +280,12 @@ namespace DevExpress.XtraGrid
         internal void SelectGridRow(int rowHandle, bool select)
         {
             if (rowHandle >= 0 && rowHandle < grid.Rows.Count) grid.Rows[rowHandle].Selected = select;
+        }
+
+        internal void SetCellError(int rowHandle, GridColumn column, string errorText)
+        {
+            var c = ColumnOf(column);
+            if (c != null && rowHandle >= 0 && rowHandle < grid.Rows.Count) grid[c.Index, rowHandle].ErrorText = errorText;
         }
 
         internal void InvalidateGrid() { grid.Invalidate(); }

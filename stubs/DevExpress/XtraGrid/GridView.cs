@@ -85,7 +85,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             selected.Clear();
             int prev = focused;
             focused = GridControl.InvalidRowHandle;
-            if (RowCount > 0) SetFocus(0, prev);
+            columnErrors.Clear();
+            // New rows: the row then focused is reported even where its handle is the old one's.
+            if (RowCount > 0) SetFocus(0, GridControl.InvalidRowHandle);
             else if (prev != focused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
@@ -227,8 +229,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         void SetFocus(int handle, int prev)
         {
             if (!IsValidRowHandle(handle)) handle = GridControl.InvalidRowHandle;
+            ClearColumnErrors();
             focused = handle;
-            columnErrors.Clear();
             if (!OptionsSelection.MultiSelect) { selected.Clear(); if (handle >= 0) selected.Add(handle); }
             var cm = GridControl?.Manager;
             if (handle >= 0 && cm != null && cm.Position != handle && handle < cm.Count)
@@ -266,11 +268,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!rowModified) { drv.CancelEdit(); drv.BeginEdit(); }
             }
             if (!rowModified) return true;
+            ClearColumnErrors();
             var e = new ValidateRowEventArgs(focused, row);
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
             {
-                var ie = new InvalidRowExceptionEventArgs(e.ErrorText, focused, row);
+                // A row refused without a text of its own is described by its column errors.
+                var ie = new InvalidRowExceptionEventArgs(e.ErrorText == "" ? string.Join("\r\n", columnErrors.Values) : e.ErrorText, focused, row);
                 InvalidRowException?.Invoke(this, ie);
                 switch (ie.ExceptionMode)
                 {
@@ -305,10 +309,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void SetColumnError(GridColumn column, string errorText) => SetColumnError(column, errorText, ErrorType.Default);
+        /// <summary>Sets the error of a cell of the focused row, shown on the cell.</summary>
         public void SetColumnError(GridColumn column, string errorText, ErrorType errorType)
         {
             var key = column?.FieldName ?? "";
             if (string.IsNullOrEmpty(errorText)) columnErrors.Remove(key); else columnErrors[key] = errorText;
+            GridControl?.SetCellError(focused, column, errorText ?? "");
+        }
+
+        void ClearColumnErrors()
+        {
+            foreach (var key in columnErrors.Keys) GridControl?.SetCellError(focused, Columns[key], "");
+            columnErrors.Clear();
         }
         public bool HasColumnErrors => columnErrors.Count > 0;
 

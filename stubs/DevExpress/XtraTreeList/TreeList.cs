@@ -579,13 +579,15 @@ namespace DevExpress.XtraTreeList
 
         void RefreshNode(TreeListNode n) { if (n.View != null) n.View.Text = NodeText(n); }
 
-        /// <summary>Shows the nodes in the TreeView, one line per node with its visible cells.</summary>
+        /// <summary>Shows the nodes in the TreeView, one line per node with its visible cells; each node keeps its
+        /// expanded state.</summary>
         public override void Refresh()
         {
             if (updateLock > 0) return;
             syncing = true;
             try
             {
+                var expanded = new HashSet<TreeListNode>(AllNodes().Where(n => n.Expanded));
                 view.BeginUpdate();
                 view.Nodes.Clear();
                 void Add(TreeNodeCollection target, TreeListNodes nodes)
@@ -596,6 +598,7 @@ namespace DevExpress.XtraTreeList
                         n.View = tn;
                         target.Add(tn);
                         Add(tn.Nodes, n.Nodes);
+                        if (expanded.Contains(n)) tn.Expand();
                     }
                 }
                 Add(view.Nodes, Nodes);

@@ -50,6 +50,9 @@ namespace Enterprise.Tests.ErpBase
 
             Assert.Single(boxes);
             Assert.Equal("L", Erp.Rows(f, "GridMain").Rows.Cast<DataRow>().Single()["STEP"]);
+            // The reloaded list's focused row is shown beside it: decided, so its Save is off.
+            Assert.Equal("L", Ui.Field<GridLookUpEdit>(f, "cbb_HandlingCondition").EditValue);
+            Assert.False(Ui.Field<SimpleButton>(f, "btnTaskSave").Enabled);
             DataRow order = Ui.Query("SELECT * FROM \"S500_REWORK_PROC\" WHERE \"HANDLE\" = @p0", "H306-D").Rows.Cast<DataRow>().Single();
             Assert.Equal("86d07100142c43b6aa1d3a8c8a466a1e|4|1", string.Join("|", order["PROC_CD"], order["QTY"], order["STF_IDX"]));
 

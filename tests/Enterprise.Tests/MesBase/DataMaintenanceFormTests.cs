@@ -54,6 +54,21 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
+        public void Save_marks_an_empty_type_inside_its_editor()
+        {
+            Ui.Query("DELETE FROM \"BASE_D001\"");
+            Ui.Query("INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\") VALUES (@p0, @p1)", Mes.Sys, "");
+            var f = Screens.Open<DataMaintenanceForm>(502);
+
+            Assert.Empty(Ui.Press(f, "SAVE", Ui.Yes));
+
+            var type = Ui.Field<TextEdit>(f, "txtTITP");
+            var mark = type.Controls.OfType<System.Windows.Forms.PictureBox>().Single();
+            Assert.True(type.ClientRectangle.Contains(mark.Bounds), mark.Bounds + " outside " + type.ClientRectangle);
+            f.Close();
+        }
+
+        [Fact]
         public void New_then_save_stores_the_spec_with_the_codes_of_the_picked_items()
         {
             Ui.Query("DELETE FROM \"BASE_D001\"");

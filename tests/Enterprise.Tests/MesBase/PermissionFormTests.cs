@@ -74,6 +74,16 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
+        public void Picking_a_leader_shows_the_circle_expanded()
+        {
+            Data((1, "T"), (2, "101"), (3, "102"));
+            var tree = Ui.Field<TreeList>(OpenWithLeader(1), "subsidiaryTreeList");
+
+            Assert.True(tree.Nodes[0].Expanded && tree.Nodes[0].Nodes[0].Expanded);
+            tree.FindForm().Close();
+        }
+
+        [Fact]
         public void Add_puts_the_staff_flagged_A_under_the_focused_node()
         {
             Data((1, "T"));

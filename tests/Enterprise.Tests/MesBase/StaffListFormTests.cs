@@ -60,7 +60,11 @@ namespace Enterprise.Tests.MesBase
             shown.CurrentCell = shown["CARNUM", 1];
             shown.BeginEdit(true);
             shown.EditingControl.Text = "";
-            // The screen's ValidateRow refuses the row, so its edit stays out of the table and nothing is sent.
+            // Up asks the screen's ValidateRow first: the row is refused, stays focused with its cell's
+            // error shown, and its edit stays out of the table, so nothing is sent.
+            Ui.KeyDown(shown, Keys.Up);
+            Assert.Equal(1, shown.CurrentCell.RowIndex);
+            Assert.Equal("차량번호를 넣지 않았습니다", shown["CARNUM", 1].ErrorText);
             Assert.Equal(new[] { "차량 관리: cm009" }, Ui.Press(f, "SAVE", Ui.Yes));
 
             Assert.Equal(new[] { "12가3456|Sonata|E2|N|Y|Y|", "56다7890|Bongo|E1|N|Y|Y|" }, Cars());

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -15,6 +16,8 @@ namespace Enterprise.Tests.Start
 {
     public class StartTests
     {
+        static readonly string[] D007Opening = { "does not exist" };
+
         [Fact]
         public void The_main_window_lists_the_menu_from_the_database_and_opens_an_entry_with_its_role()
         {
@@ -55,6 +58,42 @@ namespace Enterprise.Tests.Start
                 StaffDTO.Instance.MenuRoleList.Clear();
                 Screens.Main.LoadMenu();
             }
+        }
+
+        [Fact]
+        public void F5_on_a_screen_whose_search_fails_shows_its_errors_and_the_program_goes_on()
+        {
+            Form screen = Screens.Open<Form>(453, D007Opening);
+            MAIN.MainForm main = Screens.Main;
+
+            // F5 goes through the main window's message loop. Once the program's error box is gone, the
+            // main window is closed from that loop, which ends only if the loop still runs.
+            bool shown = false;
+            var closer = new Timer { Interval = 50 };
+            closer.Tick += (s, e) =>
+            {
+                if (!shown || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) return;
+                closer.Stop();
+                main.Close();
+            };
+            List<string> boxes = Modal.Run(() =>
+            {
+                Ui.PostKey(screen, Keys.F5);
+                closer.Start();
+                try { MAIN.Program.Run(main); }
+                finally
+                {
+                    // Mono leaves the context of a loop an error ended on the thread (the program ends
+                    // with its loop; the tests go on): the thread gets back the none it had.
+                    Type thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic);
+                    object current = thread.GetProperty("Current", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+                    thread.GetProperty("Context", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(current, null);
+                }
+            }, box => { shown |= box.Text == "NullReferenceException"; return false; });
+
+            Assert.Contains(boxes, b => b.EndsWith("function public.17248() does not exist"));
+            Assert.Equal("NullReferenceException: Object reference not set to an instance of an object", boxes.Last());
+            Assert.True(main.IsDisposed);
         }
 
         [Fact]

@@ -89,6 +89,25 @@ namespace Enterprise.Tests.Support
             return (bool)typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { msg, key });
         }
 
+        /// <summary>Presses a key on a control as the keyboard does: the key goes to the window system's queue,
+        /// where the program's message loop takes it (Program.Run; a form sees it first in ProcessCmdKey).</summary>
+        public static void PostKey(Control control, Keys key)
+        {
+            Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            foreach (int m in new[] { 0x100, 0x101 })
+                post.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, m), (IntPtr)(int)key, IntPtr.Zero });
+        }
+
+        /// <summary>A key pressed on a control, as the window system sends it to the control's window.</summary>
+        public static void KeyDown(Control control, Keys key)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int msg in new[] { 0x100, 0x101 })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(int)key, IntPtr.Zero) });
+        }
+
         /// <summary>Clicks (or double-clicks) the left mouse button at a point of a control, as the window system sends it.</summary>
         public static void Click(Control control, System.Drawing.Point at, bool twice = false)
         {
