@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CORE.FORM.COM;
 using CORE.FORM.Class;
 using CORE.FORM.Global;
-using CORE.FORM.Model;
 
 namespace MAIN
 {
@@ -29,8 +28,7 @@ namespace MAIN
         }
 
         /// <summary>
-        /// Fills Globalvariable.dtMenu and dtGlossary, adds the entries Login's service path put in
-        /// StaffDTO.MenuRoleList that the menu table lacks, and lists the menu.
+        /// Fills Globalvariable.dtMenu and dtGlossary and lists the menu.
         /// </summary>
         public void LoadMenu()
         {
@@ -41,24 +39,6 @@ namespace MAIN
             CORE.Class.WCF.ReturnDataStructure glossary = WCFHelper.Ins.ExecuteProc(this, "USP_GLOSSARY_SELECT", new[] { "SYS_CD" }, new object[] { Globalvariable.SYS_CD });
             if (glossary.ReturnInt == 0)
                 Globalvariable.dtGlossary = glossary.ReturnDataSet.Tables[0];
-
-            if (StaffDTO.Instance.MenuRoleList != null && Globalvariable.dtMenu.Columns.Contains("MENU_SEQ"))
-            {
-                foreach (MenuRoleDTO role in StaffDTO.Instance.MenuRoleList.Values)
-                {
-                    if (Globalvariable.dtMenu.Select(string.Format("VIEW_CD = '{0}'", role.Menu_seq.Replace("'", "''"))).Length > 0)
-                        continue;
-                    DataRow row = Globalvariable.dtMenu.NewRow();
-                    row["MENU_SEQ"] = role.Menu_seq;
-                    row["MENU_NM"] = role.Menu_nm;
-                    row["DLLNM"] = role.Dllnm;
-                    row["FORM_CD"] = role.Form_cd;
-                    row["PARAM"] = role.Param;
-                    row["ROLE_CD"] = role.Role_cd;
-                    row["VIEW_CD"] = role.Menu_seq;
-                    Globalvariable.dtMenu.Rows.Add(row);
-                }
-            }
 
             lstMenu.DisplayMember = "MENU_NM";
             lstMenu.ValueMember = "MENU_SEQ";

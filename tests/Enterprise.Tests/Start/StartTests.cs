@@ -1,11 +1,9 @@
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CORE.FORM.COM;
 using CORE.FORM.Global;
-using CORE.FORM.Model;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using Enterprise.Tests.Support;
@@ -31,29 +29,6 @@ namespace Enterprise.Tests.Start
                 var buttons = screen.wnpToolBar.Buttons.Cast<WindowsUIButton>().Where(b => b.Tag as string == "SEARCH" || b.Tag as string == "SAVE").ToList();
                 Assert.Equal(2, buttons.Count);
                 Assert.All(buttons, b => Assert.True(b.Enabled));
-            }
-        }
-
-        [Fact]
-        public void The_entries_Login_gives_in_MenuRoleList_join_the_menu()
-        {
-            StaffDTO.Instance.MenuRoleList = new Dictionary<string, MenuRoleDTO>
-            {
-                ["GE"] = new MenuRoleDTO { Menu_seq = "901", Menu_nm = "Grid edit", Dllnm = "MES.BASE", Form_cd = "MES.BASE.GridEditForm" },
-                ["UR"] = new MenuRoleDTO { Menu_seq = "101", Menu_nm = "Twice", Dllnm = "CORE", Form_cd = "CORE.FORM.COM.UserRegister" }
-            };
-            try
-            {
-                Screens.Main.LoadMenu();
-                DataRow[] rows = Globalvariable.dtMenu.Select("VIEW_CD = '901' OR VIEW_CD = '101'", "MENU_SEQ");
-                Assert.Equal(new[] { "User registration", "Grid edit" }, rows.Select(r => r["MENU_NM"].ToString()));
-                using (Form screen = Screens.Open<Form>(901))
-                    Assert.Equal("MES.BASE.GridEditForm", screen.GetType().FullName);
-            }
-            finally
-            {
-                StaffDTO.Instance.MenuRoleList.Clear();
-                Screens.Main.LoadMenu();
             }
         }
 
