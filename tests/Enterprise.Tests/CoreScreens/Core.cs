@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Windows.Forms;
 using CORE.Class.WCF;
 using CORE.FORM.Class;
 using CORE.FORM.COM;
+using Enterprise.Tests.Support;
 using Xunit;
 using static Enterprise.Tests.Support.Ui;
 
@@ -47,9 +49,21 @@ namespace Enterprise.Tests.CoreScreens
         }
 
 
-        /// <summary>A key pressed in an editor.</summary>
-        public static void Key(Control editor, Keys key) =>
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(key) });
+        /// <summary>A key pressed in an editor: its key-down and key-up messages sent to the editor's window as
+        /// the window system sends them, so an error its handler leaves goes to the program's error handler.
+        /// The boxes it opens are closed and returned.</summary>
+        public static List<string> Key(Control editor, Keys key)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            MethodInfo send = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage",
+                BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            const int down = 0x100, up = 0x101;
+            return Modal.Run(() =>
+            {
+                foreach (int m in new[] { down, up })
+                    send.Invoke(null, new object[] { editor.Handle, Enum.ToObject(msg, m), (IntPtr)(int)key, (IntPtr)1 });
+            });
+        }
 
         public static bool WaitFormOpen => Application.OpenForms.OfType<MainWaitForm>().Any(f => f.Visible);
     }

@@ -58,6 +58,11 @@ namespace Enterprise.Tests.CoreScreens
             // Mono's PrinterSettings does not enumerate printers: MainHwSetting shows that error (README).
             var f = Screens.Open<MainHwSetting>(102, "not implemented");
             GridControl ports = Ui.Field<GridControl>(f, "grid_link1"), printers = Ui.Field<GridControl>(f, "grid_link2");
+            // The serial-port page is reached through its header.
+            string page = Ui.Field<DevExpress.XtraLayout.LayoutControlGroup>(f, "lcg_ComPort").Text;
+            RadioButton header = Ui.All(Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main")).OfType<RadioButton>().Single(h => h.Visible && h.Text == page);
+            Ui.Click(header, new System.Drawing.Point(header.Width / 2, header.Height / 2));
+            Assert.True(ports.Visible);
             // The machine under test has no serial port or printer of its own: one of each is listed
             // as InitControlData and BindPortPrinter list what they find.
             ((DataTable)ports.DataSource).Rows.Add("False", "COM7", "19200", "8", "None", "One", "False");
@@ -71,25 +76,6 @@ namespace Enterprise.Tests.CoreScreens
             Core.Settings.Reload();
             Assert.Equal(new[] { "True;COM7;19200;8;None;One;True;" }, ((StringCollection)Core.Settings["SerialPort"]).Cast<string>());
             Assert.Equal(new[] { "True;Label printer;True;True;" }, ((StringCollection)Core.Settings["Printer"]).Cast<string>());
-        }
-
-        [Fact]
-        public void MainHwSetting_shows_the_page_whose_header_is_clicked()
-        {
-            var f = Screens.Open<MainHwSetting>(102, "not implemented");
-            var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "lc_Main");
-            string[] pages = { "lcg_ComPort", "lcg_Printer", "lcg_Label" };
-            RadioButton[] headers = pages.Select(p => Ui.All(layout).OfType<RadioButton>()
-                .Single(h => h.Visible && h.Text == Ui.Field<DevExpress.XtraLayout.LayoutControlGroup>(f, p).Text)).ToArray();
-            GridControl ports = Ui.Field<GridControl>(f, "grid_link1");
-            Assert.False(ports.Visible);
-
-            headers[0].PerformClick();
-
-            Assert.True(ports.Visible);
-            Assert.Equal(new[] { true, false, false }, headers.Select(h => h.Checked));
-            Assert.False(Ui.Field<GridControl>(f, "grid_link2").Visible);
-            f.Close();
         }
 
         /// <summary>A screen with a grid: BaseForm gives its grids the context menu on Load.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -6,9 +7,7 @@ using System.Windows.Forms;
 using CORE.FORM.COM;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet;
-using Enterprise.Tests.Service;
 using Enterprise.Tests.Support;
 using Xunit;
 
@@ -16,55 +15,62 @@ namespace Enterprise.Tests.CoreScreens
 {
     public class ExcelImportTests
     {
-        /// <summary>A screen whose IMPORT button imports into its grid, as 003-005 write them.</summary>
-        class ImportForm : BaseForm
+        /// <summary>A workbook of the rows of <paramref name="sheet"/>, under a name of its own.</summary>
+        static string Workbook(DataTable sheet)
         {
-            public readonly GridControl Grid = new GridControl { Dock = DockStyle.Fill, MainView = new GridView() };
-            public ImportForm() { Controls.Add(Grid); Grid.BringToFront(); }
-            public override void BASE_IMPORT_Click() => SetExcelImport(Grid, new[] { "ITEM_CD" });
-        }
-
-        [Theory]
-        [InlineData("A03", 3)]
-        [InlineData("", 1)]
-        public void Import_adds_the_workbook_rows_to_the_grid_unless_a_key_is_empty(string secondKey, int rows)
-        {
-            Database.Connect();
-            var items = new DataTable();
-            items.Columns.Add("ITEM_CD");
-            items.Columns.Add("ITEM_NM");
-            items.Columns.Add("QTY", typeof(int));
-            items.Rows.Add("A01", "Bolt", 10);
-            items.AcceptChanges();
-
-            var sheet = items.Clone();
-            sheet.Rows.Add("A02", "Nut", 3);
-            sheet.Rows.Add(secondKey, "Washer", 7);
             string file = Path.Combine(Path.GetTempPath(), "import" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (var book = new SpreadsheetControl())
             {
                 book.Document.Worksheets[0].Import(sheet, true, 0, 0, new DataImportOptions());
                 book.SaveDocument(file);
             }
+            return file;
+        }
 
-            using (var f = new ImportForm())
-            {
-                f.Grid.DataSource = items;
-                f.Show();
-                var boxes = Ui.Press(f, "IMPORT", box =>
-                {
-                    // The dialog's own steps run after this tick, so the boxes they open are seen by the next.
-                    if (box is ExcelImport)
-                        box.BeginInvoke(new Action(() => { Ui.Click(box, "btnOpen"); Ui.Click(box, "btnApply"); if (!box.IsDisposed) box.Close(); }));
-                    return box is ExcelImport || Ui.ChooseFile(box, file);
-                });
+        /// <summary>Presses the screen's Import, opens the workbook in its dialog and applies it; the boxes.</summary>
+        static List<string> Import(BaseForm f, string file) => Ui.Press(f, "IMPORT", box =>
+        {
+            // The dialog's own steps run after this tick, so the boxes they open are seen by the next.
+            if (box is ExcelImport)
+                box.BeginInvoke(new Action(() => { Ui.Click(box, "btnOpen"); Ui.Click(box, "btnApply"); if (!box.IsDisposed) box.Close(); }));
+            return box is ExcelImport || Ui.ChooseFile(box, file);
+        });
 
-                Assert.Equal(rows == 1, boxes.Any(b => b.EndsWith(": COM_MSG_09")));   // the required-fields message
-                Assert.Equal(rows, items.Rows.Count);
-                if (rows == 3)
-                    Assert.Equal(new object[] { "A03", "Washer", 7 }, items.Rows[2].ItemArray);
-                Assert.Equal(rows - 1, items.Select("", "", DataViewRowState.Added).Length);
-            }
+        [Fact]
+        public void Vehicles_imported_from_a_workbook_are_saved()
+        {
+            Ui.Query("DELETE FROM \"CARINFO\"");
+            CORE.FORM.Model.StaffDTO.Instance.Idx = 7;
+            var f = Screens.Open<BaseForm>(506);   // 차량 관리
+            var sheet = ((DataTable)Ui.Field<GridControl>(f, "myGridControl1").DataSource).Clone();
+            sheet.Rows.Add(null, "34나5678", "Porter", "E1", "N", "Y", "Y");
+            sheet.Rows.Add(null, "78라9012", "Bongo", "E2", "Y", "N", "Y");
+            string file = Workbook(sheet);
+
+            Assert.Equal(2, Import(f, file).Count);   // the import dialog and the open dialog
+            Assert.Equal(new[] { "완료: m001" }, Ui.Press(f, "SAVE", Ui.Yes));
+
+            var cars = Ui.Query("SELECT * FROM \"CARINFO\" ORDER BY \"CMCODE\"").Rows.Cast<DataRow>()
+                .Select(r => string.Join("|", r["CARNUM"], r["BRAND"], r["CHARGERID"], r["ISRETURN"], r["ISCAR"], r["ISJOB"], r["USERID"]));
+            Assert.Equal(new[] { "34나5678|Porter|E1|N|Y|Y|7", "78라9012|Bongo|E2|Y|N|Y|7" }, cars);
+            f.Close();
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void A_workbook_whose_key_is_empty_in_a_row_adds_no_row()
+        {
+            var f = Screens.Open<BaseForm>(406);   // 사용자 관리: its key, HospotName, is a column of its grid
+            var users = (DataTable)Ui.Field<GridControl>(f, "gdHos").DataSource;
+            int before = users.Rows.Count;
+            var sheet = users.Clone();
+            sheet.Rows.Add("u400", null, "1", null, "B01", null, "이수진");
+            sheet.Rows.Add("u401", null, "1", null, "B01", null, "");
+            string file = Workbook(sheet);
+
+            Assert.Contains(Import(f, file), b => b.EndsWith(": COM_MSG_09"));   // the required-fields message
+            Assert.Equal(before, users.Rows.Count);
+            f.Close();
             File.Delete(file);
         }
 

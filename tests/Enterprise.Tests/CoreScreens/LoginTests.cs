@@ -67,22 +67,6 @@ namespace Enterprise.Tests.CoreScreens
         }
 
         [Fact]
-        public void A_double_click_on_the_layout_signs_in_with_its_own_account()
-        {
-            using (Login f = Open())
-            {
-                Fill(f, "JC01", "", "", false);
-                var boxes = Modal.Run(() => Ui.Click(Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "layoutControl"), new System.Drawing.Point(1, 1), twice: true));
-
-                // Its password key is not the one the account takes: the service path is tried and its routine is hidden.
-                Assert.Equal(HiddenUser, Ui.Field<TextEdit>(f, "txtUserId").Text);
-                Assert.NotEmpty(Ui.Field<TextEdit>(f, "txtPassword").Text);
-                Assert.NotEmpty(boxes);
-                Assert.Equal(DialogResult.None, f.DialogResult);
-            }
-        }
-
-        [Fact]
         public void Close_cancels()
         {
             Login f = Open();

@@ -1,4 +1,4 @@
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using CORE.FORM.COM;
 using DevExpress.XtraEditors;
@@ -21,9 +21,9 @@ namespace Enterprise.Tests.CoreScreens
                 TextEdit user = Ui.Field<TextEdit>(f, "txbUSER_ID");
                 user.EditValue = "U0001";
                 // The fifth value it reads, the stored password, comes from a column named by a hidden
-                // string, which no routine gives: the load stops there.
-                var e = Assert.Throws<TargetInvocationException>(() => Core.Key(user, Keys.Enter));
-                Assert.Contains("22168", e.InnerException.Message);
+                // string, which no routine gives: the load stops there and the program shows the error.
+                Assert.Equal(new[] { "ArgumentException: Column '22168' does not belong to table Table." },
+                    Core.Key(user.Controls.OfType<TextBox>().Single(), Keys.Enter));
                 Assert.Equal("U0001", Value(f, "txbUSER_ID"));
                 Assert.Equal("D100", Value(f, "txbDEPT_NM"));
                 Assert.Equal("Kim Minsu", Value(f, "txbUSER_NM"));

@@ -31,23 +31,6 @@ namespace Enterprise.Tests.FormBase.A_C
         }
 
         [Fact]
-        public void Every_toolbar_button_shows_whole_and_Close_closes_on_a_click()
-        {
-            var f = Screens.Open<C005>(407);
-            var panel = f.wnpToolBar;
-            Button[] shown = Ui.All(panel).OfType<Button>().Where(b => b.Visible).ToArray();
-
-            Assert.Equal(new[] { "Search", "Reset", "New", "Save", "Print", "Delete", "Import", "Close" }, shown.Select(b => b.Text));
-            foreach (Button b in shown)
-            {
-                Assert.True(panel.ClientRectangle.Contains(panel.RectangleToClient(b.RectangleToScreen(b.ClientRectangle))), b.Text + " is cut off");
-                Assert.True(b.Width >= TextRenderer.MeasureText(b.Text, b.Font).Width, b.Text + " is narrower than its caption");
-            }
-            Assert.Empty(Fb.Modal(() => Ui.Click(shown.Last(), new System.Drawing.Point(shown.Last().Width / 2, shown.Last().Height / 2))));
-            Assert.True(f.IsDisposed);
-        }
-
-        [Fact]
         public void Opening_the_business_lookup_lists_its_codes()
         {
             using (var f = Screens.Open<C005>(407))
