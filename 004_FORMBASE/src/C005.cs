@@ -60,7 +60,7 @@ namespace FORM.BASE
                                                              "SHOP_SORT", "SHOP_UPTAE", "BUSIN_AREA_STR" },
                                               new object[] { Globalvariable.SYS_CD, txtSearch.Text.Trim(), cboType.SelectedIndex.ToString() ?? "",
                                                              gleBranch.EditValue?.ToString() ?? "", gleDepartment.EditValue?.ToString() ?? "", BUSIN_AREA_STR },
-                                              (true), "FORM.BASE.USP_C005_P02", (true), (true), (false), gridViewMain.Tag?.ToString() ?? ""
+                                              (true), "", (true), (true), (false), gridViewMain.Tag?.ToString() ?? ""
                                               , "", "", (true)
                                               );
 

@@ -130,7 +130,7 @@ namespace FORM.BASE
             // vendor-type filter maps index 0 to "", index 1 to "05" and any other index to "06".
             // ToString never returns null here, so the ?? fallback does not take effect.
             Base_Comm.Bind_Grid(this.GrInspection, "D004_Search", 1, new string[] { "PART_CD", "MODEL_CD", "JGMCH_CD", "TEST_CHECKED_YN", "STAFF_DATA", "USE_YN"}, new object[] { TxtRemarks.Text.Trim(), TxtSTND_PACK_CNT.SelectedIndex.ToString() ?? "", TxtCLIENT_NM_SMRY.SelectedIndex == 0 ? "" : (TxtCLIENT_NM_SMRY.SelectedIndex == 1 ? "05" : "06"),isTestCheckedYNs, xmlStaffDTO, TxtQUALITY_MARK_SMRY_NM.SelectedIndex.ToString() ?? "" }
-                     , true, "NAK14_LIST", true, true, true, "", "", "", true
+                     , true, "", true, true, true, "", "", "", true
                              );
             //default값 정렬
             this.GvInspection.Columns["USE_YN"].AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

@@ -178,7 +178,7 @@ namespace FORM.BASE
                                                this.glueSearchStaffType.EditValue?.ToString() ?? "",
                                                this.glueSearchBelong.EditValue?.ToString() ?? "",
                                                checkList },
-                                true, "LIST", true, true, false, this.gdvHos.Tag?.ToString() ?? "", "", "", true);
+                                true, "", true, true, false, this.gdvHos.Tag?.ToString() ?? "", "", "", true);
 
             this.SetGridLoaded(true);
             this.btnFailReset.Visible = true;

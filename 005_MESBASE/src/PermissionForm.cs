@@ -106,7 +106,7 @@ namespace MES.BASE
             // edit flags below are applied either way.
             if (rds.ReturnInt == 0)
             {
-                Base_Comm.Bind_SearchLookupInTreeList(subsidiaryTreeList, rds.ReturnDataSet.Tables[0], "MDL_IDX", "MDL_NM", "ENG_MDL_CD", "ENG_MDL_NM", "CD"); //모델정보팝업.
+                Base_Comm.Bind_SearchLookupInTreeList(subsidiaryTreeList, rds.ReturnDataSet.Tables[0], "MDL_IDX", "MDL_IDX", "MDL_NM", "", ""); //모델정보팝업.
             }
 
             subsidiaryTreeList.Columns["ENG_MDL_IDX"].Caption = "모델명";

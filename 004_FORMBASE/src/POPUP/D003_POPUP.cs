@@ -70,7 +70,7 @@ namespace FORM.BASE.POPUP
             grdView01.CancelUpdateCurrentRow();
 
             //조회          
-            Base_Comm.Bind_Grid(grdControl01, "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN", 1, new string[] {}, new object[] {}, true, "Escape (Start by searching)", true, false, true, "", "", "", true);
+            Base_Comm.Bind_Grid(grdControl01, "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN", 1, new string[] {}, new object[] {}, true, "", true, false, true, "", "", "", true);
 
             //Grid Cell Radio Setting
             Base_Comm.Bind_Radio_In_GridView(grdView01, "Use_Yn", "Use", "Not");
@@ -173,7 +173,7 @@ namespace FORM.BASE.POPUP
             grdView02.CancelUpdateCurrentRow();
 
             //조회
-            Base_Comm.Bind_Grid(grdControl02, "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN_DTL", 1, new string[] { "@Code_Id" }, new object[] { sCodeId }, true, "Escape (Select a plan)", true, false, true, "", "", "", true);
+            Base_Comm.Bind_Grid(grdControl02, "DBA.PG_MEMBER.P_SEARCH_SIGN_FORMS_PLAN_DTL", 1, new string[] { "@Code_Id" }, new object[] { sCodeId }, true, "", true, false, true, "", "", "", true);
 
             //Grid Cell Radio Setting
             Base_Comm.Bind_Radio_In_GridView(grdView02, "Use_Yn", "Use", "Not");

@@ -37,6 +37,21 @@ namespace Enterprise.Tests.Grid
         }
 
         [Fact]
+        public void The_grid_menu_reset_of_a_grid_without_a_layout_key_keeps_the_other_grids_layouts()
+        {
+            Registry.CurrentUser.CreateSubKey(@"Software\CORE\OtherGrid").SetValue("CODE", "1,0,120");
+            Ui.Query("INSERT INTO \"BASE_D001\" (\"SYS_CD\", \"TITP\") VALUES (@p0, @p1)", MesBase.Mes.Sys, "Reset502");
+            var f = Screens.Open<CORE.FORM.COM.BaseForm>(502);   // 제품 시험 사양: its grid has no layout key
+
+            var menu = Core.RightClick(Ui.Field<GridControl>(f, "gridControl1"), 0);
+            menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "그리드 초기화").PerformClick();
+            menu.Close();
+
+            Assert.NotNull(Registry.CurrentUser.OpenSubKey(@"Software\CORE\OtherGrid"));
+            f.Close();
+        }
+
+        [Fact]
         public void The_grid_menu_deletes_a_row_not_yet_saved()
         {
             var (form, grid, view) = GridFixture.Screen();

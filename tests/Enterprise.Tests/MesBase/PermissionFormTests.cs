@@ -129,5 +129,21 @@ namespace Enterprise.Tests.MesBase
             Assert.Equal(new[] { "1>T:T", "3>101:M" }, Nodes());
             f.Close();
         }
+
+        [Fact]
+        public void A_model_chosen_in_the_tree_shows_its_name_and_is_saved()
+        {
+            Data((1, "T"));
+            var f = OpenWithLeader(1);
+            var tree = Ui.Field<TreeList>(f, "subsidiaryTreeList");
+
+            tree.FocusedNode = tree.Nodes[0];
+            Ui.All(Editor<SearchLookUpEdit>(tree, "MDL_IDX")).OfType<ComboBox>().Single().SelectedItem = "M20";
+            Mes.Click(f, "saveButton");
+
+            Assert.Equal(new object[] { 20 }, Ui.Query("SELECT \"MDL_IDX\" FROM \"QC_SUBSIDIARY\"").Rows[0].ItemArray);
+            Assert.Equal("M20", tree.Nodes[0].GetDisplayText("MDL_IDX"));
+            f.Close();
+        }
     }
 }

@@ -99,6 +99,20 @@ namespace Enterprise.Tests.Support
                 wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(msg == up ? 0 : 1), position) });
         }
 
+        /// <summary>Clicks a cell of a grid view and types text into it, as the mouse and the keyboard do.</summary>
+        public static void Type(GridView view, int rowHandle, string field, string text)
+        {
+            DataGridView grid = view.GridControl.Controls.OfType<DataGridView>().Single();
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[field].Index, rowHandle, false);
+            Click(grid, new System.Drawing.Point(cell.Left + cell.Width / 2, cell.Top + cell.Height / 2));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (char c in text)
+            {
+                Control target = grid.EditingControl ?? grid;
+                wndProc.Invoke(target, new object[] { Message.Create(target.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+            }
+        }
+
         /// <summary>Double-clicks a row of a grid view (a cell of its first shown column), as the mouse does.</summary>
         public static void DoubleClick(GridView view, int rowHandle)
         {
@@ -106,6 +120,15 @@ namespace Enterprise.Tests.Support
             DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible);
             System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(first.Index, rowHandle, false);
             Click(grid, new System.Drawing.Point(cell.Left + cell.Width / 2, cell.Top + cell.Height / 2), twice: true);
+        }
+
+        /// <summary>The rows a grid shows, each as the texts of the columns given, joined by ":"; none if it
+        /// does not show one of those columns.</summary>
+        public static string[] Shown(DevExpress.XtraGrid.GridControl grid, params string[] fields)
+        {
+            DataGridView shown = grid.Controls.OfType<DataGridView>().Single();
+            if (fields.Any(f => shown.Columns[f] == null)) return new string[0];
+            return shown.Rows.Cast<DataGridViewRow>().Select(r => string.Join(":", fields.Select(f => Convert.ToString(r.Cells[f].FormattedValue)))).ToArray();
         }
 
         /// <summary>A control's controls, all of them, depth first.</summary>

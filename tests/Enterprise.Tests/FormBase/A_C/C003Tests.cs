@@ -26,8 +26,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 Ui.Field<TextEdit>(f, "txtSearchText").EditValue = "영희";
                 Assert.Empty(Ui.Press(f, "SEARCH", Ui.Yes));
 
-                var rows = Fb.Rows(Ui.Field<GridControl>(f, "gdHos"));
-                Assert.Equal(new[] { "u100:김영희:EML:본부:사용" }, rows.Select(r => string.Join(":", r["LocationCode"], r["HospotName"], r["StaffTypeNm"], r["BelongNm"], r["UseYnNm"])));
+                Assert.Equal(new[] { "u100:김영희:EML:본부:사용" }, Ui.Shown(Ui.Field<GridControl>(f, "gdHos"), "LocationCode", "HospotName", "StaffTypeNm", "BelongNm", "UseYnNm"));
             }
         }
 

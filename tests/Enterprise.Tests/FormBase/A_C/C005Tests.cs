@@ -26,7 +26,7 @@ namespace Enterprise.Tests.FormBase.A_C
                 Ui.Field<CheckEdit>(f, "chkTaxType2").Checked = true;
                 Assert.Empty(Ui.Press(f, "SEARCH", Ui.Yes));
 
-                Assert.Equal(new[] { "가게2" }, Fb.Rows(Ui.Field<GridControl>(f, "gridMain")).Select(r => (string)r["SHOP_NM"]));
+                Assert.Equal(new[] { "가게2" }, Ui.Shown(Ui.Field<GridControl>(f, "gridMain"), "SHOP_NM"));
             }
         }
 

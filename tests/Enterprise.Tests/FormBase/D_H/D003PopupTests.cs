@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Enterprise.Tests.Support;
 using FORM.BASE.POPUP;
@@ -31,6 +32,24 @@ namespace Enterprise.Tests.FormBase.D_H
         static void FocusPlan(D003_POPUP popup, string plan)
         {
             Fh.Focus(Ui.Field<GridView>(popup, "grdView01"), "Code_Id", plan);
+        }
+
+        [Fact]
+        public void Its_grids_show_the_plans_and_the_documents_of_the_focused_plan()
+        {
+            string plan = Plan("D3C plan");
+            Document(plan, "DOC-C1", 1, "Y");
+            string[] plans = null, documents = null;
+
+            Show(p =>
+            {
+                FocusPlan(p, plan);
+                plans = Ui.Shown(Ui.Field<GridControl>(p, "grdControl01"), "Code_Nm");
+                documents = Ui.Shown(Ui.Field<GridControl>(p, "grdControl02"), "Docu_Id");
+            });
+
+            Assert.Contains("D3C plan", plans);
+            Assert.Equal(new[] { "DOC-C1" }, documents);
         }
 
         [Fact]

@@ -13,10 +13,6 @@ namespace Enterprise.Tests.FormBase.D_H
     /// its own new and save buttons; a role's menu icon set and removed.</summary>
     public class D010Tests
     {
-        // The role grid's visible-column list names no column, so its bind finds no first visible
-        // column for its count and shows that error (README).
-        const string HiddenColumns = "Index was out of range";
-
         /// <summary>A role, or a rule under <paramref name="role"/>; its ROLE_IDX.</summary>
         static string Rule(string prg, string role = null, string picSeq = null, string srcPath = null) =>
             Ui.Query("INSERT INTO \"ROLE_RULE\" (\"ROLE_SEQ\", \"ROLE_CD\", \"PRG_ID\", \"CATG\", \"USE_YN\", \"ORDER_NO\", \"PIC_SEQ\", \"SRC_PATH\", \"ICON2_PATH\", \"PIC_NM\") " +
@@ -30,7 +26,7 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             string role = Rule("D10A-ROLE");
             Rule("D10A-RULE", role);
-            var f = Screens.Open<D010>(455, HiddenColumns);
+            var f = Screens.Open<D010>(455);
 
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Assert.DoesNotContain(Fh.Rows(Ui.Field<GridControl>(f, "Grid_TOP")), r => (string)r["PRG_ID"] == "D10A-RULE");
@@ -43,16 +39,16 @@ namespace Enterprise.Tests.FormBase.D_H
         [Fact]
         public void A_role_added_on_the_screen_is_stored_and_takes_a_rule_under_it()
         {
-            var f = Screens.Open<D010>(455, HiddenColumns);
+            var f = Screens.Open<D010>(455);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             var rules = Ui.Field<GridView>(f, "GView_ROLE");
 
             Fh.Click(f, "btnTop_NEW");
-            top.SetRowCellValue(top.FocusedRowHandle, "PRG_ID", "D10B-ROLE");
+            Ui.Type(top, top.FocusedRowHandle, "PRG_ID", "D10B-ROLE");
             var boxes = Fh.Click(f, "btnTop_SAVE");
             Fh.Focus(top, "PRG_ID", "D10B-ROLE");
             Fh.Click(f, "btnRole_NEW");
-            rules.SetRowCellValue(rules.FocusedRowHandle, "PRG_ID", "D10B-RULE");
+            Ui.Type(rules, rules.FocusedRowHandle, "PRG_ID", "D10B-RULE");
             Fh.Click(f, "btnRole_SAVE");
 
             Assert.Contains("직원별권한관리: 저장이 완료되었습니다.", boxes);
@@ -69,7 +65,7 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             Rule("D10D-ROLE");
             string file = Fh.ImageFile("d10d-icon.png");
-            var f = Screens.Open<D010>(455, HiddenColumns);
+            var f = Screens.Open<D010>(455);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10D-ROLE");
 
@@ -97,7 +93,7 @@ namespace Enterprise.Tests.FormBase.D_H
         {
             string seq = Ui.Query("INSERT INTO \"FORM_FILE\" (\"gbn\", \"file_nm\", \"file_ext\") VALUES (@p0, @p1, @p2) RETURNING \"seq\"::text", "32", "d10e", ".png").Rows[0][0].ToString();
             Rule("D10E-ROLE", null, seq, "/32/" + seq + ".png");
-            var f = Screens.Open<D010>(455, HiddenColumns);
+            var f = Screens.Open<D010>(455);
             var top = Ui.Field<GridView>(f, "GView_TOP");
             Fh.Focus(top, "PRG_ID", "D10E-ROLE");
 

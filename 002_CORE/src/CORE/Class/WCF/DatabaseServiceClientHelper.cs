@@ -42,9 +42,6 @@ namespace CORE.Class.WCF
 
         private ReturnDataStructure Call(string operation, string text, int overload)
         {
-            if (DatabaseServiceSettings.ProtocolKind != ProtocolKind.Http)
-                throw new NotSupportedException("ProtocolKind " + DatabaseServiceSettings.ProtocolKind);
-
             DatabaseServiceRequest request = new DatabaseServiceRequest() { Text = text, Overload = overload, Params = SpParam };
 
             using (WebClient client = new WebClient())

@@ -584,8 +584,10 @@ namespace CORE.FORM.Class
                         // been reset.
                         string sKey = @"Software\CORE\" + view.Tag.ToString();
                         // Passing false means a missing key is not an error, so resetting a grid
-                        // with no saved layout succeeds.
-                        Registry.CurrentUser.DeleteSubKeyTree(sKey, false);
+                        // with no saved layout succeeds. An empty Tag saves no layout, so none is
+                        // deleted for it.
+                        if (view.Tag.ToString() != "")
+                            Registry.CurrentUser.DeleteSubKeyTree(sKey, false);
                     }
                     break;
             }
