@@ -62,7 +62,7 @@ namespace Enterprise.Tests.MesBase
             shown.EditingControl.Text = "";
             // Up asks the screen's ValidateRow first: the row is refused, stays focused with its cell's
             // error shown, and its edit stays out of the table, so nothing is sent.
-            Ui.KeyDown(shown, Keys.Up);
+            Assert.Empty(CoreScreens.Core.Key(shown, Keys.Up));
             Assert.Equal(1, shown.CurrentCell.RowIndex);
             Assert.Equal("차량번호를 넣지 않았습니다", shown["CARNUM", 1].ErrorText);
             Assert.Equal(new[] { "차량 관리: cm009" }, Ui.Press(f, "SAVE", Ui.Yes));

@@ -100,14 +100,6 @@ namespace Enterprise.Tests.Support
                 post.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, m), (IntPtr)(int)key, IntPtr.Zero });
         }
 
-        /// <summary>A key pressed on a control, as the window system sends it to the control's window.</summary>
-        public static void KeyDown(Control control, Keys key)
-        {
-            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
-            foreach (int msg in new[] { 0x100, 0x101 })
-                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, msg, (IntPtr)(int)key, IntPtr.Zero) });
-        }
-
         /// <summary>Clicks (or double-clicks) the left mouse button at a point of a control, as the window system sends it.</summary>
         public static void Click(Control control, System.Drawing.Point at, bool twice = false)
         {

@@ -61,6 +61,22 @@ namespace Enterprise.Tests.FormBase.D_H
         }
 
         [Fact]
+        public void A_rule_saved_without_its_link_number_is_refused_with_the_screen_s_error()
+        {
+            string role = Rule("D10E-ROLE");
+            var f = Screens.Open<D010>(455);
+            Fh.Focus(Ui.Field<GridView>(f, "GView_TOP"), "PRG_ID", "D10E-ROLE");
+
+            Fh.Click(f, "btnRole_NEW");
+            var boxes = Fh.Click(f, "btnRole_SAVE");
+
+            // The rules grid handles no InvalidRowException: the refused row's box gives its column error.
+            Assert.Equal(": 프로그램 링크번호를 입력하세요.", boxes.First());
+            Assert.Empty(Ui.Query("SELECT 1 FROM \"ROLE_RULE\" WHERE \"ROLE_SEQ\" = @p0::integer", role).Rows);
+            f.Close();
+        }
+
+        [Fact]
         public void An_icon_set_with_the_cells_first_button_is_stored_and_once_saved_drawn_from_the_file_server()
         {
             Rule("D10D-ROLE");
