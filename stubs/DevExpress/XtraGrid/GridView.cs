@@ -87,7 +87,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             focused = GridControl.InvalidRowHandle;
             columnErrors.Clear();
             // New rows: the row then focused is reported even where its handle is the old one's.
-            if (RowCount > 0) SetFocus(0, GridControl.InvalidRowHandle);
+            if (RowCount > 0) SetFocus(0, prev, true);
             else if (prev != focused) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
         }
 
@@ -226,7 +226,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return true;
         }
 
-        void SetFocus(int handle, int prev)
+        void SetFocus(int handle, int prev, bool report = false)
         {
             if (!IsValidRowHandle(handle)) handle = GridControl.InvalidRowHandle;
             ClearColumnErrors();
@@ -241,7 +241,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             // The focused row's values wait in its edit until UpdateCurrentRow has validated them.
             (GetRow(handle) as IEditableObject)?.BeginEdit();
             GridControl?.ShowFocused(handle);
-            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (prev != handle || report) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
         }
 
         /// <summary>Asks BeforeLeaveRow and validates the focused row before focus moves away.</summary>

@@ -40,7 +40,7 @@ namespace DevExpress.XtraTreeList.Columns
         public int VisibleIndex { get; set; } = -1;
         public int Width { get; set; } = 75;
         public object Tag { get; set; }
-        public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; TreeList?.ShowEditors(); } }
+        public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; TreeList?.Refresh(); } }
         public FormatInfo Format { get; } = new FormatInfo();
         public TreeListOptionsColumn OptionsColumn { get; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
