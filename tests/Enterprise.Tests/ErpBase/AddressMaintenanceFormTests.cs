@@ -49,8 +49,12 @@ namespace Enterprise.Tests.ErpBase
             var shown = grid.Controls.OfType<DataGridView>().Single();
             shown.CurrentCell = shown["COMPANY_NAME", 0];
             ContextMenuStrip menu = CoreScreens.Core.RightClick(grid, 0);
-            menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "복사").DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "현재필드복사").PerformClick();
-            menu.Close();
+            // The pointer opens the submenu before its item is clicked; the click closes the whole menu
+            // (a menu left open keeps every later key from the program).
+            var copy = menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "복사");
+            copy.ShowDropDown();
+            copy.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "현재필드복사").PerformClick();
+            Assert.False(menu.Visible);
 
             Assert.Equal("Copy301 Gamma", Clipboard.GetText());
             f.Close();

@@ -43,12 +43,14 @@ namespace Enterprise.Tests.Start
             MAIN.MainForm main = Screens.Main;
 
             // F5 goes through the main window's message loop. Once the program's error box is gone, the
-            // main window is closed from that loop, which ends only if the loop still runs.
+            // main window is closed from that loop, which ends only if the loop still runs; if the box has
+            // not come within 20 s, it is closed all the same and the assertions fail.
             bool shown = false;
+            DateTime deadline = DateTime.Now.AddSeconds(20);
             var closer = new Timer { Interval = 50 };
             closer.Tick += (s, e) =>
             {
-                if (!shown || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) return;
+                if (DateTime.Now < deadline && (!shown || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible))) return;
                 closer.Stop();
                 main.Close();
             };
