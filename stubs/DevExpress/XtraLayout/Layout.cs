@@ -242,6 +242,19 @@ namespace DevExpress.XtraLayout
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); ArrangeItems(); }
 
+        /// <summary>Scales each item's place, size and caption width with the control's size, as WinForms scales
+        /// a form's child controls when it auto-scales the form (Mono scales a child container's location and
+        /// its size in two calls).</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            if (root == null || (specified & BoundsSpecified.Size) == 0 || factor == new SizeF(1f, 1f)) return;
+            Point At(Point p) => new Point((int)Math.Round(p.X * factor.Width), (int)Math.Round(p.Y * factor.Height));
+            Size By(Size s) => new Size((int)Math.Round(s.Width * factor.Width), (int)Math.Round(s.Height * factor.Height));
+            foreach (var i in root.AllItems()) { i.Location = At(i.Location); i.Size = By(i.Size); i.TextSize = By(i.TextSize); }
+            ArrangeItems();
+        }
+
         /// <summary>A double click on the control's own surface is one on the innermost shown group there (Root anywhere).</summary>
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {

@@ -69,6 +69,16 @@ namespace Enterprise.Tests.MesBase
         }
 
         [Fact]
+        public void The_side_editor_of_the_type_lies_inside_the_layout_scaled_with_the_form()
+        {
+            var f = Screens.Open<DataMaintenanceForm>(502);
+            var layout = Ui.Field<DevExpress.XtraLayout.LayoutControl>(f, "layoutControl2");
+            var type = Ui.Field<TextEdit>(f, "txtTITP");
+            Assert.True(layout.ClientRectangle.Contains(type.Bounds), type.Bounds + " outside " + layout.ClientRectangle);
+            f.Close();
+        }
+
+        [Fact]
         public void New_then_save_stores_the_spec_with_the_codes_of_the_picked_items()
         {
             Ui.Query("DELETE FROM \"BASE_D001\"");
