@@ -64,7 +64,8 @@ namespace Enterprise.Tests.Hosts
 
         /// <summary>
         /// Sends the request on to the mapped server with the path alone on its first line, Host made the
-        /// server's and Connection: close, then copies the server's answer back until it closes.
+        /// server's and Connection: close, then copies the server's answer back until it closes, with
+        /// Proxy-Connection: close.
         /// </summary>
         void Relay(TcpClient client)
         {
@@ -94,7 +95,14 @@ namespace Enterprise.Tests.Hosts
                         byte[] bytes = latin1.GetBytes(head.ToString());
                         toServer.Write(bytes, 0, bytes.Length);
                         fromClient.CopyToAsync(toServer);   // the body, if any
-                        toServer.CopyTo(fromClient);        // the answer
+                        // The answer, its head telling that this connection closes after it: Mono's client
+                        // reads only Proxy-Connection from a proxy, and would send its next request here.
+                        string answer = ReadHead(toServer, latin1);
+                        if (answer.Length > 0)
+                            answer = answer.Insert(answer.Length - 2, "Proxy-Connection: close\r\n");
+                        bytes = latin1.GetBytes(answer);
+                        fromClient.Write(bytes, 0, bytes.Length);
+                        toServer.CopyTo(fromClient);
                     }
                 }
                 catch (IOException) { }
