@@ -101,7 +101,7 @@ namespace Enterprise.Tests.CoreScreens
                 ContextMenuStrip menu = Core.RightClick(f.Grid, 1);
                 var boxes = Modal.Run(() => menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "전체복사").PerformClick(),
                     box => { preview = box as ReportPreview; return false; });
-                menu.Close();
+                Assert.False(menu.Visible);   // the click closed the menu
 
                 Assert.NotNull(preview);
                 var link = Ui.Field<DevExpress.XtraPrinting.PrintingSystem>(preview, "pS").Links.Single();

@@ -28,7 +28,7 @@ namespace Enterprise.Tests.Grid
             Cursor.Position = shown.PointToScreen(point);
             shown.ContextMenuStrip.Show(shown, point);
             shown.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "그리드 초기화").PerformClick();
-            shown.ContextMenuStrip.Close();
+            Assert.False(shown.ContextMenuStrip.Visible);   // the click closed the menu
             f.Close();
             f = Screens.Open<CORE.FORM.COM.BaseForm>(306);
 
@@ -45,7 +45,7 @@ namespace Enterprise.Tests.Grid
 
             var menu = Core.RightClick(Ui.Field<GridControl>(f, "gridControl1"), 0);
             menu.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "그리드 초기화").PerformClick();
-            menu.Close();
+            Assert.False(menu.Visible);   // the click closed the menu
 
             Assert.NotNull(Registry.CurrentUser.OpenSubKey(@"Software\CORE\OtherGrid"));
             f.Close();
@@ -70,7 +70,7 @@ namespace Enterprise.Tests.Grid
                 shown.ContextMenuStrip.Show(shown, point);
                 var delete = shown.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "그리드 삭제");
                 delete.PerformClick();
-                shown.ContextMenuStrip.Close();
+                Assert.False(shown.ContextMenuStrip.Visible);   // the click closed the menu
 
                 Assert.Equal(3, view.RowCount);
                 Assert.DoesNotContain("S04", Enumerable.Range(0, view.RowCount).Select(i => view.GetRowCellValue(i, "STAFF_CD")));
