@@ -21,9 +21,10 @@ namespace Enterprise.Tests.Hosts
     /// </summary>
     public class FileServerTests : IDisposable
     {
-        // The folder the file server stand-in keeps its files in (its own settings).
+        // The stand-in beside the tests' assembly (bin/), and the folder it keeps its files in (its own settings).
+        static readonly string bin = Path.GetDirectoryName(typeof(FileServerTests).Assembly.Location);
         static readonly string folder = ConfigurationManager.OpenExeConfiguration(
-            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FileServer.exe")).AppSettings.Settings["Folder"].Value;
+            Path.Combine(bin, "FileServer.exe")).AppSettings.Settings["Folder"].Value;
 
         readonly string sub = "hosts-" + Guid.NewGuid().ToString("N");
         readonly string kept;       // the server's folder for this test
@@ -32,7 +33,7 @@ namespace Enterprise.Tests.Hosts
         public FileServerTests()
         {
             MAIN.Program.Setup();
-            kept = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, folder, sub);
+            kept = Path.Combine(bin, folder, sub);
             Directory.CreateDirectory(kept);
             Directory.CreateDirectory(local);
         }
