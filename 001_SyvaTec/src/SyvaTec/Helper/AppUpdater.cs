@@ -190,8 +190,8 @@ namespace SyvaTec.Helper {
 		private void CheckForServerApps(System.Collections.Generic.List<StructData> arrUpdateFileList) {
 			foreach (StructData pStruct in arrUpdateFileList)
             {
-				if (pStruct.FileName.Split('.')[1].ToUpper() == "EXE") {
-					System.Diagnostics.Process[] pProcess = System.Diagnostics.Process.GetProcessesByName(pStruct.FileName.Split('.')[0]);
+				if (System.IO.Path.GetExtension(pStruct.FileName).ToUpper() == ".EXE") {
+					System.Diagnostics.Process[] pProcess = System.Diagnostics.Process.GetProcessesByName(System.IO.Path.GetFileNameWithoutExtension(pStruct.FileName));
 
                     if (pProcess.Length != 0) {
 						//프로세스 종료여부 묻기
