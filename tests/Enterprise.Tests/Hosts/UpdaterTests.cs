@@ -91,6 +91,22 @@ namespace Enterprise.Tests.Hosts
         }
 
         [Fact]
+        public void StartUpdate_fails_when_a_listed_file_cannot_be_downloaded()
+        {
+            string dir = "Temp/TESTER16/";
+            Serve(dir + "Version.xml", "<Files>"
+                + Entry("MAIN.exe", "", "", "VER") + Entry("42", "", "", "TSI") + Entry("1.0.0.4", "", "", "TSV")
+                + Entry("http://updates.example:5080/" + dir, "", "", "TSU")
+                + Entry("gone.dll", "9", folder + "/", "1.0.0.4")
+                + "</Files>");
+            File.WriteAllText(ini, "[SetUp]\nTSV=1.0.0.3\n");
+
+            Assert.StartsWith("오류: 에러 :::", Assert.Single(Update()));
+
+            Assert.Equal(new[] { "Updating 1 9", "Failed" }, events);
+        }
+
+        [Fact]
         public void StartUpdate_fails_when_the_server_has_no_Version_xml()
         {
             Directory.CreateDirectory(server);

@@ -66,6 +66,7 @@ namespace SyvaTec.Helper {
 				}
 			} catch (Exception error) {
 				System.Windows.Forms.MessageBox.Show("에러 :::  " + error.Message, "오류", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+				throw;
 			} finally {
 				if (istm != null)
 					istm.Close();
