@@ -833,8 +833,8 @@ namespace CMethodDll.Helper.HTTP
                                         string headerTemplate2 = Define.DEFINE_074;
                                         getStream.Write(boundaryBytes2, 0, boundaryBytes2.Length); //시작
                                         string header = string.Format(headerTemplate2, key, file, mineType);
-                                        header = string.Format(header, key, _mvcCmd[key]);
-                                        if (key == Define.DEFINE_075) // *** 명령 첨부 파일인 경우
+                                        header = string.Format(header, key, _mvcCmd != null ? _mvcCmd[key] : null);
+                                        if (key == Define.DEFINE_075 && _mvcCmd != null) // *** 명령 첨부 파일인 경우
                                         {
                                             header = _mvcCmd[key];
                                         }
@@ -930,7 +930,7 @@ namespace CMethodDll.Helper.HTTP
 
                         if (Helper_UrlFile.UrlToFileDownload(_mvcFile[key], Global_CMethodDll_StrData.g_strMainPath + Define.DEFINE_076, filename, g_strProxyIp, g_iProxyPort, g_strProxyUserName, g_strProxyUserPwd))
                         {
-                            mvcTempFile.Add(key, Global_CMethodDll_StrData.g_strMainPath + filename);
+                            mvcTempFile.Add(key, Path.Combine(Global_CMethodDll_StrData.g_strMainPath + Define.DEFINE_076, filename));
                         }
                     }
                 }
