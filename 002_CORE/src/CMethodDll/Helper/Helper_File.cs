@@ -120,9 +120,9 @@ namespace CMethodDll.Helper
 				// 執行資料夾下檔名刪除 
 				if (boExecState && _Days != 0)
 				{
-					// Pruning only touches names that match DB*.* under _SaverPath and its
-					// subfolders. _Days of 0 disables it here.
-					StartDaysFileDel(_SaverPath, _Days, "DB*.*");
+					// Pruning only touches names that match this backup's prefix (DB_*.* for all
+					// databases) under _SaverPath and its subfolders. _Days of 0 disables it here.
+					StartDaysFileDel(_SaverPath, _Days, string.Format(@"{0}_*.*", _DbName ?? "DB"));
 				}
 			}
 			catch{boResult = false;}
@@ -493,7 +493,7 @@ namespace CMethodDll.Helper
 							{
 								// Ignore entries are compared against the name with its extension
 								// text removed. For example, "config" skips config.xml.
-								if (strIgnoreFileName == strCopyFileName.Replace(fInfo.Extension, ""))  // 如果檔名為被忽略的
+								if (strIgnoreFileName == (fInfo.Extension.Length > 0 ? strCopyFileName.Replace(fInfo.Extension, "") : strCopyFileName))  // 如果檔名為被忽略的
 								{
 									boExecuteFile = false;
 									break;
@@ -675,7 +675,7 @@ namespace CMethodDll.Helper
 				if (boResult && boResize)
 				{
 					// 進行檔名判斷是否屬於圖檔
-					if (Path.GetExtension(strName).ToLower().Contains(".gif") || Path.GetExtension(strName).ToLower().Contains(".ico") || Path.GetExtension(strName).ToLower().Contains(".png") || Path.GetExtension(strName).ToLower().Contains(".JPG") || Path.GetExtension(strName).ToLower().Contains(".JPEG") || Path.GetExtension(strName).ToLower().Contains(".BMP"))
+					if (Path.GetExtension(strName).ToLower().Contains(".gif") || Path.GetExtension(strName).ToLower().Contains(".ico") || Path.GetExtension(strName).ToLower().Contains(".png") || Path.GetExtension(strName).ToLower().Contains(".jpg") || Path.GetExtension(strName).ToLower().Contains(".jpeg") || Path.GetExtension(strName).ToLower().Contains(".bmp"))
 					{
 						// 同一目錄下新增縮圖目錄
 						if (!new DirectoryInfo(strPath + @"\_tumb_").Exists) { new DirectoryInfo(strPath + @"\_tumb_").Create(); }
@@ -873,11 +873,10 @@ namespace CMethodDll.Helper
 		public Image Convert_Base64ToImage(string base64String)
 		{
 			byte[] bytes = Convert.FromBase64String(base64String);
-			using (MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length))
-			{
-				Image image = Image.FromStream(ms, true);
-				return image;
-			}
+			// The stream must stay open for the lifetime of the returned image.
+			MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length);
+			Image image = Image.FromStream(ms, true);
+			return image;
 		}
 
 		/// <summary>
