@@ -42,5 +42,14 @@ namespace Enterprise.Tests.Lib
         {
             Assert.Equal(expected, Helper_String.GetStrLeftParsingItem(ref text, false, left, right, true, null));
         }
+
+        [Fact]
+        public void Parsing_every_pair_of_marks_stops_after_the_last_one()
+        {
+            Assert.Equal(new[] { "a", "b" }, Helper_String.GetStrParsingItem("<a><b>", "<", ">"));
+            var change = System.Threading.Tasks.Task.Run(() => Helper_String.GetStrParsingChange("ab<cd>ef", new[] { "XY" }, "<", ">", "*", false));
+            Assert.True(change.Wait(TimeSpan.FromSeconds(10)), "GetStrParsingChange did not return");
+            Assert.Equal("abXYef", change.Result);
+        }
     }
 }

@@ -191,12 +191,12 @@ namespace CMethodDll.Helper
                 if (_Parsing_L_Position < 0)
                 {
                     // L 다운케이스 
-                    _Parsing_L_Position = _strOrd.ToLower().IndexOf(_Parsing_L.ToLower());
+                    _Parsing_L_Position = strRsl.ToLower().IndexOf(_Parsing_L.ToLower());
                 }
                 if (_Parsing_R_Position < 0)
                 {
                     // R 다운케이스 
-                    _Parsing_R_Position = _strOrd.ToLower().IndexOf(_Parsing_R.ToLower());
+                    _Parsing_R_Position = strRsl.ToLower().IndexOf(_Parsing_R.ToLower());
                 }
 
                 if (_Parsing_L_Position < 0 || _Parsing_R_Position < 0)
@@ -280,7 +280,7 @@ namespace CMethodDll.Helper
                     strRsl = utf8.GetString(encodedBytes, 0, _iMaxByteLen);
                     // With a limit of 0 the decoded text is empty and Substring(0, -1) throws. The
                     // catch then returns the original string.
-                    strRsl = strRsl.Substring(0, strRsl.Length - 1);
+                    if (strRsl.Length == 0 || strRsl[strRsl.Length - 1] == '\uFFFD') { strRsl = strRsl.Substring(0, strRsl.Length - 1); }
                 }
                 else {
                     strRsl = _strOrd;
@@ -351,12 +351,12 @@ namespace CMethodDll.Helper
                 if (_Parsing_L_Position < 0)
                 {
                     // L 다운케이스 
-                    _Parsing_L_Position = _strOrd.ToLower().IndexOf(_Parsing_R.ToLower());
+                    _Parsing_L_Position = strRsl.ToLower().IndexOf(_Parsing_L.ToLower());
                 }
                 if (_Parsing_R_Position < 0)
                 {
                     // R 다운케이스 
-                    _Parsing_R_Position = _strOrd.ToLower().IndexOf(_Parsing_R.ToLower());
+                    _Parsing_R_Position = strRsl.ToLower().IndexOf(_Parsing_R.ToLower());
                 }
 
                 if (_Parsing_L_Position < 0 || _Parsing_R_Position < 0)
@@ -757,7 +757,7 @@ namespace CMethodDll.Helper
         {
             // The empty alternatives let the tag name be preceded by nothing or by '/', so both
             // opening and closing tags are removed, ignoring case.
-            return Regex.Replace(_Html, string.Format("<(|/|){0}(.|\n|)*?>", (_Tag)), string.Empty, RegexOptions.IgnoreCase);
+            return Regex.Replace(_Html, string.Format("<(|/|){0}\\b(.|\n|)*?>", (_Tag)), string.Empty, RegexOptions.IgnoreCase);
         }
 
         /// <summary>
