@@ -134,11 +134,11 @@ namespace CORE.FORM.COM
             btnBackSpace.Appearance.Options.UseBorderColor = true;
             btnBackSpace.Appearance.Options.UseFont = true;
             btnBackSpace.Location = new System.Drawing.Point(534, 12);
-            btnBackSpace.Name = "btnTab";
+            btnBackSpace.Name = "btnBackSpace";
             btnBackSpace.Size = new System.Drawing.Size(122, 60);
             btnBackSpace.StyleController = layoutControl1;
             btnBackSpace.TabIndex = 18;
-            btnBackSpace.Text = @"TAB";
+            btnBackSpace.Text = @"←";
             btnBackSpace.Click += new System.EventHandler(btnBackSpace_Click);
             // 
             // btnClose
