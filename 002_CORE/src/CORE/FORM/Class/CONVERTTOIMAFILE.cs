@@ -264,12 +264,10 @@ namespace CORE.FORM.Class
             {
                 try
                 {
-                    // The stream is disposed right after FromStream, while GDI+ may still read
-                    // from it later; the returned image is null on any download or decode error.
-                    using (MemoryStream ms = new MemoryStream(wc.DownloadData(url)))
-                    {
-                        return Image.FromStream(ms);
-                    }
+                    // The stream is left open for the life of the returned image, since GDI+ may
+                    // still read from it later; the returned image is null on any download or decode error.
+                    MemoryStream ms = new MemoryStream(wc.DownloadData(url));
+                    return Image.FromStream(ms);
                 }
                 catch (Exception)
                 {
