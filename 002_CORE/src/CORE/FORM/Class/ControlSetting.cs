@@ -502,9 +502,8 @@ namespace CORE.FORM.Class
             copyMenu.Image = global::CORE.FORM.Properties.Resource.copy_32x32;
 
             DevExpress.Utils.Menu.DXMenuItem ccopyItem = new DevExpress.Utils.Menu.DXMenuItem("현재필드복사", new System.EventHandler(OnViewMenuItemClick));
-            // This item's Tag is the menu, not the pivot, so ClipCopy finds no matching type and
-            // does nothing for it.
-            ccopyItem.Tag = menu;
+            // This item's Tag is the pivot, so ClipCopy copies the selected cells.
+            ccopyItem.Tag = view;
             copyMenu.Items.Add(ccopyItem);
 
             DevExpress.Utils.Menu.DXMenuItem allcopyItem = new DevExpress.Utils.Menu.DXMenuItem("전체복사", new System.EventHandler(OnViewMenuItemClick));
