@@ -319,8 +319,8 @@ namespace CORE.FORM.Class
                     newColunm.SummaryItem.FieldName = newColunm.FieldName;
                     if (!string.IsNullOrEmpty(item.Format))
                     {
-                        // With Format "n0" the footer format becomes "= { 0:n0}".
-                        newColunm.SummaryItem.DisplayFormat = "= { 0:" + item.Format + "}";
+                        // With Format "n0" the footer format becomes "= {0:n0}".
+                        newColunm.SummaryItem.DisplayFormat = "= {0:" + item.Format + "}";
                     }
                 }
                 else
