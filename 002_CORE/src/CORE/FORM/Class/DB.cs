@@ -240,6 +240,8 @@ namespace CORE.FORM.Class
 		[Description("Transaction Commit."),Category("Appearance")] 
 		public void Commit(object trn) 
 		{ 
+			IDbConnection conn = (trn as IDbTransaction)?.Connection;
+
 			try 
 			{ 
 				switch(n_kind) 
@@ -275,6 +277,10 @@ namespace CORE.FORM.Class
 				}
 				Message("Transaction 에러",sql);
 			} 
+			finally
+			{
+				if (conn != null) conn.Close();
+			}
 		}
 
 		/// <summary>
@@ -283,6 +289,8 @@ namespace CORE.FORM.Class
 		[Description("Transaction Rollback."),Category("Appearance")] 
 		public void Rollback(object trn) 
 		{ 
+			IDbConnection conn = (trn as IDbTransaction)?.Connection;
+
 			try 
 			{ 
 				switch(n_kind) 
@@ -304,6 +312,10 @@ namespace CORE.FORM.Class
 			{ 
 				Message("Transaction 에러",sql);
 			} 
+			finally
+			{
+				if (conn != null) conn.Close();
+			}
 		}
 
 		/// <summary>
@@ -422,9 +434,8 @@ namespace CORE.FORM.Class
 			switch (n_kind) 
 			{ 
 				case DBKind.SQLServer: 
-					// Port is not part of this string, so setting Port alone has no effect on
-					// where the connection goes.
-					str_cnn = "Initial Catalog=" + str_db_name + ";Data Source=" + str_ip + ";User ID=" + 
+					// Port is added to Data Source only when it is greater than zero.
+					str_cnn = "Initial Catalog=" + str_db_name + ";Data Source=" + str_ip + (n_port > 0 ? "," + n_port : "") + ";User ID=" + 
 							str_user_id + ";Password=" + str_pwd; 
 					break;  
 
@@ -463,6 +474,8 @@ namespace CORE.FORM.Class
 				if (OpenRs(str_sql, ref dv) > 0) { 
 					str_date = dv[0][0].ToString(); 
 				} 
+
+				if (str_date == "") { return; }
 
 				DateTime dt = Convert.ToDateTime(str_date); 
 
@@ -708,12 +721,12 @@ namespace CORE.FORM.Class
 										// ReturnInt and ReturnString come from the procedure's
 										// @O_ERROR_CODE and @O_RETMSG only when such parameters
 										// were created; otherwise they stay at their defaults.
-										if (command.Parameters["@O_ERROR_CODE"] != null)
+										if (command.Parameters.Contains("@O_ERROR_CODE"))
 										{
 											rst.ReturnInt = Convert.ToInt32(command.Parameters["@O_ERROR_CODE"].Value);
 										}
 
-										if (command.Parameters["@O_RETMSG"] != null)
+										if (command.Parameters.Contains("@O_RETMSG"))
 										{
 											rst.ReturnString = command.Parameters["@O_RETMSG"].Value?.ToString() ?? "";
 										}
@@ -822,9 +835,8 @@ namespace CORE.FORM.Class
 
 			sb.AppendLine(" 	SELECT ");
 			sb.AppendLine(" 	   PARAMETER_NAME = name, "); 	
-			// Every parameter is marked RETURN or INPUT here, so the "OUT" check further down
-			// never matches and all parameters are created as Input.
-			sb.AppendLine(" 	   PARAMETER_MODE = CASE WHEN parameter_id = 0 THEN 'RETURN' ELSE 'INPUT' END, "); 	
+			// Parameters flagged is_output are marked OUT and are created as Output further down.
+			sb.AppendLine(" 	   PARAMETER_MODE = CASE WHEN parameter_id = 0 THEN 'RETURN' WHEN is_output = 1 THEN 'OUT' ELSE 'INPUT' END, "); 	
 			sb.AppendLine(" 	   PARAMETER_TYPE = type_name(user_type_id), "); 	
 			sb.AppendLine(" 	   PARAMETER_LENGTH = max_length, "); 	
 			sb.AppendLine(" 	   PARAMETER_PRECISION = convert(int, precision), ");	
@@ -882,9 +894,8 @@ namespace CORE.FORM.Class
 								case "numeric":
 									paraList[cnt].SqlDbType = SqlDbType.Decimal;
 
-									// GetParamValue returns a placeholder object when the key is
-									// missing, whose text is not empty, so decimal.Parse throws
-									// for a missing key; an empty string leaves the value unset.
+									// GetParamValue returns an empty string when the key is
+									// missing; an empty string leaves the value unset.
 									if (el["PARAMETER_TYPE"].ToString() == "numeric" && GetParamValue(param, el["PARAMETER_NAME"].ToString()).ToString() != "")
 										paraList[cnt].Value = decimal.Parse((GetParamValue(param, el["PARAMETER_NAME"].ToString()).ToString()));
 
@@ -934,11 +945,11 @@ namespace CORE.FORM.Class
 
 		/// <summary>
 		/// Matches keys exactly and case-sensitively after removing every '@' from searchKey. When
-		/// nothing matches it returns a fresh object rather than null.
+		/// nothing matches it returns an empty string rather than null.
 		/// </summary>
 		object GetParamValue(Dictionary<string, object> param, string searchKey)
 		{
-			object value = new object();
+			object value = "";
 			string key = "";
 
 			try
@@ -1092,6 +1103,12 @@ namespace CORE.FORM.Class
 						odbcAdapter.Dispose();
 						break;
 
+					case DBKind.OLEDB:
+						OleDbDataAdapter oleAdapter = new OleDbDataAdapter(strSql,str_cnn);
+						oleAdapter.Fill(dtRs);
+						oleAdapter.Dispose();
+						break;
+
 				}
 
 				n_result = dtRs.Rows.Count;
@@ -1159,13 +1176,12 @@ namespace CORE.FORM.Class
 
 				olCmd.CommandText = strSql;
 
-				drRs = olCmd.ExecuteReader();
+				drRs = olCmd.ExecuteReader(CommandBehavior.CloseConnection);
 
 				olCmd.Dispose();
 
-				// The connection is closed right after ExecuteReader, while the returned reader
-				// still needs it.
-				olConn.Close();
+				// CloseConnection ties the connection's life to the reader, so the caller must
+				// close drRs to release it.
 
 				olCmd = null;
 
@@ -1202,13 +1218,12 @@ namespace CORE.FORM.Class
 
 				odCmd.CommandText = strSql;
 
-				drRs = odCmd.ExecuteReader();
+				drRs = odCmd.ExecuteReader(CommandBehavior.CloseConnection);
 
 				odCmd.Dispose();
 
-				// Same as the OLE DB overload: the connection closes while the returned reader
-				// still depends on it.
-				dodConn.Close();
+				// Same as the OLE DB overload: the connection closes when the caller closes the
+				// returned reader.
 
 				odCmd = null;
 
@@ -1486,6 +1501,15 @@ namespace CORE.FORM.Class
 							n_result = odCmd.ExecuteNonQuery();
 						odCmd.Dispose();
 						break;
+
+					case DBKind.OLEDB: 
+						obj = ((OleDbTransaction)trn).Connection;
+						OleDbCommand olCmd = new OleDbCommand(strSql, (OleDbConnection)obj, (OleDbTransaction)trn);
+						olCmd.CommandType = CommandType.Text;
+						olCmd.CommandText = strSql;
+						n_result = olCmd.ExecuteNonQuery();
+						olCmd.Dispose();
+						break;
 				}
 			}
 			catch(SqlException sql)
@@ -1544,9 +1568,8 @@ namespace CORE.FORM.Class
 
 			byte[] blobData = new byte[0];
 
-			// The path ends in a backslash, so the FileStream target is the folder name itself
-			// rather than a file inside it.
-			string str_temp = Application.StartupPath + "\\" + str_code +"\\";
+			// The temporary file gets a random name inside the Code folder.
+			string str_temp = Application.StartupPath + "\\" + str_code +"\\" + Path.GetRandomFileName();
 			FileInfo fi = new FileInfo(str_temp);
 
 			if (! Directory.Exists(fi.Directory.ToString()))
@@ -1570,9 +1593,12 @@ namespace CORE.FORM.Class
 				FileStream  fsRead = new FileStream(str_temp, FileMode.Open, 
 					FileAccess.Read, FileShare.Read);
 
-				// The image is read from a stream that is closed right after; GDI+ expects its
-				// source stream to stay open for the image's lifetime.
-				imgReturn = Bitmap.FromStream(fsRead);
+				// The image is copied into a new Bitmap so it no longer depends on the stream,
+				// which is closed right after.
+				using (Image imgStream = Bitmap.FromStream(fsRead))
+				{
+					imgReturn = new Bitmap(imgStream);
+				}
 
 				fsRead.Close();
 
