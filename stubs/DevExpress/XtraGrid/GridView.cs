@@ -374,6 +374,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ShowEditor() { GridControl?.BeginGridEdit(); }
         public void ShowLoadingPanel() { if (GridControl != null) GridControl.UseWaitCursor = true; }
+        public void HideLoadingPanel() { if (GridControl != null) GridControl.UseWaitCursor = false; }
 
         public override void SaveLayoutToRegistry(string path)
         {

@@ -327,6 +327,7 @@ namespace CORE.FORM.Class
                 worker.RunWorkerCompleted += delegate
                 {
                     Bind_Grid(gc, s.ReturnValue, bBestFit, sVisibleColumns, AutoGenerateColumns, AutoFocus);
+                    gv.HideLoadingPanel();
                 };
                 worker.RunWorkerAsync();
             }
@@ -350,6 +351,7 @@ namespace CORE.FORM.Class
             worker.RunWorkerCompleted += delegate
             {
                 Bind_Grid(p_gc, p_dt, bBestFit, sVisibleCols, AutoGenerateColumns);
+                gv.HideLoadingPanel();
             };
             worker.RunWorkerAsync();
         }
