@@ -72,9 +72,8 @@ namespace CORE.FORM.Class
                     gc.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
                     cbe.View.Columns.Add(gc);
                 }
-                // The editor is bound to the original object, which may be a whole DataSet, while
-                // the view columns come from its first table only.
-                cbe.DataSource = p_dt;
+                // The view columns come from the first table of a DataSet, so that table is the source.
+                cbe.DataSource = dt;
                 cbe.NullText = sNullText;
                 cbe.ValueMember = sValue;
                 cbe.DisplayMember = sDisplay;
@@ -340,7 +339,7 @@ namespace CORE.FORM.Class
                     gc.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
                     cbe.View.Columns.Add(gc);
                 }
-                cbe.DataSource = p_dt;
+                cbe.DataSource = dt;
                 cbe.NullText = sNullText;
                 cbe.ValueMember = sValue;
                 cbe.DisplayMember = sDisplay;
