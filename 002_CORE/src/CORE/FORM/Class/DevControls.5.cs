@@ -800,8 +800,9 @@ namespace CORE.FORM.Class
             }
             catch (Exception ex)
             {
-                // Errors go only to the console; the user sees nothing.
+                // Errors are written to the console and shown to the user.
                 Console.WriteLine(ex.Message + System.Environment.NewLine + ex.StackTrace);
+                this.ShowMessage(chart.FindForm(), ex.Message);
             }
         }
 
