@@ -19,7 +19,7 @@ namespace CORE.FORM.Class
 
             try
             {
-                strName = Regex.Replace(strName, @"[!-.|/]", "");
+                strName = Regex.Replace(strName, @"[!-,\-|/]", "");
                 // create dir
                 if (!new DirectoryInfo(strPath).Exists)
                     new DirectoryInfo(strPath).Create();
@@ -212,11 +212,10 @@ namespace CORE.FORM.Class
         {
             // Convert Base64 String to byte[]
             byte[] imageBytes = Convert.FromBase64String(base64String);
-            using (MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
-            {
-                // Convert byte[] to Image
-                return System.Drawing.Image.FromStream(ms, true);
-            }
+            // The stream stays open for the life of the returned image, as GDI+ needs.
+            MemoryStream ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
+            // Convert byte[] to Image
+            return System.Drawing.Image.FromStream(ms, true);
         }
 
         public string Convert_ImageToBase64(System.Drawing.Image image, System.Drawing.Imaging.ImageFormat format)
