@@ -692,7 +692,7 @@ namespace CORE.FORM.Class
             DataRowView drv = view.GetRow(e.RowHandle) as DataRowView;
 
             // Added and Detached rows are new rows not yet saved. Any other state (Unchanged,
-            // Modified, Deleted) counts as an existing row, and the "locked" branch keys off this
+            // Modified, Deleted) counts as an existing row, and the READONLY branch keys off this
             // value.
             bool isExistingRow = drv.Row.RowState != DataRowState.Added && drv.Row.RowState != DataRowState.Detached;
 
@@ -705,7 +705,7 @@ namespace CORE.FORM.Class
                     if (item is BaseEdit)
                         (item as BaseEdit).ReadOnly = true;
                 }
-                else if ((item.Tag?.ToString() ?? "") == "autoinc")//auto increment
+                else if ((item.Tag?.ToString() ?? "") == ColunmType.AUTO.ToString())//auto increment
                 {
                     if (item is BaseEdit)
                     {
@@ -719,7 +719,7 @@ namespace CORE.FORM.Class
                         }
                     }
                 }
-                else if ((item.Tag?.ToString() ?? "") == "locked")//key other than primary key
+                else if ((item.Tag?.ToString() ?? "") == ColunmType.READONLY.ToString())//key other than primary key
                 {
                     if (item is BaseEdit)
                         (item as BaseEdit).ReadOnly = isExistingRow;
