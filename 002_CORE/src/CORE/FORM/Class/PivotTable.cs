@@ -123,7 +123,8 @@ namespace CORE.FORM.Class
                                     }
                                     catch (Exception ex)
                                     {
-                                        newRow[columnValue] = row[columnZ];
+                                        if (newRow[columnValue].ToString() == "")
+                                            newRow[columnValue] = row[columnZ];
                                     }
                                 }
                                 else
