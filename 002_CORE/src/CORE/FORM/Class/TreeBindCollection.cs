@@ -42,8 +42,8 @@ namespace CORE.FORM.Class
                 // Moving focus to the form makes the active editor leave, so its validation
                 // handlers run before the fields are checked.
                 _tree.FindForm().Focus();
-                int handle = _tree.FocusedNode.Id;
-                DataRow dr = _tree.GetDataRow(handle);
+                int handle = _tree.FocusedNode?.Id ?? -1;
+                DataRow dr = _tree.FocusedNode == null ? null : _tree.GetDataRow(handle);
                 var hasColumnErrors = _tree.HasColumnErrors;
 
                 bool hadError = false;
@@ -167,6 +167,7 @@ namespace CORE.FORM.Class
                 _tree_ValidateNode(sender, eV);
                 if (!eV.Valid)
                 {
+                    e.CanFocus = false;
                     _tree.SetFocusedNode(e.OldNode);
                     return;
                 }
