@@ -202,7 +202,7 @@ namespace CORE.FORM.Class
                 {
                     if ((colum as System.Data.DataColumn).DataType == typeof(DateTime))
                     {
-                        string pattern = string.Format(@"(<{0}>)+(.*)+(</{0}>)", (colum as System.Data.DataColumn).ColumnName);
+                        string pattern = string.Format(@"(<{0}>)+(.*)(</{0}>)", (colum as System.Data.DataColumn).ColumnName);
                         string val = @"$2";
                         val = @"<" + (colum as System.Data.DataColumn).ColumnName + @">" + val + @"</" + (colum as System.Data.DataColumn).ColumnName + @">";
                         _Result = System.Text.RegularExpressions.Regex.Replace(_Result, pattern, val,
