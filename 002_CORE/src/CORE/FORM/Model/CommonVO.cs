@@ -226,11 +226,15 @@ namespace CORE.FORM.Model
         public void GoNext()
         {
             this.currentPageNo++;
-            // Clamps to totalPageCount; if the total was never set it is -1 and the current page
-            // becomes -1.
+            // Clamps to totalPageCount; if the total is 0 or was never set (-1) the current page
+            // stays at 1.
             if (this.currentPageNo > this.totalPageCount)
             {
                 this.currentPageNo = this.totalPageCount;
+            }
+            if (this.currentPageNo < 1)
+            {
+                this.currentPageNo = 1;
             }
         }
 
