@@ -156,7 +156,7 @@ namespace ERP.BASE
 
             if (center_cutomer_idx != "" && center_agency_idx != "")
             {
-                CORE.Class.WCF.ReturnDataStructure rs = CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, $"PROC_{ProgramID}_ENGINEER_ADD"
+                CORE.Class.WCF.ReturnDataStructure rs = CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, $"PROC_{ProgramID}_AREA_DEL"
                                                                                                         , new string[] { "@staff_idx"
                                                                                                                        , "@center_agency_idx" }
                                                                                                         , new object[] { CORE.FORM.Model.StaffDTO.Instance.Idx
@@ -202,11 +202,11 @@ namespace ERP.BASE
             F000_ENGNR_POPUP F000001P = new F000_ENGNR_POPUP("", rowIdx, "");
             if (F000001P.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                Base_Comm.Bind_Grid(AreaGrid, $"PROC_{ProgramID}_AREA", 1
+                Base_Comm.Bind_Grid(EngineerGrid, $"PROC_{ProgramID}_ENGNR", 1
                                                 , new string[] { "@search" }
                                                 , new object[] { rowIdx }
                                                 , true, ProgramID, true, false, false
-                                                , AreaGridView.Tag?.ToString() ?? "", "", "", true);
+                                                , EngineerGridView.Tag?.ToString() ?? "", "", "", true);
             }
             return true;
         }
