@@ -363,8 +363,8 @@ namespace ERP.BASE
         }
 
         /// <summary>
-        /// Deletes the focused main record on the server after confirmation; the result is not
-        /// checked, and the grid is not re-searched.
+        /// Deletes the focused main record on the server after confirmation; on success the grid
+        /// is re-searched.
         /// </summary>
         private void DeleteMainRowClick(object o, EventArgs q)
         {
@@ -379,7 +379,9 @@ namespace ERP.BASE
                 if (BASE_ShowConfirm(StringDecoder.hisy46Ugpp(13950), StringDecoder.hisy46Ugpp(1104))!=DialogResult.Yes) return;
                 string cd=fd[StringDecoder.hisy46Ugpp(0)]?.ToString() ?? "";
 
-                CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, StringDecoder.hisy46Ugpp(13992), new string[] { StringDecoder.hisy46Ugpp(1336), StringDecoder.hisy46Ugpp(14058), StringDecoder.hisy46Ugpp(14084) }, new object[] { CORE.FORM.Model.StaffDTO.Instance.Idx, StringDecoder.hisy46Ugpp(11672), cd }, 1, true);
+                ReturnDataStructure re = CORE.FORM.Class.WCFHelper.Ins.ExecuteProc(this, StringDecoder.hisy46Ugpp(13992), new string[] { StringDecoder.hisy46Ugpp(1336), StringDecoder.hisy46Ugpp(14058), StringDecoder.hisy46Ugpp(14084) }, new object[] { CORE.FORM.Model.StaffDTO.Instance.Idx, StringDecoder.hisy46Ugpp(11672), cd }, 1, true);
+                if (re.ReturnInt!=0) return;  // 0이 아닌 값이 온다면, 오류
+                BASE_SEARCH_Click();
             }
             catch (Exception ex)
             {
