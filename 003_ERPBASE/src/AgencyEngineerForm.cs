@@ -326,8 +326,8 @@ namespace ERP.BASE
             removeButtonItem.Visibility = LayoutVisibility.Never;
             addButtonItem.Visibility = LayoutVisibility.Never;
 
-            // The NAME field, bound as a key, is locked while entering a new record.
-            identifierTextEdit.ReadOnly = true;
+            // The NAME field, bound as a key, is editable while entering a new record.
+            identifierTextEdit.ReadOnly = false;
 
             SetDetailExpanded(true);
         }
