@@ -227,7 +227,7 @@ namespace ERP.BASE
 
                 string xmlData = string.Empty;
 
-                DataRow row = gridView1.GetFocusedDataRow();
+                DataRow row = gridView1.GetDataRow(e.RowHandle);
                 // A missing row or a DBNull key stops the save before the confirm prompt, so no
                 // call is sent without a key.
                 if (row == null || row[StringTable.StringDecoder.hisy46Ugpp(-277635035 << 5 ^ -294386528)] is DBNull)
