@@ -805,11 +805,11 @@ namespace ERP.BASE
             this.nameTextEdit.Name = "nameTextEdit";
             // BeepOnError is off, so keys the mask rejects are dropped without a sound.
             this.nameTextEdit.Properties.BeepOnError = false;
-            // The simple mask with the pattern "yyyy" restricts input to the mask's placeholders.
+            // The simple mask with the pattern "0000" restricts input to the mask's placeholders.
             // Because saveLiteral is false, literal characters are not stored in EditValue, and
             // with UseMaskAsDisplayFormat the same mask is also used to show the value.
             this.nameTextEdit.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
-            this.nameTextEdit.Properties.MaskSettings.Set("mask", "yyyy");
+            this.nameTextEdit.Properties.MaskSettings.Set("mask", "0000");
             this.nameTextEdit.Properties.MaskSettings.Set("saveLiteral", false);
             this.nameTextEdit.Properties.UseMaskAsDisplayFormat = true;
             this.nameTextEdit.Size = new System.Drawing.Size(154, 22);
