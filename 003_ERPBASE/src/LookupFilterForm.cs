@@ -175,7 +175,7 @@ namespace ERP.BASE {
             // in step with whatever reads that column.
             Base_Bind.AddCheckEdit(hasAccessCheck, "memberManage", CORE.FORM.Class.ColunmType.char10, "1", "0", null, 100);
             Base_Bind.AddCheckEdit(isVisibleCheck, "agentManage", CORE.FORM.Class.ColunmType.char10, "Y", "N", null, 100);
-            Base_Bind.AddCheckEdit(canReportCheck, "approve_card", CORE.FORM.Class.ColunmType.char10, null, null, null, 100);
+            Base_Bind.AddCheckEdit(canReportCheck, "approve_card", CORE.FORM.Class.ColunmType.char10, "Y", "N", null, 100);
             Base_Bind.AddCheckEdit(isEnabledCheck, "receipt_register", CORE.FORM.Class.ColunmType.char10, "Y", "N", null, 100);
             Base_Bind.AddTextEdit(remarkEdit, "ordid", CORE.FORM.Class.ColunmType.char50, 0, null, 100);
             // Must follow all the Add calls above. Editors added after this point are not covered
