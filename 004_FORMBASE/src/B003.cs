@@ -284,7 +284,7 @@ namespace FORM.BASE
         /// </summary>
         private void trlMenu_GetCustomNodeCellEdit(object sender, GetCustomNodeCellEditEventArgs e)
         {
-            if (e.Column.FieldName == "ckbHomeItem")
+            if (string.Equals(e.Column.FieldName, "ckbHomeItem", StringComparison.OrdinalIgnoreCase))
             {
                 if ((e.Node["MenuSeq"]?.ToString() ?? "") == "")
                 {
