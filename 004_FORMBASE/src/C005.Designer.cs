@@ -522,7 +522,7 @@ namespace FORM.BASE
             this.txtPhone.Properties.AutoHeight = false;
             this.txtPhone.Properties.DisplayFormat.FormatString = "(#) ###-####";
             this.txtPhone.Properties.MaxLength = 200;
-            this.txtPhone.Properties.PasswordChar = '*';
+            this.txtPhone.Properties.PasswordChar = '\0';
             this.txtPhone.Size = new System.Drawing.Size(153, 22);
             this.txtPhone.StyleController = this.lcMain;
             this.txtPhone.TabIndex = 32;
