@@ -3,14 +3,14 @@ using System.Text;
 
 namespace FORM.BASE
 {
-    public class CreateObject : CORE.FORM.Class.iCreateObject
+    public partial class CreateObject : CORE.FORM.Class.iCreateObject
     {
         private void CreatePackage()
         {
             //pack package
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             var ObjectName = this.ObjectName.ToUpper();
-            var returnData = CORE.FORM.Class.WCFHelper.Ins.ExecuteQueryReturnStructure(String.Format(@"SELECT NAME FROM S_OBJECT WITH(NOLOCK) WHERE NAME ='{0}'", ObjectName.Replace("'", "''")));
+            var returnData = CORE.FORM.Class.WCFHelper.Ins.ExecuteQueryReturnStructure(String.Format(@"SELECT COUNT(*) FROM S_OBJECT WITH(NOLOCK) WHERE NAME ='{0}'", ObjectName.Replace("'", "''")));
             if (returnData.ReturnInt == 0)
             {
                 if (returnData.ReturnDataSet.Tables[0].Rows.Count > 0 && Convert.ToString(returnData.ReturnDataSet.Tables[0].Rows[0][0]).Equals("1") == true)
