@@ -238,13 +238,18 @@ namespace FORM.BASE
         /// </summary>
         private void btn_Clear_Click(object sender, EventArgs e)
         {
-            // If a code type was selected, this line raises EditValueChanged and reloads the grid
-            // before the lines below run. That reload still uses the old I/O, ON/OFF and text
-            // values.
-            _Edit_CODE_TYPE.EditValue = null;
+            // The code type is cleared last, so the reload raised by EditValueChanged uses the
+            // cleared I/O, ON/OFF and text values. If no code type was selected, the grid is
+            // reloaded here.
+            bool reload = _Edit_CODE_TYPE.EditValue == null;
             CB_I_O.SelectedIndex = 0;
             CB_ON_OFF.SelectedIndex = 0;
             _Text_Class_Code.EditValue = null;
+            _Edit_CODE_TYPE.EditValue = null;
+            if (reload)
+            {
+                BindGrid();
+            }
         }
 
         #endregion PageControll_Event

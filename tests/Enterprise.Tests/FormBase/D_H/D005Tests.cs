@@ -37,6 +37,24 @@ namespace Enterprise.Tests.FormBase.D_H
         }
 
         [Fact]
+        public void Clearing_the_conditions_lists_the_codes_of_every_direction_and_type()
+        {
+            Code("D5C-1", "I", "ON", "BOX");
+            Code("D5C-2", "O", "OFF", "PLT");
+            var f = Screens.Open<D005>(452);
+            Ui.Field<TextEdit>(f, "_Text_Class_Code").Text = "D5C";
+            Ui.Field<ComboBoxEdit>(f, "CB_I_O").SelectedIndex = 1;
+            Modal.Run(() => Ui.Field<GridLookUpEdit>(f, "_Edit_CODE_TYPE").EditValue = "BOX");
+
+            Assert.Empty(Modal.Run(() => Ui.Click(f, "btn_Clear")));
+
+            var codes = Fh.Rows(Ui.Field<GridControl>(f, "_Table_Detail")).Select(r => r["P2D_CODE"]).ToList();
+            Assert.Contains("D5C-1", codes);
+            Assert.Contains("D5C-2", codes);
+            f.Close();
+        }
+
+        [Fact]
         public void A_code_double_clicked_opens_the_notice_popup_whose_save_stores_the_notice()
         {
             Code("D5B-1", "I", "ON", "BOX");
