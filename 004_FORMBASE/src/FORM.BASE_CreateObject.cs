@@ -14,9 +14,9 @@ namespace FORM.BASE
             string versionId = StringTable.Get(24614);
             CORE.Class.WCF.ReturnDataStructure result = CORE.FORM.Class.WCFHelper.Ins.ExecuteQueryReturnStructure(String.Format(StringTable.Get(28280), versionId));
             // The && short-circuit matters: the first table and row are read only after ReturnInt
-            // is 0. An empty result set still throws here, because Tables[0].Rows[0] is read
-            // without a row-count check.
-            if (result.ReturnInt == 0 && Convert.ToString(result.ReturnDataSet.Tables[0].Rows[0][0]).Equals(StringTable.Get(7802)))
+            // is 0. An empty result set skips the script, because Tables[0].Rows[0] is read
+            // only after the row-count check.
+            if (result.ReturnInt == 0 && result.ReturnDataSet.Tables[0].Rows.Count > 0 && Convert.ToString(result.ReturnDataSet.Tables[0].Rows[0][0]).Equals(StringTable.Get(7802)))
             {
                 // Statements are kept in a fixed order. Repeated entries such as
                 // StringTable.Get(73918) and StringTable.Get(71770) are emitted on purpose at
