@@ -151,9 +151,8 @@ namespace MES.BASE
 
 
 
-                // Rows are grouped by CLOSE and every group overwrites the same card, so the card
-                // shows only the count of the last group enumerated. With groups of 3 and 5 rows
-                // in that order it shows 5.
+                // Rows are grouped by CLOSE and only the group whose CLOSE text equals today's
+                // date in yyyy-MM-dd form updates the today order card.
                 foreach (var group in requestModel.ReturnDataSet.Tables[0].
                     AsEnumerable().
                     GroupBy(it => it.Field<string>("CLOSE"))
@@ -168,7 +167,10 @@ namespace MES.BASE
                     }))
                 {
                     // ToString on an int is never null, so the ?? fallback never applies.
-                    todayOrderCard.SetType(ucDashInfo.DashType.TODAY_ORDER, (group.COUNT).ToString() ?? "", "건수");
+                    if (group.CLOSE == DateTime.Now.ToString("yyyy-MM-dd"))
+                    {
+                        todayOrderCard.SetType(ucDashInfo.DashType.TODAY_ORDER, (group.COUNT).ToString() ?? "", "건수");
+                    }
                 }
 
                 foreach (var group in requestModel.ReturnDataSet.Tables[0].
@@ -194,7 +196,7 @@ namespace MES.BASE
                 }
 
 
-                // Field<int> throws if STATE is DBNull, and the exception is swallowed by the
+                // Field<int> throws if STATE is DBNull, and the exception is reported by the
                 // catch below, which also skips the calendar load.
                 foreach (var group in requestModel.ReturnDataSet.Tables[0].
                     AsEnumerable().
@@ -210,7 +212,10 @@ namespace MES.BASE
                         COUNT = it.itemlist.Count()
                     }))
                 {
-                    todayProcCard.SetType(ucDashInfo.DashType.TODAY_PROC, (group.COUNT).ToString() ?? "", "건수");
+                    if (group.WORK == DateTime.Now.ToString("yyyy-MM-dd"))
+                    {
+                        todayProcCard.SetType(ucDashInfo.DashType.TODAY_PROC, (group.COUNT).ToString() ?? "", "건수");
+                    }
                 }
 
                 foreach (var group in requestModel.ReturnDataSet.Tables[0].
@@ -227,7 +232,10 @@ namespace MES.BASE
                         COUNT = it.itemlist.Count()
                     }))
                 {
-                    monthProcCard.SetType(ucDashInfo.DashType.MONTH_PROC, (group.COUNT).ToString() ?? "", "건수");
+                    if (group.MONTH_WORK == DateTime.Now.ToString("yyyy-MM-dd"))
+                    {
+                        monthProcCard.SetType(ucDashInfo.DashType.MONTH_PROC, (group.COUNT).ToString() ?? "", "건수");
+                    }
                 }
 
 
@@ -310,8 +318,9 @@ namespace MES.BASE
                 scheduler.GoToToday();
 
             }
-            catch(Exception)
+            catch(Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 return;
 
             }
