@@ -364,8 +364,7 @@ namespace CORE.FORM.Class
             RepositoryItemGridLookUpEdit repLookUp = new RepositoryItemGridLookUpEdit();
             try
             {
-                // The lookup columns come from the first table of a DataSet, but DataSource
-                // receives the object as passed in.
+                // The lookup columns come from the first table of a DataSet, so that table is the source.
                 DataTable dtDt = null;
                 if (p_dt.GetType() == typeof(DataSet))
                 {
@@ -387,7 +386,7 @@ namespace CORE.FORM.Class
                     dColumn.OptionsFilter.AutoFilterCondition = AutoFilterCondition.Contains; /*Änderung vom AutoFilter für jede Suche(s.Devexp)*/
                     repLookUp.View.Columns.Add(dColumn);
                 }
-                repLookUp.DataSource = p_dt;
+                repLookUp.DataSource = dtDt;
                 repLookUp.NullText = sNullText;
                 repLookUp.ValueMember = sValue;
                 repLookUp.DisplayMember = sDisplay;

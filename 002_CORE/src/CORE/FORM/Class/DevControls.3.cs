@@ -402,7 +402,7 @@ namespace CORE.FORM.Class
                     gc.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
                     cbe.View.Columns.Add(gc);
                 }
-                cbe.DataSource = p_dt;
+                cbe.DataSource = dt;
                 cbe.NullText = sNullText;
                 cbe.ValueMember = sValue;
                 cbe.DisplayMember = sDisplay;
