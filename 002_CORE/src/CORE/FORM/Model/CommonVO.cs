@@ -240,8 +240,12 @@ namespace CORE.FORM.Model
 
         public void GoLast()
         {
-            // Takes the stored total as is, so with no total set this moves to page -1.
+            // Takes the stored total; if the total is 0 or was never set (-1) the current page is 1.
             this.currentPageNo = this.totalPageCount;
+            if (this.currentPageNo < 1)
+            {
+                this.currentPageNo = 1;
+            }
         }
     }
 }
