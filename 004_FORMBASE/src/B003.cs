@@ -178,7 +178,7 @@ namespace FORM.BASE
                     // columns after it. Only MenuSeq and CkbHomeItem stay in the XML.
                     for (int i = dt_Temp.Columns.Count - 1; i >= 0; i--)
                     {
-                        if (dt_Temp.Columns[i].ColumnName == "MenuSeq" || dt_Temp.Columns[i].ColumnName == "CkbHomeItem") continue;
+                        if (dt_Temp.Columns[i].ColumnName == "MenuSeq" || string.Equals(dt_Temp.Columns[i].ColumnName, "CkbHomeItem", StringComparison.OrdinalIgnoreCase)) continue;
 
                         dt_Temp.Columns.RemoveAt(i);
                     }
@@ -204,7 +204,7 @@ namespace FORM.BASE
 
         private void trlMenu_CellValueChanging(object sender, DevExpress.XtraTreeList.CellValueChangedEventArgs e)
         {
-            if (e.Column.FieldName.Equals("CKBHomeItem"))
+            if (string.Equals(e.Column.FieldName, "CKBHomeItem", StringComparison.OrdinalIgnoreCase))
             {
                 // The first root node is never updated from here.
                 if (e.Node != trlMenu.Nodes.FirstNode)
@@ -213,7 +213,7 @@ namespace FORM.BASE
                 }
             }
 
-            if (e.Column.FieldName.Equals("CKBMngItem"))
+            if (string.Equals(e.Column.FieldName, "CKBMngItem", StringComparison.OrdinalIgnoreCase))
             {
                 if (e.Node != trlMenu.Nodes.FirstNode)
                 {
