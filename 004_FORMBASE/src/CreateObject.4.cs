@@ -24,9 +24,9 @@ namespace FORM.BASE
             // The script runs only when the query reports ReturnInt of 0 and the first cell of the
             // first row of the first table, converted to text, equals the expected value. Equals
             // here is ordinal and case-sensitive, so a difference in case or surrounding spaces
-            // skips the script. If the result set has no table or no row, the indexing throws
-            // before the comparison.
-            if (rds_DB.ReturnInt == 0 && Convert.ToString(rds_DB.ReturnDataSet.Tables[0].Rows[0][0]).Equals(StringDecoder.z7DhmyC1pm(3420154 ^ 3420544)))
+            // skips the script. An empty result set skips it too, because the first row is read
+            // only after the row-count check.
+            if (rds_DB.ReturnInt == 0 && rds_DB.ReturnDataSet.Tables[0].Rows.Count > 0 && Convert.ToString(rds_DB.ReturnDataSet.Tables[0].Rows[0][0]).Equals(StringDecoder.z7DhmyC1pm(3420154 ^ 3420544)))
             {
                 // The builder is new and already empty, so this Clear has no effect on the first
                 // run through.
