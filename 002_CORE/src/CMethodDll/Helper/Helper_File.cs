@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DTkK6JKWgcL48V3MJDk;
+using Sha1Module;
 
 namespace CMethodDll.Helper
 {

@@ -1,16 +1,16 @@
 using App.Rsa;
-using CAsa9YzRfgrS3jMMDG;
+using SeedModule;
 using CMethodDll.HelperModules.Encryption.Struct;
 using HexEncodingModule;
-using DTkK6JKWgcL48V3MJDk;
-using eFN6WCKdNfxCSkrbuhV;
+using Sha1Module;
+using Sha256Module;
 using AesPasswordModule;
 using DesModule;
-using jbOBF9KYY5yNxs8a6qj;
-using mx8yEAKqYXmLMPxAUow;
-using N2rARXKHaiwWCGLj25a;
+using Sha384Module;
+using Sha512Module;
+using TripleDesModule;
 using Base64Module;
-using r176CqKRUK4WB02TKJh;
+using UrlEncodingModule;
 using Md5Module;
 using AesFixedKeyModule;
 

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 // SHA384 (Enc): hex text of the hash.
 #region Sha384Module
-namespace jbOBF9KYY5yNxs8a6qj
+namespace Sha384Module
 {
     class Sha384Hasher : HexHasher
     {

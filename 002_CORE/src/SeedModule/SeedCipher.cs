@@ -8,7 +8,7 @@ using System.Text;
 // SEED (Enc/Dec): the SEED block cipher of BouncyCastle, ECB with PKCS7 padding; the key is the
 // UTF-8 bytes of the key text (16 bytes); the result is Base64.
 #region SeedModule
-namespace CAsa9YzRfgrS3jMMDG
+namespace SeedModule
 {
     class SeedCipher : iStruct
     {

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 // SHA1 (Enc): hex text of the hash.
 #region Sha1Module
-namespace DTkK6JKWgcL48V3MJDk
+namespace Sha1Module
 {
     class Sha1Hasher : HexHasher
     {

@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 // SHA512 (Enc): hex text of the hash.
 #region Sha512Module
-namespace mx8yEAKqYXmLMPxAUow
+namespace Sha512Module
 {
     class Sha512Hasher : HexHasher
     {

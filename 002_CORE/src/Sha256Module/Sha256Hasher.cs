@@ -3,7 +3,7 @@ using System.Security.Cryptography;
 
 // SHA256 (Enc): hex text of the hash.
 #region Sha256Module
-namespace eFN6WCKdNfxCSkrbuhV
+namespace Sha256Module
 {
     class Sha256Hasher : HexHasher
     {

@@ -7,7 +7,7 @@ using System.Text;
 // TripleDES(3DES) (Enc/Dec): as DesCipher does for DES, with the key (16 or 24 ASCII bytes) and the
 // IV (8 ASCII bytes) given apart; Unicode text, Base64 result.
 #region TripleDesModule
-namespace N2rARXKHaiwWCGLj25a
+namespace TripleDesModule
 {
     class TripleDesCipher : iStruct
     {

@@ -4,7 +4,7 @@ using System.Web;
 // URL (Enc/Dec): UTF-8, or the ks_c_5601-1987 code page as Helper_String uses it. The method names
 // are the ones Encryption calls.
 #region UrlModule
-namespace r176CqKRUK4WB02TKJh
+namespace UrlEncodingModule
 {
     class UrlCodec
     {
