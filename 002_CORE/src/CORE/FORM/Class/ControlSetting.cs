@@ -549,30 +549,30 @@ namespace CORE.FORM.Class
             switch (mi.Caption)
             {
                 case "선택복사":
-                    FieldSelectClipCopy((mi as DevExpress.Utils.Menu.DXMenuItem).Tag);
+                    FieldSelectClipCopy(mi.Tag);
                     break;
                 case "현재필드복사":
-                    ClipCopy((mi as DevExpress.Utils.Menu.DXMenuItem).Tag);
+                    ClipCopy(mi.Tag);
                     break;
                 case "전체선택복사":
-                    AllSelectClipCopy((mi as DevExpress.Utils.Menu.DXMenuItem).Tag);
+                    AllSelectClipCopy(mi.Tag);
                     break;
                 case "전체복사":
-                    AllFieldSelectClipCopy((mi as DevExpress.Utils.Menu.DXMenuItem).Tag);
+                    AllFieldSelectClipCopy(mi.Tag);
                     break;
                 case "그리드 삭제":
-                    if ((mi as DevExpress.Utils.Menu.DXMenuItem).Tag is DevExpress.XtraGrid.Views.Grid.GridView)
+                    if (mi.Tag is DevExpress.XtraGrid.Views.Grid.GridView)
                     {
-                        DevExpress.XtraGrid.Views.Grid.GridView view = (mi as DevExpress.Utils.Menu.DXMenuItem).Tag as DevExpress.XtraGrid.Views.Grid.GridView;
+                        DevExpress.XtraGrid.Views.Grid.GridView view = mi.Tag as DevExpress.XtraGrid.Views.Grid.GridView;
                         // DeleteRow removes the focused row from the view's data source; the menu
                         // offers it only for unsaved rows.
                         view.DeleteRow(view.FocusedRowHandle);
                     }
                     break;
                 case "그리드 초기화":
-                    if ((mi as DevExpress.Utils.Menu.DXMenuItem).Tag is DevExpress.XtraGrid.Views.Grid.GridView)
+                    if (mi.Tag is DevExpress.XtraGrid.Views.Grid.GridView)
                     {
-                        DevExpress.XtraGrid.Views.Grid.GridView view = (mi as DevExpress.Utils.Menu.DXMenuItem).Tag as DevExpress.XtraGrid.Views.Grid.GridView;
+                        DevExpress.XtraGrid.Views.Grid.GridView view = mi.Tag as DevExpress.XtraGrid.Views.Grid.GridView;
                         view.ClearSorting();
                         view.ClearSelection();
                         view.ClearColumnsFilter();
