@@ -13,7 +13,7 @@ namespace FORM.BASE
             var returnData = CORE.FORM.Class.WCFHelper.Ins.ExecuteQueryReturnStructure(String.Format(@"SELECT COUNT(*) FROM S_OBJECT WITH(NOLOCK) WHERE NAME ='{0}'", ObjectName.Replace("'", "''")));
             if (returnData.ReturnInt == 0)
             {
-                if (returnData.ReturnDataSet.Tables[0].Rows.Count > 0 && Convert.ToString(returnData.ReturnDataSet.Tables[0].Rows[0][0]).Equals("1") == true)
+                if (returnData.ReturnDataSet.Tables[0].Rows.Count > 0 && Convert.ToString(returnData.ReturnDataSet.Tables[0].Rows[0][0]).Equals("1"))
                 {
                     sb.Clear();
                     sb.AppendLine("CREATE OR REPLACE package body XT_" + ObjectName + @" AS ");
