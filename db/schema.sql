@@ -997,7 +997,7 @@ CREATE TABLE "FORM_FILE" (
     "reg_datetime" timestamp NOT NULL DEFAULT now()
 );
 
--- D004 (one screen from D004.cs, D004.2.cs and the designer): parts per vendor with their model,
+-- D004 (one screen from D004.cs, D004.ControlEvents.cs and the designer): parts per vendor with their model,
 -- test steps and mail image; mail groups and their members.
 CREATE TABLE "NAK14_SETUP" (
     "PART_CD"      text NOT NULL,

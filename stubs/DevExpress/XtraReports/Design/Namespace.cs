@@ -1,4 +1,4 @@
-// Stand-in for the DevExpress.XtraReports.Design namespace (renderer part): DevControls.6 imports it and uses
+// Stand-in for the DevExpress.XtraReports.Design namespace (renderer part): DevControls.ExcelXmlPrint imports it and uses
 // nothing from it, so it only has to exist.
 namespace DevExpress.XtraReports.Design
 {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Enterprise.Tests.FormBase.D_H
 {
-    /// <summary>D004 (menu 451; D004.cs, D004.2.cs and the designer as one screen): the mail group and
+    /// <summary>D004 (menu 451; D004.cs, D004.ControlEvents.cs and the designer as one screen): the mail group and
     /// member lists, the memo edited in D004_POPUP. (Its search, and all that works on the rows of the
     /// search, stops before the service: README.)</summary>
     public class D004Tests
