@@ -23,7 +23,7 @@ namespace ERP.BASE
     {
         bool detailExpanded;
 
-        // The designer's fields are declared in AgencyAreaForm.2.Designer.cs beside its InitializeComponent.
+        // The designer's fields are declared in AgencyAreaForm.Designer.cs beside its InitializeComponent.
         private IContainer components;
 
         // The program id its routines are named by (PROC_{ProgramID}_SAVE ...): the form's Name, as
