@@ -359,7 +359,7 @@ namespace ERP.BASE
             this.closeButton.TabIndex = 71;
             this.closeButton.Tag = global::StringTable.StringDecoder.hisy46Ugpp(unchecked(-1865344955 + 860404609) ^ -1004938644);
             this.closeButton.Text = global::StringTable.StringDecoder.hisy46Ugpp(1023008536 ^ 1023010970);
-            this.closeButton.Click += new System.EventHandler(this.DeleteFocusedRow);
+            this.closeButton.Click += new System.EventHandler(this.ResetFocusedRowPassword);
             // 
             // buttonLayout
             // 

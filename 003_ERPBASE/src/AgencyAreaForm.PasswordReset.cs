@@ -19,7 +19,7 @@ namespace ERP.BASE
         /// Handler that asks for confirmation and then passes the focused employee row's PASS_WD
         /// value to the server procedure. Nothing runs without a selected row and a Yes answer.
         /// </summary>
-        private void DeleteFocusedRow(object sender, EventArgs e)
+        private void ResetFocusedRowPassword(object sender, EventArgs e)
         {
             try
             {
