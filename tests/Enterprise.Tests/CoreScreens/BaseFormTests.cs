@@ -73,6 +73,27 @@ namespace Enterprise.Tests.CoreScreens
             }
         }
 
+        [Fact]
+        public void F5_runs_no_search_while_the_role_disables_the_search_button()
+        {
+            DataTable menu = new DataTable();
+            foreach (string c in new[] { "MENU_SEQ", "ROLE_CD", "VIEW_CD", "CABDIST" })
+                menu.Columns.Add(c, c == "MENU_SEQ" ? typeof(int) : typeof(string));
+            menu.Rows.Add(152, "", "152", "A");
+            DataTable before = Globalvariable.dtMenu;
+            Globalvariable.dtMenu = menu;
+            try
+            {
+                using (var f = new HookForm { MENU_SEQ = "152" })
+                {
+                    f.Show();
+                    Ui.Key(f, Keys.F5);
+                    Assert.Empty(f.Calls);
+                }
+            }
+            finally { Globalvariable.dtMenu = before; }
+        }
+
         // Buttons follow ROLE_CD (SetMenuInfo); the label's read-only mark follows CABDIST (GetFormRole).
         [Theory]
         [InlineData("RW", "A", true, "")]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -584,8 +585,9 @@ namespace CORE.FORM.COM
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             // KeyPreview lets the form see F5 first. F5 calls the search hook directly, so it
-            // skips the logging, role state, wait form and error message of the toolbar path.
-            if (keyData == Keys.F5)
+            // skips the logging, wait form and error message of the toolbar path. Like the toolbar,
+            // it searches only while the role leaves the search button enabled.
+            if (keyData == Keys.F5 && wnpToolBar.Buttons.OfType<WindowsUIButton>().Any(b => (b.Tag?.ToString() ?? "") == "SEARCH" && b.Enabled))
                 BASE_SEARCH_Click();
             return base.ProcessCmdKey(ref msg, keyData);
         }
@@ -611,7 +613,6 @@ namespace CORE.FORM.COM
             {
                 (lg as LayoutGroup).ExpandButtonVisible = false;     
             }            
-            lg.Text = "cc";
 
             
         }
