@@ -46,6 +46,27 @@ namespace Enterprise.Tests.Grid
         }
 
         [Fact]
+        public void A_spin_editor_whose_field_has_no_grid_column_leaves_the_editors_after_it_bound()
+        {
+            var (form, grid, view) = GridFixture.Screen();
+            var price = new SpinEdit();
+            var name = new TextEdit();
+            form.Controls.AddRange(new Control[] { price, name });
+            try
+            {
+                var binds = new GridBindCollection(grid);
+                binds.AddSpinEdit(price, "PRICE", ColunmType.NULL);
+                binds.AddTextEdit(name, "STAFF_NM", ColunmType.NOTNULL);
+                binds.SetBinding();
+                Assert.Empty(Modal.Run(() => new DevControls().Bind_Grid(grid, GridFixture.Staff())));
+
+                view.FocusedRowHandle = 1;
+                Assert.Equal("Lee", name.EditValue);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
         public void ConditionalFormat_rules_colour_the_cells_they_match()
         {
             var (form, grid, view) = GridFixture.Screen();

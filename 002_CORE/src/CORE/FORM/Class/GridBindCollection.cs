@@ -389,13 +389,13 @@ namespace CORE.FORM.Class
                         _grv.Columns[var.FieldName].SummaryItem.Collection.Clear();
                         _grv.Columns[var.FieldName].SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
                         _grv.Columns[var.FieldName].SummaryItem.FieldName = _grv.Columns[var.FieldName].FieldName;
+                        // If the editor has no display format of its own, the sum is shown as a whole
+                        // number with group separators, e.g. 12345.6 shows as 12,346.
+                        if (string.IsNullOrEmpty(_txt.Properties.DisplayFormat.FormatString))
+                            _grv.Columns[var.FieldName].SummaryItem.DisplayFormat = "{0:n0}";
+                        else
+                            _grv.Columns[var.FieldName].SummaryItem.DisplayFormat = "{0:" + _txt.Properties.DisplayFormat.FormatString + "}";
                     }
-                    // If the editor has no display format of its own, the sum is shown as a whole
-                    // number with group separators, e.g. 12345.6 shows as 12,346.
-                    if (string.IsNullOrEmpty(_txt.Properties.DisplayFormat.FormatString))
-                        _grv.Columns[var.FieldName].SummaryItem.DisplayFormat = "{0:n0}";
-                    else
-                        _grv.Columns[var.FieldName].SummaryItem.DisplayFormat = "{0:" + _txt.Properties.DisplayFormat.FormatString + "}";
                 }
                 // Fields with no column of that name in the view get no colours, tag or data
                 // binding at all.
