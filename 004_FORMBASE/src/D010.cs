@@ -292,7 +292,7 @@ namespace FORM.BASE
         {
             DataTable dt = Grid_ROLE.DataSource as DataTable;
             int intOrder = 1;
-            if (dt.Rows.Count > 0)
+            if (dt != null && dt.Rows.Count > 0)
             {
                 intOrder = Convert.ToInt32(dt.Compute("MAX(ORDER_NO)", string.Empty)) + 1;
             }
@@ -805,8 +805,8 @@ namespace FORM.BASE
 
         /// <summary>
         /// This is wired to BeforeLeaveRow on the top grid. Only Modified rows in the bottom grid
-        /// trigger the prompt; newly added rows do not. Answering Yes only lets focus move and does
-        /// not save anything. Answering No keeps focus on the current role.
+        /// trigger the prompt; newly added rows do not. Answering Yes saves the bottom rows as the
+        /// rule save button does and lets focus move. Answering No keeps focus on the current role.
         /// </summary>
         private void GView_TOP_RowAllowEvent(object sender, RowAllowEventArgs e)
         {
@@ -822,7 +822,10 @@ namespace FORM.BASE
                 if (changedt.Rows.Count > 0)
                 {
                     if (BASE_ShowConfirm("이전에 입력한 데이터가 변경된 상태입니다. 저장 하시겠습니까?", "변경") == DialogResult.Yes)
+                    {
+                        btnMaster_Save_Click(sender, EventArgs.Empty);
                         e.Allow = true;
+                    }
                     else
                         e.Allow = false;
                 }

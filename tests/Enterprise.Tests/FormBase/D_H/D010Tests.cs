@@ -61,6 +61,38 @@ namespace Enterprise.Tests.FormBase.D_H
         }
 
         [Fact]
+        public void Leaving_a_role_whose_rules_were_edited_saves_them_when_the_user_answers_yes()
+        {
+            string role = Rule("D10F-ROLE");
+            Rule("D10F-OTHER");
+            Rule("D10F-RULE", role);
+            Rule("D10F-RULE2", role);
+            var f = Screens.Open<D010>(455);
+            var top = Ui.Field<GridView>(f, "GView_TOP");
+            var rules = Ui.Field<GridView>(f, "GView_ROLE");
+            Fh.Focus(top, "PRG_ID", "D10F-ROLE");
+
+            Ui.Type(rules, Fh.Row(rules, "PRG_ID", "D10F-RULE"), "ROLE_CD", "Z");
+            Fh.Focus(rules, "PRG_ID", "D10F-RULE2");
+            var boxes = Modal.Run(() => top.FocusedRowHandle = Fh.Row(top, "PRG_ID", "D10F-OTHER"), Ui.Yes);
+
+            Assert.Contains("직원별권한관리: 저장이 완료되었습니다.", boxes);
+            Assert.Contains("Z", Stored("D10F-RULE")["ROLE_CD"].ToString());
+            f.Close();
+        }
+
+        [Fact]
+        public void A_rule_s_new_button_with_no_role_listed_adds_nothing()
+        {
+            Ui.Query("DELETE FROM \"ROLE_RULE\"");
+            var f = Screens.Open<D010>(455);
+
+            Assert.Empty(Fh.Click(f, "btnRole_NEW"));
+            Assert.Empty(Fh.Rows(Ui.Field<GridControl>(f, "Grid_ROLE")));
+            f.Close();
+        }
+
+        [Fact]
         public void A_rule_saved_without_its_link_number_is_refused_with_the_screen_s_error()
         {
             string role = Rule("D10E-ROLE");
