@@ -207,14 +207,15 @@ namespace FORM.BASE
 							row["OPEN_FILE_NM"] = r["API_OPEN_FILE_NM"]?.ToString() ?? "";
 						}
 						// This reads row without a null check; when no row is focused the
-						// exception is swallowed by the empty catch below.
+						// exception is shown by the catch below.
 						Md_PIC.Image = ConvertToImaFile.GetUrlImage(row["OPEN_FILE_NM"]?.ToString() ?? "");
 						BtnMdFileSearch.Enabled = false;
 						BtnBasicSearch.Enabled = true;
 					}
 				}
-				catch(Exception)
+				catch(Exception ex)
 				{
+					BASE_ShowMessage(ex.Message);
 				}
 			}
 		}

@@ -63,5 +63,17 @@ namespace Enterprise.Tests.FormBase.D_H
             Assert.Equal("<p>new</p>", Ui.Field<MemoEdit>(f, "TxtPackAgingNotc").Text);
             f.Close();
         }
+
+        [Fact]
+        public void A_picture_imported_with_no_row_focused_shows_the_error()
+        {
+            string file = Fh.ImageFile("d004-import.png");
+            var f = Screens.Open<D004>(451, SearchError);
+
+            var boxes = Modal.Run(() => Ui.Field<SimpleButton>(f, "BtnMdFileSearch").PerformClick(), d => Ui.ChooseFile(d, file));
+
+            Assert.Contains(boxes, b => b.EndsWith("Object reference not set to an instance of an object"));
+            f.Close();
+        }
     }
 }
