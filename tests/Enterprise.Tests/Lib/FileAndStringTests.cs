@@ -51,5 +51,12 @@ namespace Enterprise.Tests.Lib
             Assert.True(change.Wait(TimeSpan.FromSeconds(10)), "GetStrParsingChange did not return");
             Assert.Equal("abXYef", change.Result);
         }
+
+        [Fact]
+        public void A_person_number_keeps_all_its_digits_without_the_dashes()
+        {
+            Assert.Equal("9801011234567", Helper_String.GetRegexSpecialInToPersonNumber("980101-1234567"));
+            Assert.Equal("01234567", Helper_String.GetRegexSpecialInToPersonNumber("0123-4567"));
+        }
     }
 }

@@ -951,35 +951,36 @@ namespace CMethodDll.Helper
             try
             {
                 string Ord = Text.Replace("-", "");
-                // The digits are converted to an int and printed back. A "#" format writes no
-                // leading zeros, while a trailing "0" forces at least one digit.
-                int nsConv = Helper_StrCheck.StrToInt(Ord);
+                // The digits are converted to a long and printed back with as many digits as were
+                // given, so a 13-digit number fits and leading zeros are kept.
+                long nsConv;
+                long.TryParse(Ord, out nsConv);
                 if (Ord.Length >= 10) {
-                    Rslt = string.Format("{0:#########0}", nsConv);
+                    Rslt = string.Format("{0:" + new string('0', Ord.Length) + "}", nsConv);
                 }
                 else if (Ord.Length >= 9)
                 {
-                    Rslt = string.Format("{0:#########}", nsConv);
+                    Rslt = string.Format("{0:000000000}", nsConv);
                 }
                 else if (Ord.Length >= 8)
                 {
-                    Rslt = string.Format("{0:########}", nsConv);
+                    Rslt = string.Format("{0:00000000}", nsConv);
                 }
                 else if (Ord.Length >= 7)
                 {
-                    Rslt = string.Format("{0:#######0}", nsConv);
+                    Rslt = string.Format("{0:0000000}", nsConv);
                 }
                 else if (Ord.Length >= 6)
                 {
-                    Rslt = string.Format("{0:######}", nsConv);
+                    Rslt = string.Format("{0:000000}", nsConv);
                 }
                 else if (Ord.Length >= 5)
                 {
-                    Rslt = string.Format("{0:#####}", nsConv);
+                    Rslt = string.Format("{0:00000}", nsConv);
                 }
                 else if (Ord.Length >= 4)
                 {
-                    Rslt = string.Format("{0:####}", nsConv);
+                    Rslt = string.Format("{0:0000}", nsConv);
                 }
                 else
                 {
