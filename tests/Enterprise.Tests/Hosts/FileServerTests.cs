@@ -92,7 +92,7 @@ namespace Enterprise.Tests.Hosts
         public void Uploads_are_confirmed_and_deleted_on_the_file_server()
         {
             // Helper_FileSaveToUpdata sends to http://test.fileserver.example outside a release folder.
-            // (WcfData.SetFileUpdate hands it a Windows folder, "FileSave\FORM\E:\...", which Mono can't use.)
+            // (WcfData.SetFileUpdate hands it a Windows folder, "E:\...\FileSave\FORM\", which Mono can't use.)
             byte[] picture = Picture();
             using (new HostsProxy(new Dictionary<string, int> { { "test.fileserver.example:80", new Uri(Globalvariable.FILE_SERVER_DOMAIN).Port } }, true))
             {

@@ -80,7 +80,7 @@ namespace CORE.FORM.Class.WCF_EML.DB_Business
             try
             {
                
-                string sPath = string.Format(@"FileSave\FORM\{0}\", Define_WcfDll.strImgPath);
+                string sPath = string.Format(@"{0}\FileSave\FORM\", Define_WcfDll.strImgPath);
                 string sImageType = GetImgType(_opItem.iPathType);
 
                 if (!string.IsNullOrEmpty(sImageType))
@@ -145,7 +145,7 @@ namespace CORE.FORM.Class.WCF_EML.DB_Business
 
             try
             {
-                string sPath = string.Format(@"FileSave\FORM\{0}\", Define_WcfDll.strImgPath);
+                string sPath = string.Format(@"{0}\FileSave\FORM\", Define_WcfDll.strImgPath);
 
                 string sImageType = GetImgType(_opItem.iPathType);
 
